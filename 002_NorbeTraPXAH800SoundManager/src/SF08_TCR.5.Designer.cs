@@ -1,0 +1,657 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.Drawing;
+using System.ComponentModel;
+
+using Com.ZENVATEC.MatrixCodec;
+using Com.Eltaren.PAP.H800.SoundManager;
+using Com.ZENVATEC.Utility;
+using Com.ZENVATEC.CustomControl;
+namespace NorbeTra.PXA_H800.SoundManager
+{
+    public partial class SF08_TCR : SubBase
+    {
+        /// <summary>
+        /// InitializeComponent of auto generate from designer.
+        /// </summary>
+        private void InitializeComponentPart6()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SF08_TCR));
+            this.cBtn_FrontRightWoofer_Down.Image_TabStop_Middle = null;
+            this.cBtn_FrontRightWoofer_Down.Image_TabStop_Right = null;
+            this.cBtn_FrontRightWoofer_Down.Image_TabStop_Top = null;
+            this.cBtn_FrontRightWoofer_Down.LabelForeColor_Disable = System.Drawing.Color.Gray;
+            this.cBtn_FrontRightWoofer_Down.LabelForeColor_Hover = System.Drawing.Color.Orange;
+            this.cBtn_FrontRightWoofer_Down.LabelForeColor_Normal = System.Drawing.Color.White;
+            this.cBtn_FrontRightWoofer_Down.LabelForeColor_Press = System.Drawing.Color.White;
+            this.cBtn_FrontRightWoofer_Down.LabelForeColor_TabStop = System.Drawing.Color.White;
+            this.cBtn_FrontRightWoofer_Down.LabelText = "";
+            this.cBtn_FrontRightWoofer_Down.Location = new System.Drawing.Point(1, 64);
+            this.cBtn_FrontRightWoofer_Down.Margin = new System.Windows.Forms.Padding(0);
+            this.cBtn_FrontRightWoofer_Down.Name = "cBtn_FrontRightWoofer_Down";
+            this.cBtn_FrontRightWoofer_Down.PressHold = false;
+            this.cBtn_FrontRightWoofer_Down.Size = new System.Drawing.Size(18, 18);
+            this.cBtn_FrontRightWoofer_Down.TabIndex = 3;
+            this.cBtn_FrontRightWoofer_Down.TransparencyKey = System.Drawing.Color.Fuchsia;
+            this.cBtn_FrontRightWoofer_Down.UseVisualStyleBackColor = true;
+            this.cBtn_FrontRightWoofer_Down.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cBtn_Down_MouseDown);
+            this.cBtn_FrontRightWoofer_Down.MouseUp += new System.Windows.Forms.MouseEventHandler(this.cTbr_MouseUp);
+            // 
+            // label_FrontRightWoofer_ms
+            // 
+            this.label_FrontRightWoofer_ms.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_FrontRightWoofer_ms.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_FrontRightWoofer_ms.ForeColor = System.Drawing.SystemColors.Info;
+            this.label_FrontRightWoofer_ms.Location = new System.Drawing.Point(99, 42);
+            this.label_FrontRightWoofer_ms.Name = "label_FrontRightWoofer_ms";
+            this.label_FrontRightWoofer_ms.Size = new System.Drawing.Size(78, 18);
+            this.label_FrontRightWoofer_ms.TabIndex = 6;
+            this.label_FrontRightWoofer_ms.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // pnl_RearRightFullRange
+            // 
+            this.pnl_RearRightFullRange.BackColor = System.Drawing.Color.Transparent;
+            this.pnl_RearRightFullRange.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pnl_RearRightFullRange.BackgroundImage")));
+            this.pnl_RearRightFullRange.Controls.Add(this.label_RearRightFullRange);
+            this.pnl_RearRightFullRange.Controls.Add(this.cBtn_RearRightFullRange_Up);
+            this.pnl_RearRightFullRange.Controls.Add(this.label_RearRightFullRange_cm_or_inch);
+            this.pnl_RearRightFullRange.Controls.Add(this.cBtn_RearRightFullRange_Down);
+            this.pnl_RearRightFullRange.Controls.Add(this.label_RearRightFullRange_ms);
+            this.pnl_RearRightFullRange.Controls.Add(this.cTbr_RearRightFullRange);
+            this.pnl_RearRightFullRange.Controls.Add(this.cBtn_Ch_Rear_Mute_R);
+            this.pnl_RearRightFullRange.Location = new System.Drawing.Point(464, 320);
+            this.pnl_RearRightFullRange.Name = "pnl_RearRightFullRange";
+            this.pnl_RearRightFullRange.Size = new System.Drawing.Size(193, 89);
+            this.pnl_RearRightFullRange.TabIndex = 9;
+            // 
+            // label_RearRightFullRange
+            // 
+            this.label_RearRightFullRange.AutoSize = true;
+            this.label_RearRightFullRange.BackColor = System.Drawing.Color.Transparent;
+            this.label_RearRightFullRange.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_RearRightFullRange.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_RearRightFullRange.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.label_RearRightFullRange.Location = new System.Drawing.Point(3, 5);
+            this.label_RearRightFullRange.Name = "label_RearRightFullRange";
+            this.label_RearRightFullRange.Size = new System.Drawing.Size(75, 16);
+            this.label_RearRightFullRange.TabIndex = 0;
+            this.label_RearRightFullRange.Text = "Rear Right";
+            // 
+            // cBtn_RearRightFullRange_Up
+            // 
+            this.cBtn_RearRightFullRange_Up.BackColor = System.Drawing.Color.Transparent;
+            this.cBtn_RearRightFullRange_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Normal;
+            this.cBtn_RearRightFullRange_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cBtn_RearRightFullRange_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION_OFF;
+            this.cBtn_RearRightFullRange_Up.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cBtn_RearRightFullRange_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_RearRightFullRange_Up.FlatAppearance.BorderSize = 0;
+            this.cBtn_RearRightFullRange_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_RearRightFullRange_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_RearRightFullRange_Up.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_RearRightFullRange_Up.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cBtn_RearRightFullRange_Up.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cBtn_RearRightFullRange_Up.ForeColor = System.Drawing.Color.White;
+            this.cBtn_RearRightFullRange_Up.Image_Disable = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Disable;
+            this.cBtn_RearRightFullRange_Up.Image_Disable_Bottom = null;
+            this.cBtn_RearRightFullRange_Up.Image_Disable_Center = null;
+            this.cBtn_RearRightFullRange_Up.Image_Disable_Left = null;
+            this.cBtn_RearRightFullRange_Up.Image_Disable_Middle = null;
+            this.cBtn_RearRightFullRange_Up.Image_Disable_Right = null;
+            this.cBtn_RearRightFullRange_Up.Image_Disable_Top = null;
+            this.cBtn_RearRightFullRange_Up.Image_Hover = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Hover;
+            this.cBtn_RearRightFullRange_Up.Image_Hover_Bottom = null;
+            this.cBtn_RearRightFullRange_Up.Image_Hover_Center = null;
+            this.cBtn_RearRightFullRange_Up.Image_Hover_Left = null;
+            this.cBtn_RearRightFullRange_Up.Image_Hover_Middle = null;
+            this.cBtn_RearRightFullRange_Up.Image_Hover_Right = null;
+            this.cBtn_RearRightFullRange_Up.Image_Hover_Top = null;
+            this.cBtn_RearRightFullRange_Up.Image_Normal = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Normal;
+            this.cBtn_RearRightFullRange_Up.Image_Normal_Bottom = null;
+            this.cBtn_RearRightFullRange_Up.Image_Normal_Center = null;
+            this.cBtn_RearRightFullRange_Up.Image_Normal_Left = null;
+            this.cBtn_RearRightFullRange_Up.Image_Normal_Middle = null;
+            this.cBtn_RearRightFullRange_Up.Image_Normal_Right = null;
+            this.cBtn_RearRightFullRange_Up.Image_Normal_Top = null;
+            this.cBtn_RearRightFullRange_Up.Image_Press = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Press;
+            this.cBtn_RearRightFullRange_Up.Image_Press_Bottom = null;
+            this.cBtn_RearRightFullRange_Up.Image_Press_Center = null;
+            this.cBtn_RearRightFullRange_Up.Image_Press_Left = null;
+            this.cBtn_RearRightFullRange_Up.Image_Press_Middle = null;
+            this.cBtn_RearRightFullRange_Up.Image_Press_Right = null;
+            this.cBtn_RearRightFullRange_Up.Image_Press_Top = null;
+            this.cBtn_RearRightFullRange_Up.Image_TabStop = null;
+            this.cBtn_RearRightFullRange_Up.Image_TabStop_Bottom = null;
+            this.cBtn_RearRightFullRange_Up.Image_TabStop_Center = null;
+            this.cBtn_RearRightFullRange_Up.Image_TabStop_Left = null;
+            this.cBtn_RearRightFullRange_Up.Image_TabStop_Middle = null;
+            this.cBtn_RearRightFullRange_Up.Image_TabStop_Right = null;
+            this.cBtn_RearRightFullRange_Up.Image_TabStop_Top = null;
+            this.cBtn_RearRightFullRange_Up.LabelForeColor_Disable = System.Drawing.Color.Gray;
+            this.cBtn_RearRightFullRange_Up.LabelForeColor_Hover = System.Drawing.Color.Orange;
+            this.cBtn_RearRightFullRange_Up.LabelForeColor_Normal = System.Drawing.Color.White;
+            this.cBtn_RearRightFullRange_Up.LabelForeColor_Press = System.Drawing.Color.White;
+            this.cBtn_RearRightFullRange_Up.LabelForeColor_TabStop = System.Drawing.Color.White;
+            this.cBtn_RearRightFullRange_Up.LabelText = "";
+            this.cBtn_RearRightFullRange_Up.Location = new System.Drawing.Point(174, 64);
+            this.cBtn_RearRightFullRange_Up.Margin = new System.Windows.Forms.Padding(0);
+            this.cBtn_RearRightFullRange_Up.Name = "cBtn_RearRightFullRange_Up";
+            this.cBtn_RearRightFullRange_Up.PressHold = false;
+            this.cBtn_RearRightFullRange_Up.Size = new System.Drawing.Size(18, 18);
+            this.cBtn_RearRightFullRange_Up.TabIndex = 4;
+            this.cBtn_RearRightFullRange_Up.TransparencyKey = System.Drawing.Color.Fuchsia;
+            this.cBtn_RearRightFullRange_Up.UseVisualStyleBackColor = true;
+            this.cBtn_RearRightFullRange_Up.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cBtn_Up_MouseDown);
+            this.cBtn_RearRightFullRange_Up.MouseUp += new System.Windows.Forms.MouseEventHandler(this.cTbr_MouseUp);
+            // 
+            // label_RearRightFullRange_cm_or_inch
+            // 
+            this.label_RearRightFullRange_cm_or_inch.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_RearRightFullRange_cm_or_inch.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_RearRightFullRange_cm_or_inch.ForeColor = System.Drawing.Color.Silver;
+            this.label_RearRightFullRange_cm_or_inch.Location = new System.Drawing.Point(99, 27);
+            this.label_RearRightFullRange_cm_or_inch.Name = "label_RearRightFullRange_cm_or_inch";
+            this.label_RearRightFullRange_cm_or_inch.Size = new System.Drawing.Size(78, 15);
+            this.label_RearRightFullRange_cm_or_inch.TabIndex = 5;
+            this.label_RearRightFullRange_cm_or_inch.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // cBtn_RearRightFullRange_Down
+            // 
+            this.cBtn_RearRightFullRange_Down.BackColor = System.Drawing.Color.Transparent;
+            this.cBtn_RearRightFullRange_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Normal;
+            this.cBtn_RearRightFullRange_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cBtn_RearRightFullRange_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION_OFF;
+            this.cBtn_RearRightFullRange_Down.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cBtn_RearRightFullRange_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_RearRightFullRange_Down.FlatAppearance.BorderSize = 0;
+            this.cBtn_RearRightFullRange_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_RearRightFullRange_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_RearRightFullRange_Down.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_RearRightFullRange_Down.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cBtn_RearRightFullRange_Down.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cBtn_RearRightFullRange_Down.ForeColor = System.Drawing.Color.White;
+            this.cBtn_RearRightFullRange_Down.Image_Disable = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Disable;
+            this.cBtn_RearRightFullRange_Down.Image_Disable_Bottom = null;
+            this.cBtn_RearRightFullRange_Down.Image_Disable_Center = null;
+            this.cBtn_RearRightFullRange_Down.Image_Disable_Left = null;
+            this.cBtn_RearRightFullRange_Down.Image_Disable_Middle = null;
+            this.cBtn_RearRightFullRange_Down.Image_Disable_Right = null;
+            this.cBtn_RearRightFullRange_Down.Image_Disable_Top = null;
+            this.cBtn_RearRightFullRange_Down.Image_Hover = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Hover;
+            this.cBtn_RearRightFullRange_Down.Image_Hover_Bottom = null;
+            this.cBtn_RearRightFullRange_Down.Image_Hover_Center = null;
+            this.cBtn_RearRightFullRange_Down.Image_Hover_Left = null;
+            this.cBtn_RearRightFullRange_Down.Image_Hover_Middle = null;
+            this.cBtn_RearRightFullRange_Down.Image_Hover_Right = null;
+            this.cBtn_RearRightFullRange_Down.Image_Hover_Top = null;
+            this.cBtn_RearRightFullRange_Down.Image_Normal = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Normal;
+            this.cBtn_RearRightFullRange_Down.Image_Normal_Bottom = null;
+            this.cBtn_RearRightFullRange_Down.Image_Normal_Center = null;
+            this.cBtn_RearRightFullRange_Down.Image_Normal_Left = null;
+            this.cBtn_RearRightFullRange_Down.Image_Normal_Middle = null;
+            this.cBtn_RearRightFullRange_Down.Image_Normal_Right = null;
+            this.cBtn_RearRightFullRange_Down.Image_Normal_Top = null;
+            this.cBtn_RearRightFullRange_Down.Image_Press = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Press;
+            this.cBtn_RearRightFullRange_Down.Image_Press_Bottom = null;
+            this.cBtn_RearRightFullRange_Down.Image_Press_Center = null;
+            this.cBtn_RearRightFullRange_Down.Image_Press_Left = null;
+            this.cBtn_RearRightFullRange_Down.Image_Press_Middle = null;
+            this.cBtn_RearRightFullRange_Down.Image_Press_Right = null;
+            this.cBtn_RearRightFullRange_Down.Image_Press_Top = null;
+            this.cBtn_RearRightFullRange_Down.Image_TabStop = null;
+            this.cBtn_RearRightFullRange_Down.Image_TabStop_Bottom = null;
+            this.cBtn_RearRightFullRange_Down.Image_TabStop_Center = null;
+            this.cBtn_RearRightFullRange_Down.Image_TabStop_Left = null;
+            this.cBtn_RearRightFullRange_Down.Image_TabStop_Middle = null;
+            this.cBtn_RearRightFullRange_Down.Image_TabStop_Right = null;
+            this.cBtn_RearRightFullRange_Down.Image_TabStop_Top = null;
+            this.cBtn_RearRightFullRange_Down.LabelForeColor_Disable = System.Drawing.Color.Gray;
+            this.cBtn_RearRightFullRange_Down.LabelForeColor_Hover = System.Drawing.Color.Orange;
+            this.cBtn_RearRightFullRange_Down.LabelForeColor_Normal = System.Drawing.Color.White;
+            this.cBtn_RearRightFullRange_Down.LabelForeColor_Press = System.Drawing.Color.White;
+            this.cBtn_RearRightFullRange_Down.LabelForeColor_TabStop = System.Drawing.Color.White;
+            this.cBtn_RearRightFullRange_Down.LabelText = "";
+            this.cBtn_RearRightFullRange_Down.Location = new System.Drawing.Point(1, 64);
+            this.cBtn_RearRightFullRange_Down.Margin = new System.Windows.Forms.Padding(0);
+            this.cBtn_RearRightFullRange_Down.Name = "cBtn_RearRightFullRange_Down";
+            this.cBtn_RearRightFullRange_Down.PressHold = false;
+            this.cBtn_RearRightFullRange_Down.Size = new System.Drawing.Size(18, 18);
+            this.cBtn_RearRightFullRange_Down.TabIndex = 3;
+            this.cBtn_RearRightFullRange_Down.TransparencyKey = System.Drawing.Color.Fuchsia;
+            this.cBtn_RearRightFullRange_Down.UseVisualStyleBackColor = true;
+            this.cBtn_RearRightFullRange_Down.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cBtn_Down_MouseDown);
+            this.cBtn_RearRightFullRange_Down.MouseUp += new System.Windows.Forms.MouseEventHandler(this.cTbr_MouseUp);
+            // 
+            // label_RearRightFullRange_ms
+            // 
+            this.label_RearRightFullRange_ms.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_RearRightFullRange_ms.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_RearRightFullRange_ms.ForeColor = System.Drawing.SystemColors.Info;
+            this.label_RearRightFullRange_ms.Location = new System.Drawing.Point(99, 42);
+            this.label_RearRightFullRange_ms.Name = "label_RearRightFullRange_ms";
+            this.label_RearRightFullRange_ms.Size = new System.Drawing.Size(78, 18);
+            this.label_RearRightFullRange_ms.TabIndex = 6;
+            this.label_RearRightFullRange_ms.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // cBtn_cm
+            // 
+            this.cBtn_cm.BackColor = System.Drawing.Color.Transparent;
+            this.cBtn_cm.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_cm.BackgroundImage")));
+            this.cBtn_cm.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cBtn_cm.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SINGLE_OR_TABSTOP_COMBINATION;
+            this.cBtn_cm.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cBtn_cm.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_cm.FlatAppearance.BorderSize = 0;
+            this.cBtn_cm.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_cm.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_cm.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_cm.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cBtn_cm.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cBtn_cm.ForeColor = System.Drawing.Color.White;
+            this.cBtn_cm.Image_Disable = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Disable")));
+            this.cBtn_cm.Image_Disable_Bottom = null;
+            this.cBtn_cm.Image_Disable_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Disable_Center")));
+            this.cBtn_cm.Image_Disable_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Disable_Left")));
+            this.cBtn_cm.Image_Disable_Middle = null;
+            this.cBtn_cm.Image_Disable_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Disable_Right")));
+            this.cBtn_cm.Image_Disable_Top = null;
+            this.cBtn_cm.Image_Hover = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Hover")));
+            this.cBtn_cm.Image_Hover_Bottom = null;
+            this.cBtn_cm.Image_Hover_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Hover_Center")));
+            this.cBtn_cm.Image_Hover_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Hover_Left")));
+            this.cBtn_cm.Image_Hover_Middle = null;
+            this.cBtn_cm.Image_Hover_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Hover_Right")));
+            this.cBtn_cm.Image_Hover_Top = null;
+            this.cBtn_cm.Image_Normal = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Normal")));
+            this.cBtn_cm.Image_Normal_Bottom = null;
+            this.cBtn_cm.Image_Normal_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Normal_Center")));
+            this.cBtn_cm.Image_Normal_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Normal_Left")));
+            this.cBtn_cm.Image_Normal_Middle = null;
+            this.cBtn_cm.Image_Normal_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Normal_Right")));
+            this.cBtn_cm.Image_Normal_Top = null;
+            this.cBtn_cm.Image_Press = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Press")));
+            this.cBtn_cm.Image_Press_Bottom = null;
+            this.cBtn_cm.Image_Press_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Press_Center")));
+            this.cBtn_cm.Image_Press_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Press_Left")));
+            this.cBtn_cm.Image_Press_Middle = null;
+            this.cBtn_cm.Image_Press_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_cm.Image_Press_Right")));
+            this.cBtn_cm.Image_Press_Top = null;
+            this.cBtn_cm.Image_TabStop = null;
+            this.cBtn_cm.Image_TabStop_Bottom = null;
+            this.cBtn_cm.Image_TabStop_Center = null;
+            this.cBtn_cm.Image_TabStop_Left = null;
+            this.cBtn_cm.Image_TabStop_Middle = null;
+            this.cBtn_cm.Image_TabStop_Right = null;
+            this.cBtn_cm.Image_TabStop_Top = null;
+            this.cBtn_cm.LabelForeColor_Disable = System.Drawing.Color.Gray;
+            this.cBtn_cm.LabelForeColor_Hover = System.Drawing.Color.Orange;
+            this.cBtn_cm.LabelForeColor_Normal = System.Drawing.Color.White;
+            this.cBtn_cm.LabelForeColor_Press = System.Drawing.Color.White;
+            this.cBtn_cm.LabelForeColor_TabStop = System.Drawing.Color.White;
+            this.cBtn_cm.LabelText = "cm";
+            this.cBtn_cm.Location = new System.Drawing.Point(25, 426);
+            this.cBtn_cm.Margin = new System.Windows.Forms.Padding(0);
+            this.cBtn_cm.Name = "cBtn_cm";
+            this.cBtn_cm.PressHold = false;
+            this.cBtn_cm.Size = new System.Drawing.Size(100, 26);
+            this.cBtn_cm.TabIndex = 14;
+            this.cBtn_cm.TransparencyKey = System.Drawing.Color.Fuchsia;
+            this.cBtn_cm.UseVisualStyleBackColor = true;
+            this.cBtn_cm.Click += new System.EventHandler(this.cBtn_cm_Click);
+            // 
+            // cBtn_inch
+            // 
+            this.cBtn_inch.BackColor = System.Drawing.Color.Transparent;
+            this.cBtn_inch.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_inch.BackgroundImage")));
+            this.cBtn_inch.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cBtn_inch.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SINGLE_OR_TABSTOP_COMBINATION;
+            this.cBtn_inch.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cBtn_inch.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_inch.FlatAppearance.BorderSize = 0;
+            this.cBtn_inch.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_inch.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_inch.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_inch.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cBtn_inch.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cBtn_inch.ForeColor = System.Drawing.Color.White;
+            this.cBtn_inch.Image_Disable = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Disable")));
+            this.cBtn_inch.Image_Disable_Bottom = null;
+            this.cBtn_inch.Image_Disable_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Disable_Center")));
+            this.cBtn_inch.Image_Disable_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Disable_Left")));
+            this.cBtn_inch.Image_Disable_Middle = null;
+            this.cBtn_inch.Image_Disable_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Disable_Right")));
+            this.cBtn_inch.Image_Disable_Top = null;
+            this.cBtn_inch.Image_Hover = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Hover")));
+            this.cBtn_inch.Image_Hover_Bottom = null;
+            this.cBtn_inch.Image_Hover_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Hover_Center")));
+            this.cBtn_inch.Image_Hover_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Hover_Left")));
+            this.cBtn_inch.Image_Hover_Middle = null;
+            this.cBtn_inch.Image_Hover_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Hover_Right")));
+            this.cBtn_inch.Image_Hover_Top = null;
+            this.cBtn_inch.Image_Normal = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Normal")));
+            this.cBtn_inch.Image_Normal_Bottom = null;
+            this.cBtn_inch.Image_Normal_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Normal_Center")));
+            this.cBtn_inch.Image_Normal_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Normal_Left")));
+            this.cBtn_inch.Image_Normal_Middle = null;
+            this.cBtn_inch.Image_Normal_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Normal_Right")));
+            this.cBtn_inch.Image_Normal_Top = null;
+            this.cBtn_inch.Image_Press = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Press")));
+            this.cBtn_inch.Image_Press_Bottom = null;
+            this.cBtn_inch.Image_Press_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Press_Center")));
+            this.cBtn_inch.Image_Press_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Press_Left")));
+            this.cBtn_inch.Image_Press_Middle = null;
+            this.cBtn_inch.Image_Press_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_inch.Image_Press_Right")));
+            this.cBtn_inch.Image_Press_Top = null;
+            this.cBtn_inch.Image_TabStop = null;
+            this.cBtn_inch.Image_TabStop_Bottom = null;
+            this.cBtn_inch.Image_TabStop_Center = null;
+            this.cBtn_inch.Image_TabStop_Left = null;
+            this.cBtn_inch.Image_TabStop_Middle = null;
+            this.cBtn_inch.Image_TabStop_Right = null;
+            this.cBtn_inch.Image_TabStop_Top = null;
+            this.cBtn_inch.LabelForeColor_Disable = System.Drawing.Color.Gray;
+            this.cBtn_inch.LabelForeColor_Hover = System.Drawing.Color.Orange;
+            this.cBtn_inch.LabelForeColor_Normal = System.Drawing.Color.White;
+            this.cBtn_inch.LabelForeColor_Press = System.Drawing.Color.White;
+            this.cBtn_inch.LabelForeColor_TabStop = System.Drawing.Color.White;
+            this.cBtn_inch.LabelText = "inch";
+            this.cBtn_inch.Location = new System.Drawing.Point(25, 463);
+            this.cBtn_inch.Margin = new System.Windows.Forms.Padding(0);
+            this.cBtn_inch.Name = "cBtn_inch";
+            this.cBtn_inch.PressHold = false;
+            this.cBtn_inch.Size = new System.Drawing.Size(100, 26);
+            this.cBtn_inch.TabIndex = 15;
+            this.cBtn_inch.TransparencyKey = System.Drawing.Color.Fuchsia;
+            this.cBtn_inch.UseVisualStyleBackColor = true;
+            this.cBtn_inch.Click += new System.EventHandler(this.cBtn_inch_Click);
+            // 
+            // cBtn_ValueInput
+            // 
+            this.cBtn_ValueInput.BackColor = System.Drawing.Color.Transparent;
+            this.cBtn_ValueInput.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ValueInput.BackgroundImage")));
+            this.cBtn_ValueInput.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cBtn_ValueInput.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SINGLE_OR_TABSTOP_COMBINATION;
+            this.cBtn_ValueInput.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cBtn_ValueInput.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_ValueInput.FlatAppearance.BorderSize = 0;
+            this.cBtn_ValueInput.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_ValueInput.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_ValueInput.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_ValueInput.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cBtn_ValueInput.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cBtn_ValueInput.ForeColor = System.Drawing.Color.White;
+            this.cBtn_ValueInput.Image_Disable = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Disable")));
+            this.cBtn_ValueInput.Image_Disable_Bottom = null;
+            this.cBtn_ValueInput.Image_Disable_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Disable_Center")));
+            this.cBtn_ValueInput.Image_Disable_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Disable_Left")));
+            this.cBtn_ValueInput.Image_Disable_Middle = null;
+            this.cBtn_ValueInput.Image_Disable_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Disable_Right")));
+            this.cBtn_ValueInput.Image_Disable_Top = null;
+            this.cBtn_ValueInput.Image_Hover = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Hover")));
+            this.cBtn_ValueInput.Image_Hover_Bottom = null;
+            this.cBtn_ValueInput.Image_Hover_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Hover_Center")));
+            this.cBtn_ValueInput.Image_Hover_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Hover_Left")));
+            this.cBtn_ValueInput.Image_Hover_Middle = null;
+            this.cBtn_ValueInput.Image_Hover_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Hover_Right")));
+            this.cBtn_ValueInput.Image_Hover_Top = null;
+            this.cBtn_ValueInput.Image_Normal = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Normal")));
+            this.cBtn_ValueInput.Image_Normal_Bottom = null;
+            this.cBtn_ValueInput.Image_Normal_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Normal_Center")));
+            this.cBtn_ValueInput.Image_Normal_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Normal_Left")));
+            this.cBtn_ValueInput.Image_Normal_Middle = null;
+            this.cBtn_ValueInput.Image_Normal_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Normal_Right")));
+            this.cBtn_ValueInput.Image_Normal_Top = null;
+            this.cBtn_ValueInput.Image_Press = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Press")));
+            this.cBtn_ValueInput.Image_Press_Bottom = null;
+            this.cBtn_ValueInput.Image_Press_Center = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Press_Center")));
+            this.cBtn_ValueInput.Image_Press_Left = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Press_Left")));
+            this.cBtn_ValueInput.Image_Press_Middle = null;
+            this.cBtn_ValueInput.Image_Press_Right = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_ValueInput.Image_Press_Right")));
+            this.cBtn_ValueInput.Image_Press_Top = null;
+            this.cBtn_ValueInput.Image_TabStop = null;
+            this.cBtn_ValueInput.Image_TabStop_Bottom = null;
+            this.cBtn_ValueInput.Image_TabStop_Center = null;
+            this.cBtn_ValueInput.Image_TabStop_Left = null;
+            this.cBtn_ValueInput.Image_TabStop_Middle = null;
+            this.cBtn_ValueInput.Image_TabStop_Right = null;
+            this.cBtn_ValueInput.Image_TabStop_Top = null;
+            this.cBtn_ValueInput.LabelForeColor_Disable = System.Drawing.Color.Gray;
+            this.cBtn_ValueInput.LabelForeColor_Hover = System.Drawing.Color.Orange;
+            this.cBtn_ValueInput.LabelForeColor_Normal = System.Drawing.Color.White;
+            this.cBtn_ValueInput.LabelForeColor_Press = System.Drawing.Color.White;
+            this.cBtn_ValueInput.LabelForeColor_TabStop = System.Drawing.Color.White;
+            this.cBtn_ValueInput.LabelText = "Value Input";
+            this.cBtn_ValueInput.Location = new System.Drawing.Point(579, 445);
+            this.cBtn_ValueInput.Margin = new System.Windows.Forms.Padding(0);
+            this.cBtn_ValueInput.Name = "cBtn_ValueInput";
+            this.cBtn_ValueInput.PressHold = false;
+            this.cBtn_ValueInput.Size = new System.Drawing.Size(100, 26);
+            this.cBtn_ValueInput.TabIndex = 17;
+            this.cBtn_ValueInput.TransparencyKey = System.Drawing.Color.Fuchsia;
+            this.cBtn_ValueInput.UseVisualStyleBackColor = true;
+            this.cBtn_ValueInput.Click += new System.EventHandler(this.cBtn_ValueInput_Click);
+            // 
+            // cBtn_TCR_Clear
+            // 
+            this.cBtn_TCR_Clear.BackColor = System.Drawing.Color.Transparent;
+            this.cBtn_TCR_Clear.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_TCR_Clear.BackgroundImage")));
+            this.cBtn_TCR_Clear.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cBtn_TCR_Clear.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SINGLE_OR_TABSTOP_COMBINATION;
+            this.cBtn_TCR_Clear.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cBtn_TCR_Clear.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_TCR_Clear.FlatAppearance.BorderSize = 0;
+            this.cBtn_TCR_Clear.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_TCR_Clear.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_TCR_Clear.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_TCR_Clear.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cBtn_TCR_Clear.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cBtn_TCR_Clear.ForeColor = System.Drawing.Color.White;
+            this.cBtn_TCR_Clear.Image_Disable = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_TCR_Clear.Image_Disable")));
+            this.cBtn_TCR_Clear.Image_Disable_Bottom = null;
+            this.cBtn_TCR_Clear.Image_Disable_Center = global::H800_PC_Application.Properties.Resources.Button_A_Disable_Center;
+            this.cBtn_TCR_Clear.Image_Disable_Left = global::H800_PC_Application.Properties.Resources.Button_A_Disable_Left;
+            this.cBtn_TCR_Clear.Image_Disable_Middle = null;
+            this.cBtn_TCR_Clear.Image_Disable_Right = global::H800_PC_Application.Properties.Resources.Button_A_Disable_Rifgt;
+            this.cBtn_TCR_Clear.Image_Disable_Top = null;
+            this.cBtn_TCR_Clear.Image_Hover = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_TCR_Clear.Image_Hover")));
+            this.cBtn_TCR_Clear.Image_Hover_Bottom = null;
+            this.cBtn_TCR_Clear.Image_Hover_Center = global::H800_PC_Application.Properties.Resources.Button_A_Hover_Center;
+            this.cBtn_TCR_Clear.Image_Hover_Left = global::H800_PC_Application.Properties.Resources.Button_A_Hover_Left;
+            this.cBtn_TCR_Clear.Image_Hover_Middle = null;
+            this.cBtn_TCR_Clear.Image_Hover_Right = global::H800_PC_Application.Properties.Resources.Button_A_Hover_Right;
+            this.cBtn_TCR_Clear.Image_Hover_Top = null;
+            this.cBtn_TCR_Clear.Image_Normal = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_TCR_Clear.Image_Normal")));
+            this.cBtn_TCR_Clear.Image_Normal_Bottom = null;
+            this.cBtn_TCR_Clear.Image_Normal_Center = global::H800_PC_Application.Properties.Resources.Button_A_Normal_Center;
+            this.cBtn_TCR_Clear.Image_Normal_Left = global::H800_PC_Application.Properties.Resources.Button_A_Normal_Left;
+            this.cBtn_TCR_Clear.Image_Normal_Middle = null;
+            this.cBtn_TCR_Clear.Image_Normal_Right = global::H800_PC_Application.Properties.Resources.Button_A_Normal_Right;
+            this.cBtn_TCR_Clear.Image_Normal_Top = null;
+            this.cBtn_TCR_Clear.Image_Press = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_TCR_Clear.Image_Press")));
+            this.cBtn_TCR_Clear.Image_Press_Bottom = null;
+            this.cBtn_TCR_Clear.Image_Press_Center = global::H800_PC_Application.Properties.Resources.Button_A_Press_Center;
+            this.cBtn_TCR_Clear.Image_Press_Left = global::H800_PC_Application.Properties.Resources.Button_A_Press_Left;
+            this.cBtn_TCR_Clear.Image_Press_Middle = null;
+            this.cBtn_TCR_Clear.Image_Press_Right = global::H800_PC_Application.Properties.Resources.Button_A_Press_Right;
+            this.cBtn_TCR_Clear.Image_Press_Top = null;
+            this.cBtn_TCR_Clear.Image_TabStop = null;
+            this.cBtn_TCR_Clear.Image_TabStop_Bottom = null;
+            this.cBtn_TCR_Clear.Image_TabStop_Center = null;
+            this.cBtn_TCR_Clear.Image_TabStop_Left = null;
+            this.cBtn_TCR_Clear.Image_TabStop_Middle = null;
+            this.cBtn_TCR_Clear.Image_TabStop_Right = null;
+            this.cBtn_TCR_Clear.Image_TabStop_Top = null;
+            this.cBtn_TCR_Clear.LabelForeColor_Disable = System.Drawing.Color.Gray;
+            this.cBtn_TCR_Clear.LabelForeColor_Hover = System.Drawing.Color.Orange;
+            this.cBtn_TCR_Clear.LabelForeColor_Normal = System.Drawing.Color.White;
+            this.cBtn_TCR_Clear.LabelForeColor_Press = System.Drawing.Color.White;
+            this.cBtn_TCR_Clear.LabelForeColor_TabStop = System.Drawing.Color.White;
+            this.cBtn_TCR_Clear.LabelText = "Reset";
+            this.cBtn_TCR_Clear.Location = new System.Drawing.Point(582, 12);
+            this.cBtn_TCR_Clear.Margin = new System.Windows.Forms.Padding(0);
+            this.cBtn_TCR_Clear.Name = "cBtn_TCR_Clear";
+            this.cBtn_TCR_Clear.PressHold = false;
+            this.cBtn_TCR_Clear.Size = new System.Drawing.Size(113, 26);
+            this.cBtn_TCR_Clear.TabIndex = 16;
+            this.cBtn_TCR_Clear.TransparencyKey = System.Drawing.Color.Fuchsia;
+            this.cBtn_TCR_Clear.UseVisualStyleBackColor = true;
+            this.cBtn_TCR_Clear.Click += new System.EventHandler(this.cBtn_TCR_Clear_Click);
+            // 
+            // cBtn_Link
+            // 
+            this.cBtn_Link.BackColor = System.Drawing.Color.Transparent;
+            this.cBtn_Link.BackgroundImage = global::H800_PC_Application.Properties.Resources.Group_Normal;
+            this.cBtn_Link.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cBtn_Link.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION_OFF;
+            this.cBtn_Link.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cBtn_Link.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_Link.FlatAppearance.BorderSize = 0;
+            this.cBtn_Link.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_Link.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_Link.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.cBtn_Link.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cBtn_Link.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cBtn_Link.ForeColor = System.Drawing.Color.White;
+            this.cBtn_Link.Image_Disable = ((System.Drawing.Bitmap)(resources.GetObject("cBtn_Link.Image_Disable")));
+            this.cBtn_Link.Image_Disable_Bottom = null;
+            this.cBtn_Link.Image_Disable_Center = null;
+            this.cBtn_Link.Image_Disable_Left = null;
+            this.cBtn_Link.Image_Disable_Middle = null;
+            this.cBtn_Link.Image_Disable_Right = null;
+            this.cBtn_Link.Image_Disable_Top = null;
+            this.cBtn_Link.Image_Hover = global::H800_PC_Application.Properties.Resources.Group_Hover;
+            this.cBtn_Link.Image_Hover_Bottom = null;
+            this.cBtn_Link.Image_Hover_Center = null;
+            this.cBtn_Link.Image_Hover_Left = null;
+            this.cBtn_Link.Image_Hover_Middle = null;
+            this.cBtn_Link.Image_Hover_Right = null;
+            this.cBtn_Link.Image_Hover_Top = null;
+            this.cBtn_Link.Image_Normal = global::H800_PC_Application.Properties.Resources.Group_Normal;
+            this.cBtn_Link.Image_Normal_Bottom = null;
+            this.cBtn_Link.Image_Normal_Center = null;
+            this.cBtn_Link.Image_Normal_Left = null;
+            this.cBtn_Link.Image_Normal_Middle = null;
+            this.cBtn_Link.Image_Normal_Right = null;
+            this.cBtn_Link.Image_Normal_Top = null;
+            this.cBtn_Link.Image_Press = global::H800_PC_Application.Properties.Resources.Group_Press;
+            this.cBtn_Link.Image_Press_Bottom = null;
+            this.cBtn_Link.Image_Press_Center = null;
+            this.cBtn_Link.Image_Press_Left = null;
+            this.cBtn_Link.Image_Press_Middle = null;
+            this.cBtn_Link.Image_Press_Right = null;
+            this.cBtn_Link.Image_Press_Top = null;
+            this.cBtn_Link.Image_TabStop = null;
+            this.cBtn_Link.Image_TabStop_Bottom = null;
+            this.cBtn_Link.Image_TabStop_Center = null;
+            this.cBtn_Link.Image_TabStop_Left = null;
+            this.cBtn_Link.Image_TabStop_Middle = null;
+            this.cBtn_Link.Image_TabStop_Right = null;
+            this.cBtn_Link.Image_TabStop_Top = null;
+            this.cBtn_Link.LabelForeColor_Disable = System.Drawing.Color.Gray;
+            this.cBtn_Link.LabelForeColor_Hover = System.Drawing.Color.Orange;
+            this.cBtn_Link.LabelForeColor_Normal = System.Drawing.Color.White;
+            this.cBtn_Link.LabelForeColor_Press = System.Drawing.Color.White;
+            this.cBtn_Link.LabelForeColor_TabStop = System.Drawing.Color.White;
+            this.cBtn_Link.LabelText = "";
+            this.cBtn_Link.Location = new System.Drawing.Point(336, 12);
+            this.cBtn_Link.Margin = new System.Windows.Forms.Padding(0);
+            this.cBtn_Link.Name = "cBtn_Link";
+            this.cBtn_Link.PressHold = false;
+            this.cBtn_Link.Size = new System.Drawing.Size(30, 26);
+            this.cBtn_Link.TabIndex = 1;
+            this.cBtn_Link.TransparencyKey = System.Drawing.Color.Fuchsia;
+            this.cBtn_Link.UseVisualStyleBackColor = false;
+            this.cBtn_Link.Click += new System.EventHandler(this.cBtn_Link_Click);
+            // 
+            // pbx_Group
+            // 
+            this.pbx_Group.BackColor = System.Drawing.Color.Transparent;
+            this.pbx_Group.Location = new System.Drawing.Point(45, 6);
+            this.pbx_Group.Name = "pbx_Group";
+            this.pbx_Group.Size = new System.Drawing.Size(612, 35);
+            this.pbx_Group.TabIndex = 105;
+            this.pbx_Group.TabStop = false;
+            this.pbx_Group.Paint += new System.Windows.Forms.PaintEventHandler(this.pbx_Group_Paint);
+            // 
+            // pnl_Back
+            // 
+            this.pnl_Back.BackColor = System.Drawing.Color.Transparent;
+            this.pnl_Back.Controls.Add(this.pnl_CenterSubwoofer);
+            this.pnl_Back.Controls.Add(this.pnl_RightSubwoofer);
+            this.pnl_Back.Controls.Add(this.pnl_LeftSubwoofer);
+            this.pnl_Back.Controls.Add(this.cBtn_ValueInput);
+            this.pnl_Back.Controls.Add(this.cBtn_inch);
+            this.pnl_Back.Controls.Add(this.cBtn_cm);
+            this.pnl_Back.Controls.Add(this.cPbx_Center_Line);
+            this.pnl_Back.Controls.Add(this.cPbx_SubWC_Line);
+            this.pnl_Back.Controls.Add(this.cPbx_SubWR_Line);
+            this.pnl_Back.Controls.Add(this.cPbx_SubWL_Line);
+            this.pnl_Back.Controls.Add(this.cPbx_RR_Line);
+            this.pnl_Back.Controls.Add(this.cPbx_RL_Line);
+            this.pnl_Back.Controls.Add(this.cPbx_FR_Low_Line);
+            this.pnl_Back.Controls.Add(this.cPbx_FL_Low_Line);
+            this.pnl_Back.Controls.Add(this.cPbx_FR_Mid_Line);
+            this.pnl_Back.Controls.Add(this.pnl_Center);
+            this.pnl_Back.Controls.Add(this.cBtn_Link);
+            this.pnl_Back.Controls.Add(this.pnl_RearRightFullRange);
+            this.pnl_Back.Controls.Add(this.pnl_FrontRightWoofer);
+            this.pnl_Back.Controls.Add(this.pnl_FrontRightMidRange);
+            this.pnl_Back.Controls.Add(this.cBtn_TCR_Clear);
+            this.pnl_Back.Controls.Add(this.pnl_FrontRightTweeter);
+            this.pnl_Back.Controls.Add(this.pnl_FrontLeftTweeter);
+            this.pnl_Back.Controls.Add(this.pnl_FrontLeftMidRange);
+            this.pnl_Back.Controls.Add(this.pnl_RearLeftFullRange);
+            this.pnl_Back.Controls.Add(this.pnl_FrontLeftWoofer);
+            this.pnl_Back.Controls.Add(this.pbx_Group);
+            this.pnl_Back.Controls.Add(this.cPbx_FL_High_Line);
+            this.pnl_Back.Controls.Add(this.cPbx_FR_High_Line);
+            this.pnl_Back.Controls.Add(this.cPbx_FL_Mid_Line);
+            this.pnl_Back.Controls.Add(this.pnl_OutputSystem);
+            this.pnl_Back.Location = new System.Drawing.Point(1, 21);
+            this.pnl_Back.Name = "pnl_Back";
+            this.pnl_Back.Size = new System.Drawing.Size(702, 510);
+            this.pnl_Back.TabIndex = 1;
+            // 
+            // pnl_CenterSubwoofer
+            // 
+            this.pnl_CenterSubwoofer.BackColor = System.Drawing.Color.Transparent;
+            this.pnl_CenterSubwoofer.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pnl_CenterSubwoofer.BackgroundImage")));
+            this.pnl_CenterSubwoofer.Controls.Add(this.label_CenterSubwoofer);
+            this.pnl_CenterSubwoofer.Controls.Add(this.cBtn_CenterSubwoofer_Up);
+            this.pnl_CenterSubwoofer.Controls.Add(this.label_CenterSubwoofer_cm_or_inch);
+            this.pnl_CenterSubwoofer.Controls.Add(this.cBtn_CenterSubwoofer_Down);
+            this.pnl_CenterSubwoofer.Controls.Add(this.label_CenterSubwoofer_ms);
+            this.pnl_CenterSubwoofer.Controls.Add(this.cBtn_Ch_SubW_Mute_C);
+            this.pnl_CenterSubwoofer.Controls.Add(this.cTbr_CenterSubwoofer);
+            this.pnl_CenterSubwoofer.Location = new System.Drawing.Point(255, 413);
+            this.pnl_CenterSubwoofer.Name = "pnl_CenterSubwoofer";
+            this.pnl_CenterSubwoofer.Size = new System.Drawing.Size(193, 89);
+            this.pnl_CenterSubwoofer.TabIndex = 13;
+            // 
+            // label_CenterSubwoofer
+            // 
+            this.label_CenterSubwoofer.AutoSize = true;
+            this.label_CenterSubwoofer.BackColor = System.Drawing.Color.Transparent;
+            this.label_CenterSubwoofer.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_CenterSubwoofer.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_CenterSubwoofer.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.label_CenterSubwoofer.Location = new System.Drawing.Point(3, 5);
+            this.label_CenterSubwoofer.Name = "label_CenterSubwoofer";
+            this.label_CenterSubwoofer.Size = new System.Drawing.Size(77, 16);
+            this.label_CenterSubwoofer.TabIndex = 0;
+            this.label_CenterSubwoofer.Text = "Subwoofer";
+            // 
+            // cBtn_CenterSubwoofer_Up
+            // 
+            this.cBtn_CenterSubwoofer_Up.BackColor = System.Drawing.Color.Transparent;
+            this.cBtn_CenterSubwoofer_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Normal;
+            this.cBtn_CenterSubwoofer_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cBtn_CenterSubwoofer_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION_OFF;
+            this.cBtn_CenterSubwoofer_Up.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.cBtn_CenterSubwoofer_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_CenterSubwoofer_Up.FlatAppearance.BorderSize = 0;
+            this.cBtn_CenterSubwoofer_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+        }
+    }
+}
