@@ -215,7 +215,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             // If the tab that owns this button is already selected, the header button is clicked
             // instead, because setting the same combo box index again would not raise a change.
-            if (m_Selected_Tab_Index == TAB_IDX.SYSTEM_SETUP)
+            if (m_Selected_Tab_Index == TAB_IDX.IO_CONFIGURATION)
             {
                 cBtn_Tab_Header_1.PerformClick();
             }
@@ -272,7 +272,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// <param name="e"></param>
         private void cBtn_ShortcutIcon_11_Click(object sender, EventArgs e)
         {
-            if (m_Selected_Tab_Index == TAB_IDX.SYSTEM_SETUP)
+            if (m_Selected_Tab_Index == TAB_IDX.IO_CONFIGURATION)
             {
                 cBtn_Tab_Header_1.PerformClick();
             }
@@ -325,7 +325,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// <param name="e"></param>
         private void cBtn_ShortcutIcon_12_Click(object sender, EventArgs e)
         {
-            if (m_Selected_Tab_Index == TAB_IDX.SYSTEM_SETUP)
+            if (m_Selected_Tab_Index == TAB_IDX.IO_CONFIGURATION)
             {
                 cBtn_Tab_Header_1.PerformClick();
             }
@@ -378,7 +378,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// <param name="e"></param>
         private void cBtn_ShortcutIcon_13_Click(object sender, EventArgs e)
         {
-            if (m_Selected_Tab_Index == TAB_IDX.SYSTEM_SETUP)
+            if (m_Selected_Tab_Index == TAB_IDX.IO_CONFIGURATION)
             {
                 cBtn_Tab_Header_1.PerformClick();
             }

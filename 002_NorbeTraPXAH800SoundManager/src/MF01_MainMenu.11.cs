@@ -6,12 +6,9 @@ using System.Threading;
 using System.Text;
 using Com.ZENVATEC.CustomControl;
 using NorbeTra.PXA_H800.SoundManager.Dialogs;
-using NorbeTra.PXA_H800.SoundManager.Logic;
-using NorbeTra.OWL.ControlLibrary;
 using Mechanism_Manager;
 using Utility;
 using Utility.File;
-using Utility.List_Utility;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -244,7 +241,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // オート-イコライザー導入前の確認ダイアログ
             ST110_D02 f_ST110_D02 = new ST110_D02();
             f_ST110_D02.ShowDialog(this);
-            if (f_ST110_D02.Result == RESULT.OFF)
+            if (f_ST110_D02.Result == RESULT.CANCEL)
             {
                 Log.Write("[Main] RoadEQ CANCEL");
                 return;
@@ -267,7 +264,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             ST110_D03 f_ST110_D03 = new ST110_D03();
             f_ST110_D03.ShowDialog(this);
             //キャンセルが押された場合
-            if (f_ST110_D03.Result == RESULT.OFF)
+            if (f_ST110_D03.Result == RESULT.CANCEL)
             {
                 Log.Write("[Main] RoadEQ CANCEL");
                 sub_RoadEQ_Setup_CANCEL();
@@ -348,7 +345,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             f_ST110_D04.ShowDialog(this);
             // Declining the warning turns only Road-EQ off and clears its saved speaker layout;
             // the measurement stays on the device.
-            if (f_ST110_D04.Result == RESULT.OFF)
+            if (f_ST110_D04.Result == RESULT.CANCEL)
             {
                 // SettingのRoad-EQ のみOFFにする
                 m_ApplicationSettings.RoadEQ_OutputSystem = OUTPUT_SYS.NONE;
@@ -432,7 +429,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // AUTO-TCR導入前の確認ダイアログ
             ST061_D01 f_ST061_D01 = new ST061_D01();
             f_ST061_D01.ShowDialog(this);
-            if (f_ST061_D01.Result == RESULT.OFF)
+            if (f_ST061_D01.Result == RESULT.CANCEL)
             {
                 Log.Write("[Main] AutoTCR CANCEL");
                 return;
@@ -441,7 +438,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // 配置確認ダイアログ
             ST061_D02 f_ST061_D02 = new ST061_D02();
             f_ST061_D02.ShowDialog(this);
-            if (f_ST061_D02.Result == RESULT.OFF)
+            if (f_ST061_D02.Result == RESULT.CANCEL)
             {
                 Log.Write("[Main] AutoTCR CANCEL");
                 return;
@@ -461,7 +458,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             ST061_D03 f_ST061_D03 = new ST061_D03();
             f_ST061_D03.ShowDialog(this);
             //キャンセルが押された場合
-            if (f_ST061_D03.Result == RESULT.OFF)
+            if (f_ST061_D03.Result == RESULT.CANCEL)
             {
                 Log.Write("[Main] AutoTCR CANCEL");
                 sub_AutoTCR_Setup_CANCEL();
@@ -550,7 +547,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 m_SF08_TCR_Form.Change_TCR_Mode();
             }
 
-            if (f_ST061_D04.Result == RESULT.OFF)
+            if (f_ST061_D04.Result == RESULT.CANCEL)
             {
                 return;
             }

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 
 using System.Threading;
 using Mechanism_Manager;
-using OWL;
-using Util;
 
 namespace NorbeTra.PXA_H800.SoundManager {
   /// <summary>

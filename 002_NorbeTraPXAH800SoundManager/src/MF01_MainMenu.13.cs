@@ -1,9 +1,7 @@
 namespace NorbeTra.PXA_H800.SoundManager
 {
-    using NorbeTra.PXA_H800.SoundManager.Properties;
     using Mechanism_Manager;
     using OWL_CONTROL_LIBRARY;
-    using System;
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Threading;

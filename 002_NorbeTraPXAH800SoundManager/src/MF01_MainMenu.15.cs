@@ -4,18 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using NorbeTra.PXA_H800.SoundManager.Class;
 using Utility.File;
-using NorbeTra.PXA_H800.SoundManager.Class.Interface;
 using Mechanism_Manager;
 
 using Color = System.Drawing.Color;
 using Brush = System.Drawing.Brush;
 using Pen = System.Drawing.Pen;
-using NorbeTra.PXA_H800.SoundManager.Class.OWL;
-using NorbeTra.PXA_H800.SoundManager.Class.Structure;
 using System.IO;
-using NorbeTra.PXA_H800.SoundManager.Class.Event;
 
 using ImprintEQ;
 using TableLayoutPanel = System.Windows.Forms.TableLayoutPanel;

@@ -61,9 +61,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_MultiChannelSetup.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_MultiChannelSetup.BackgroundImage = (System.Drawing.Image)resources.GetObject("cBtn_MultiChannelSetup.BackgroundImage");
             this.cBtn_MultiChannelSetup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_MultiChannelSetup.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.METHOD_1;
+            this.cBtn_MultiChannelSetup.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_MultiChannelSetup.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_MultiChannelSetup.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.DEFAULT;
+            this.cBtn_MultiChannelSetup.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_MultiChannelSetup.FlatAppearance.BorderSize = 0;
             this.cBtn_MultiChannelSetup.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_MultiChannelSetup.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -159,9 +159,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_Custom.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Custom.BackgroundImage = (System.Drawing.Image)resources.GetObject("cBtn_EUPHONY_Custom.BackgroundImage");
             this.cBtn_EUPHONY_Custom.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_EUPHONY_Custom.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.METHOD_1;
+            this.cBtn_EUPHONY_Custom.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_Custom.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_EUPHONY_Custom.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.DEFAULT;
+            this.cBtn_EUPHONY_Custom.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_Custom.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_Custom.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Custom.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -234,9 +234,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Tab_Header_0.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Tab_Header_0.BackgroundImage = global::H800_PC_Application.Properties.Resources.Tab_Header_ShortcutIcons_Normal;
             this.cBtn_Tab_Header_0.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Tab_Header_0.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.METHOD_0;
+            this.cBtn_Tab_Header_0.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Tab_Header_0.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Tab_Header_0.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.DEFAULT;
+            this.cBtn_Tab_Header_0.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Tab_Header_0.FlatAppearance.BorderSize = 0;
             this.cBtn_Tab_Header_0.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Tab_Header_0.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -548,9 +548,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Preset_WRITE.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Preset_WRITE.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Preset_WRITE.BackgroundImage")));
             this.cBtn_Preset_WRITE.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Preset_WRITE.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.METHOD_A;
+            this.cBtn_Preset_WRITE.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_Preset_WRITE.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Preset_WRITE.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_Preset_WRITE.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Preset_WRITE.FlatAppearance.BorderSize = 0;
             this.cBtn_Preset_WRITE.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Preset_WRITE.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -614,9 +614,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Preset_CALL.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Preset_CALL.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Preset_CALL.BackgroundImage")));
             this.cBtn_Preset_CALL.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Preset_CALL.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.METHOD_A;
+            this.cBtn_Preset_CALL.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_Preset_CALL.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Preset_CALL.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_Preset_CALL.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Preset_CALL.FlatAppearance.BorderSize = 0;
             this.cBtn_Preset_CALL.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Preset_CALL.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -707,7 +707,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cUDn_NaviMix_Level.Name = "cUDn_NaviMix_Level";
             this.cUDn_NaviMix_Level.Size = new System.Drawing.Size(84, 18);
             this.cUDn_NaviMix_Level.TabIndex = 3;
-            this.cUDn_NaviMix_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.CHANGE_VALUE;
+            this.cUDn_NaviMix_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.Both;
             this.cUDn_NaviMix_Level.UpDownWait = false;
             this.cUDn_NaviMix_Level.WaitIndexValue = 0;
             // 
@@ -799,7 +799,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cUDn_Balance.Name = "cUDn_Balance";
             this.cUDn_Balance.Size = new System.Drawing.Size(84, 18);
             this.cUDn_Balance.TabIndex = 1;
-            this.cUDn_Balance.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedLeftRight.ArrowKeyStyle.SET_LEFTRIGHT;
+            this.cUDn_Balance.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedLeftRight.ArrowKeyStyle.Both;
             this.cUDn_Balance.WaitIndexValue = 0;
             // 
             // pnl_Fader

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Eltaren.ImprintEQ;
-using Com.Eltaren.ImprintEQ_H850;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -59,9 +57,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ShortcutIcon_01.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ShortcutIcon_01.BackgroundImage = global::H800_PC_Application.Properties.Resources.Icon_TCR_Normal;
             this.cBtn_ShortcutIcon_01.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ShortcutIcon_01.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION;
+            this.cBtn_ShortcutIcon_01.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_ShortcutIcon_01.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_ShortcutIcon_01.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_ShortcutIcon_01.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ShortcutIcon_01.FlatAppearance.BorderSize = 0;
             this.cBtn_ShortcutIcon_01.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ShortcutIcon_01.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -127,9 +125,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ShortcutIcon_10.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ShortcutIcon_10.BackgroundImage = global::H800_PC_Application.Properties.Resources.Icon_AuxInputSystemSelect_Normal;
             this.cBtn_ShortcutIcon_10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ShortcutIcon_10.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION;
+            this.cBtn_ShortcutIcon_10.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_ShortcutIcon_10.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_ShortcutIcon_10.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_ShortcutIcon_10.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ShortcutIcon_10.FlatAppearance.BorderSize = 0;
             this.cBtn_ShortcutIcon_10.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ShortcutIcon_10.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -195,9 +193,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ShortcutIcon_05.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ShortcutIcon_05.BackgroundImage = global::H800_PC_Application.Properties.Resources.Icon_AutoTCR_Normal;
             this.cBtn_ShortcutIcon_05.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ShortcutIcon_05.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION;
+            this.cBtn_ShortcutIcon_05.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_ShortcutIcon_05.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_ShortcutIcon_05.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_ShortcutIcon_05.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ShortcutIcon_05.FlatAppearance.BorderSize = 0;
             this.cBtn_ShortcutIcon_05.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ShortcutIcon_05.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -263,9 +261,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ShortcutIcon_00.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ShortcutIcon_00.BackgroundImage = global::H800_PC_Application.Properties.Resources.Icon_Xover_Normal;
             this.cBtn_ShortcutIcon_00.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ShortcutIcon_00.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION;
+            this.cBtn_ShortcutIcon_00.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_ShortcutIcon_00.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_ShortcutIcon_00.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_ShortcutIcon_00.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ShortcutIcon_00.FlatAppearance.BorderSize = 0;
             this.cBtn_ShortcutIcon_00.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ShortcutIcon_00.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -331,7 +329,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPnl_Tab_Area_1.BackColor = System.Drawing.Color.Transparent;
             this.cPnl_Tab_Area_1.BackgroundImage = global::H800_PC_Application.Properties.Resources.Tab_Area_IOConfiguration;
             this.cPnl_Tab_Area_1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPnl_Tab_Area_1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.COMBINATION;
+            this.cPnl_Tab_Area_1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Single;
             this.cPnl_Tab_Area_1.Controls.Add(this.label_Tab_Output);
             this.cPnl_Tab_Area_1.Controls.Add(this.label_Tab_Input);
             this.cPnl_Tab_Area_1.Controls.Add(this.cBtn_SpeakerSetup);
@@ -396,9 +394,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_SpeakerSetup.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_SpeakerSetup.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_SpeakerSetup.BackgroundImage")));
             this.cBtn_SpeakerSetup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_SpeakerSetup.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.GRADATION;
+            this.cBtn_SpeakerSetup.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_SpeakerSetup.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_SpeakerSetup.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_SpeakerSetup.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_SpeakerSetup.FlatAppearance.BorderSize = 0;
             this.cBtn_SpeakerSetup.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_SpeakerSetup.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -464,9 +462,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_OutputSystemSelect.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_OutputSystemSelect.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_OutputSystemSelect.BackgroundImage")));
             this.cBtn_OutputSystemSelect.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_OutputSystemSelect.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.GRADATION;
+            this.cBtn_OutputSystemSelect.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_OutputSystemSelect.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_OutputSystemSelect.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_OutputSystemSelect.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_OutputSystemSelect.FlatAppearance.BorderSize = 0;
             this.cBtn_OutputSystemSelect.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_OutputSystemSelect.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -532,9 +530,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_InputSystemSetup.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_InputSystemSetup.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_InputSystemSetup.BackgroundImage")));
             this.cBtn_InputSystemSetup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_InputSystemSetup.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.GRADATION;
+            this.cBtn_InputSystemSetup.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_InputSystemSetup.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_InputSystemSetup.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_InputSystemSetup.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_InputSystemSetup.FlatAppearance.BorderSize = 0;
             this.cBtn_InputSystemSetup.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_InputSystemSetup.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -600,9 +598,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_AUXInputSystemSelect.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_AUXInputSystemSelect.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_AUXInputSystemSelect.BackgroundImage")));
             this.cBtn_AUXInputSystemSelect.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_AUXInputSystemSelect.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.GRADATION;
+            this.cBtn_AUXInputSystemSelect.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_AUXInputSystemSelect.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_AUXInputSystemSelect.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_AUXInputSystemSelect.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_AUXInputSystemSelect.FlatAppearance.BorderSize = 0;
             this.cBtn_AUXInputSystemSelect.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_AUXInputSystemSelect.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -1,6 +1,5 @@
 using System;
 using Com.ZENVATEC.CustomControl;
-using Com.ZENVATEC.CustomControl.CustomizedTextBox;
 using H800_PC_Application.Properties;
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -66,7 +65,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cPnl_Tab_Area_2.BackColor = System.Drawing.Color.Transparent;
 			this.cPnl_Tab_Area_2.BackgroundImage = global::H800_PC_Application.Properties.Resources.Tab_Area_MobileSoundManager;
 			this.cPnl_Tab_Area_2.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-			this.cPnl_Tab_Area_2.CombinationMethod = CustomizedPanel.COMBINATION_METHOD.IMAGE;
+			this.cPnl_Tab_Area_2.CombinationMethod = CustomizedPanel.COMBINATION_METHOD.Single;
 			this.cPnl_Tab_Area_2.Controls.Add(this.pnl_EQ);
 			this.cPnl_Tab_Area_2.Controls.Add(this.cBtn_XOver);
 			this.cPnl_Tab_Area_2.Controls.Add(this.pnl_TCR);
@@ -110,9 +109,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_EQ.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EQ.BackgroundImage = (System.Drawing.Image)componentResourceManager.GetObject("cBtn_EQ.BackgroundImage");
 			this.cBtn_EQ.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_EQ.CombinationMethod = CustomizedButton.COMBINATION_METHOD.BLEND_LABEL_IMAGE;
+			this.cBtn_EQ.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_EQ.Cursor = global::System.Windows.Forms.Cursors.Hand;
-			this.cBtn_EQ.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.DRAW_ALL_IMAGE;
+			this.cBtn_EQ.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_EQ.FlatAppearance.BorderSize = 0;
 			this.cBtn_EQ.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EQ.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -251,9 +250,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_XOver.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_XOver.BackgroundImage = (System.Drawing.Image)componentResourceManager.GetObject("cBtn_XOver.BackgroundImage");
 			this.cBtn_XOver.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_XOver.CombinationMethod = CustomizedButton.COMBINATION_METHOD.BLEND_LABEL_IMAGE;
+			this.cBtn_XOver.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_XOver.Cursor = global::System.Windows.Forms.Cursors.Hand;
-			this.cBtn_XOver.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.DRAW_ALL_IMAGE;
+			this.cBtn_XOver.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_XOver.FlatAppearance.BorderSize = 0;
 			this.cBtn_XOver.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_XOver.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -324,9 +323,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_TCR.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_TCR.BackgroundImage = (System.Drawing.Image)componentResourceManager.GetObject("cBtn_TCR.BackgroundImage");
 			this.cBtn_TCR.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_TCR.CombinationMethod = CustomizedButton.COMBINATION_METHOD.BLEND_LABEL_IMAGE;
+			this.cBtn_TCR.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_TCR.Cursor = global::System.Windows.Forms.Cursors.Hand;
-			this.cBtn_TCR.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.DRAW_ALL_IMAGE;
+			this.cBtn_TCR.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_TCR.FlatAppearance.BorderSize = 0;
 			this.cBtn_TCR.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_TCR.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -440,7 +439,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cPnl_Tab_Area_3.BackColor = System.Drawing.Color.Transparent;
 			this.cPnl_Tab_Area_3.BackgroundImage = global::H800_PC_Application.Properties.Resources.Tab_Area_AutomaticMeasurement;
 			this.cPnl_Tab_Area_3.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-			this.cPnl_Tab_Area_3.CombinationMethod = CustomizedPanel.COMBINATION_METHOD.IMAGE;
+			this.cPnl_Tab_Area_3.CombinationMethod = CustomizedPanel.COMBINATION_METHOD.Single;
 			this.cPnl_Tab_Area_3.Controls.Add(this.pnl_AutoTCR);
 			this.cPnl_Tab_Area_3.Controls.Add(this.pnl_RoadEQ);
 			this.cPnl_Tab_Area_3.Controls.Add(this.pnl_ImprintEQ);
@@ -482,9 +481,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_AutoTCR_Setup.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_AutoTCR_Setup.BackgroundImage = (System.Drawing.Image)componentResourceManager.GetObject("cBtn_AutoTCR_Setup.BackgroundImage");
 			this.cBtn_AutoTCR_Setup.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_AutoTCR_Setup.CombinationMethod = CustomizedButton.COMBINATION_METHOD.BLEND_LABEL_IMAGE;
+			this.cBtn_AutoTCR_Setup.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_AutoTCR_Setup.Cursor = global::System.Windows.Forms.Cursors.Hand;
-			this.cBtn_AutoTCR_Setup.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.DRAW_ALL_IMAGE;
+			this.cBtn_AutoTCR_Setup.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_AutoTCR_Setup.FlatAppearance.BorderSize = 0;
 			this.cBtn_AutoTCR_Setup.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_AutoTCR_Setup.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -579,9 +578,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_RoadEQ_Setup.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_RoadEQ_Setup.BackgroundImage = (System.Drawing.Image)componentResourceManager.GetObject("cBtn_RoadEQ_Setup.BackgroundImage");
 			this.cBtn_RoadEQ_Setup.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_RoadEQ_Setup.CombinationMethod = CustomizedButton.COMBINATION_METHOD.BLEND_LABEL_IMAGE;
+			this.cBtn_RoadEQ_Setup.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_RoadEQ_Setup.Cursor = global::System.Windows.Forms.Cursors.Hand;
-			this.cBtn_RoadEQ_Setup.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.DRAW_ALL_IMAGE;
+			this.cBtn_RoadEQ_Setup.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_RoadEQ_Setup.FlatAppearance.BorderSize = 0;
 			this.cBtn_RoadEQ_Setup.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_RoadEQ_Setup.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

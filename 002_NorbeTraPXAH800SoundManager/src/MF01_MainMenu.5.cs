@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Com.Eltaren.PXA_H800.Common;
-using NorbeTra.PXA_H800.ControlManager;
-using NorbeTra.PXA_H800.Common;
 using Utility;
 using Com.ZENVATEC.CustomControl;
-using NorbeTra.PXA_H800.Utility.VersionCheck;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -144,9 +140,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_Setup.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Setup.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_Setup.BackgroundImage")));
             this.cBtn_ImprintEQ_Setup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_Setup.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SCALING_HORIZONTAL_3AREAS;
+            this.cBtn_ImprintEQ_Setup.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_ImprintEQ_Setup.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_ImprintEQ_Setup.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.MOUSE;
+            this.cBtn_ImprintEQ_Setup.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_Setup.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_Setup.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Setup.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -267,7 +263,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPnl_Tab_Area_4.BackColor = System.Drawing.Color.Transparent;
             this.cPnl_Tab_Area_4.BackgroundImage = global::H800_PC_Application.Properties.Resources.Tab_Area_MediaSoundManager;
             this.cPnl_Tab_Area_4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPnl_Tab_Area_4.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.FIXED;
+            this.cPnl_Tab_Area_4.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Single;
             this.cPnl_Tab_Area_4.Controls.Add(this.pnl_MX_Plus_Setup);
             this.cPnl_Tab_Area_4.Controls.Add(this.label_Tab_MXPlusSetup);
             this.cPnl_Tab_Area_4.Controls.Add(this.label_Tab_MXPlusMode);
@@ -382,9 +378,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_MXPlus.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_MXPlus.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_MXPlus.BackgroundImage")));
             this.cBtn_MXPlus.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_MXPlus.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SCALING_HORIZONTAL_3AREAS;
+            this.cBtn_MXPlus.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_MXPlus.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_MXPlus.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.MOUSE;
+            this.cBtn_MXPlus.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_MXPlus.FlatAppearance.BorderSize = 0;
             this.cBtn_MXPlus.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_MXPlus.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -539,7 +535,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPnl_Tab_Area_5.BackColor = System.Drawing.Color.Transparent;
             this.cPnl_Tab_Area_5.BackgroundImage = global::H800_PC_Application.Properties.Resources.Tab_Area_MultiChannelManager;
             this.cPnl_Tab_Area_5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPnl_Tab_Area_5.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.FIXED;
+            this.cPnl_Tab_Area_5.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Single;
             this.cPnl_Tab_Area_5.Controls.Add(this.label_Tab_2chPlaybackMode);
             this.cPnl_Tab_Area_5.Controls.Add(this.pnl_DPL2);
             this.cPnl_Tab_Area_5.Controls.Add(this.cBtn_MultiChannelSetup);

@@ -1,9 +1,8 @@
 namespace NorbeTra.PXA_H800.SoundManager
 {
     using ImprintEQ;
-    using NorbeTra.PXA_H800.Mechanism_Manager;
+    using Mechanism_Manager;
     using H800_PC_Application.Properties;
-    using Jp.Co.Calbetor.Tis.TuneUp;
     using System;
     using System.Drawing;
     using System.Globalization;
@@ -670,7 +669,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // attached. This keeps the defaults from firing those handlers during load.
             this.cCbx_Tab_Select.ComboBox.SelectedIndex = 1;
             this.cCbx_Tab_Select.ComboBox.SelectedIndexChanged += new EventHandler(this.cCbx_Tab_Select_SelectedIndexChanged);
-            this.cBtn_Tab_Header_0.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Clicking;
+            this.cBtn_Tab_Header_0.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Tab_Header_0.PerformClick();
             this.cCbx_RoadEQ_Mode.ComboBox.Items.AddRange(Spec_Parameter.ROAD_EQ_MODE_TXT);
             this.cCbx_2chPlaybackMode.ComboBox.Items.AddRange(Spec_Parameter._2CH_PLAYBACK_MODE_TXT);

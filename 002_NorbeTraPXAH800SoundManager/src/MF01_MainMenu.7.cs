@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Com.ZENVATEC.CustomControl;
 using H800_PC_Application;
-using H800_PC_Application.Define.Define;
 using Utility;
 using NorbeTra.PXA_H800.SoundManager;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using NorbeTra.PXA.ImprintEQ;
 using Utility;
-using IF = NorbeTra.PXA.ImprintEQ.SystemDispatcher.MessageIF;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

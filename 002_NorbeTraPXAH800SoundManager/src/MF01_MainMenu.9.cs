@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Com.ZENVATEC.CustomControl;
 using System.Threading;
 using Utility;
-using Utility.ComboBoxItem;
+using static Utility.ComboBoxItem;
 using Mechanism_Manager;
 
 namespace NorbeTra.PXA_H800.SoundManager

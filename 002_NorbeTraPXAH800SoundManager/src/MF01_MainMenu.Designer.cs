@@ -41,7 +41,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cUDn_Fader.Name = "cUDn_Fader";
 			this.cUDn_Fader.Size = new System.Drawing.Size(84, 18);
 			this.cUDn_Fader.TabIndex = 1;
-			this.cUDn_Fader.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.NONE ;
+			this.cUDn_Fader.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.Both ;
 			this.cUDn_Fader.UpDownWait = false ;
 			this.cUDn_Fader.WaitIndexValue = 0 ;
 			// 
@@ -75,7 +75,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cUDn_SubW_Level.Name = "cUDn_SubW_Level";
 			this.cUDn_SubW_Level.Size = new System.Drawing.Size(84, 18);
 			this.cUDn_SubW_Level.TabIndex = 1;
-			this.cUDn_SubW_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.NONE ;
+			this.cUDn_SubW_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.Both ;
 			this.cUDn_SubW_Level.UpDownWait = false ;
 			this.cUDn_SubW_Level.WaitIndexValue = 0 ;
 			// 
@@ -109,9 +109,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_MasterVolume_Up.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_MasterVolume_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_Volume_Right_Normal;
 			this.cBtn_MasterVolume_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_MasterVolume_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NONE;
+			this.cBtn_MasterVolume_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
 			this.cBtn_MasterVolume_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_MasterVolume_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.ADVANCED_NORMAL;
+			this.cBtn_MasterVolume_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_MasterVolume_Up.FlatAppearance.BorderSize = 0;
 			this.cBtn_MasterVolume_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_MasterVolume_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -176,9 +176,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_MasterVolume_Down.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_MasterVolume_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_Volume_Left_Normal;
 			this.cBtn_MasterVolume_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_MasterVolume_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NONE;
+			this.cBtn_MasterVolume_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
 			this.cBtn_MasterVolume_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_MasterVolume_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.ADVANCED_NORMAL;
+			this.cBtn_MasterVolume_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_MasterVolume_Down.FlatAppearance.BorderSize = 0;
 			this.cBtn_MasterVolume_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_MasterVolume_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -253,7 +253,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			// cTbr_MasterVolume_Level
 			// 
 			this.cTbr_MasterVolume_Level.AutoSize = false ;
-			this.cTbr_MasterVolume_Level.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.REPEATION_X ;
+			this.cTbr_MasterVolume_Level.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal ;
 			this.cTbr_MasterVolume_Level.BackColor = System.Drawing.SystemColors.Control ;
 			this.cTbr_MasterVolume_Level.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_MasterVolume_Level.BackgroundImage"))) ;
 			this.cTbr_MasterVolume_Level.BackgroundImage_Bottom = null ;
@@ -432,7 +432,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			// 
 			this.cPnl_Tab_Base.BackColor = System.Drawing.Color.Transparent;
 			this.cPnl_Tab_Base.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cPnl_Tab_Base.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.NONE;
+			this.cPnl_Tab_Base.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Single;
 			this.cPnl_Tab_Base.Controls.Add(this.cCbx_Tab_Select);
 			this.cPnl_Tab_Base.Controls.Add(this.cBtn_Tab_Header_1);
 			this.cPnl_Tab_Base.Controls.Add(this.cPnl_Tab_Area_0);
@@ -485,9 +485,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_Tab_Header_1.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_Tab_Header_1.BackgroundImage = global::H800_PC_Application.Properties.Resources.Tab_Header_TabSelect_Normal;
 			this.cBtn_Tab_Header_1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_Tab_Header_1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NONE;
+			this.cBtn_Tab_Header_1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
 			this.cBtn_Tab_Header_1.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_Tab_Header_1.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.ADVANCED_NORMAL;
+			this.cBtn_Tab_Header_1.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_Tab_Header_1.FlatAppearance.BorderSize = 0;
 			this.cBtn_Tab_Header_1.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_Tab_Header_1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -551,7 +551,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cPnl_Tab_Area_0.BackColor = System.Drawing.Color.Transparent;
             this.cPnl_Tab_Area_0.BackgroundImage = global::H800_PC_Application.Properties.Resources.Tab_Area_ShortcutIcons;
 			this.cPnl_Tab_Area_0.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cPnl_Tab_Area_0.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.NONE;
+			this.cPnl_Tab_Area_0.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Single;
 			this.cPnl_Tab_Area_0.Controls.Add(this.cBtn_ShortcutIcon_14);
 			this.cPnl_Tab_Area_0.Controls.Add(this.cBtn_ShortcutIcon_09);
 			this.cPnl_Tab_Area_0.Controls.Add(this.cBtn_ShortcutIcon_04);
@@ -601,9 +601,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_ShortcutIcon_14.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_ShortcutIcon_14.BackgroundImage = global::H800_PC_Application.Properties.Resources.Icon_TargetCurveSetting_Normal;
 			this.cBtn_ShortcutIcon_14.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_ShortcutIcon_14.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NONE;
+			this.cBtn_ShortcutIcon_14.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
 			this.cBtn_ShortcutIcon_14.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_ShortcutIcon_14.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.ADVANCED_NORMAL;
+			this.cBtn_ShortcutIcon_14.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_ShortcutIcon_14.FlatAppearance.BorderSize = 0;
 			this.cBtn_ShortcutIcon_14.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_ShortcutIcon_14.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -669,9 +669,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_ShortcutIcon_09.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_ShortcutIcon_09.BackgroundImage = global::H800_PC_Application.Properties.Resources.Icon_EUPHONY_Normal;
 			this.cBtn_ShortcutIcon_09.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_ShortcutIcon_09.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NONE;
+			this.cBtn_ShortcutIcon_09.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
 			this.cBtn_ShortcutIcon_09.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_ShortcutIcon_09.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.ADVANCED_NORMAL;
+			this.cBtn_ShortcutIcon_09.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_ShortcutIcon_09.FlatAppearance.BorderSize = 0;
 			this.cBtn_ShortcutIcon_09.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_ShortcutIcon_09.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

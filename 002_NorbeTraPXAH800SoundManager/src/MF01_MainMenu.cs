@@ -1,16 +1,9 @@
 using NorbeTra.PXA_H800.SoundManager.Dialogs;
-using NorbeTra.PXA_H800.Utility;
 using System.IO;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
-using static Com.ZENVATEC.CommunicationProtocol.CommunicationProtocol.CommPrtcl_OWL_Control;
-using static NorbeTra.PXA_H800.SoundManager.OWL_Control;
 using Com.ZENVATEC.CustomControl;
-using NorbeTra.PXA_H800.SoundManager.Impulse_EQ;
-using PXA_H800_imprint;
-using H800_PC_Application_Setting.Props;
-using H800_PC_Application_Setting._00_Common;
 namespace NorbeTra.PXA_H800.SoundManager
 {
     public partial class MF01_MainMenu : BaseForm
@@ -232,27 +225,8 @@ namespace NorbeTra.PXA_H800.SoundManager
         // Dialog Owner
         private IWin32Window m_Owner = null;
 
-        // Tab index定義
-        private enum TAB_IDX {
-            /// <summary>
-            /// Explicit zero start so each tab value can index arrays of tab panels and headers;
-            /// later members count up from it.
-            /// </summary>
-            TAB0 = 0,
-            TAB1,
-            TAB2,
-            TAB3,
-            TAB4,
-            TAB5,
-            /// <summary>
-            /// MAX is one past the last real tab, so it equals the tab count (six here) and can
-            /// size loops or arrays; it is not a selectable tab.
-            /// </summary>
-            MAX,
-        };
-
         // Table
-        private TAB_IDX m_Selected_Tab_Index = TAB_IDX.TAB0;
+        private TAB_IDX m_Selected_Tab_Index = TAB_IDX.IO_CONFIGURATION;
 
         // GUI制御用
         private int m_TimeCount = 1;  // 10[msec]毎カウント
@@ -274,9 +248,9 @@ namespace NorbeTra.PXA_H800.SoundManager
         private bool eq_Button_IconFlag = false;
         /// <summary>
         /// Holds the selection made before input was switched off, so it can be restored;
-        /// SELECT_ID_NONE marks that nothing has been saved yet.
+        /// -1 marks that nothing has been saved yet.
         /// </summary>
-        private int m_InputSelect_OFF_Selected_ID_Backup = (int)SoundManager.OWL_Control.SELECT_ID.SELECT_ID_NONE;
+        private int m_InputSelect_OFF_Selected_ID_Backup = -1;
 
 
         #region SWDL

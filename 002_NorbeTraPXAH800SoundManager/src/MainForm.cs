@@ -85,8 +85,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Close.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Close.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Close.BackgroundImage")));
             this.cBtn_Close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SINGLE_IMAGE;
-            this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
+            this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Close.FlatAppearance.BorderSize = 0;
             this.cBtn_Close.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Close.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

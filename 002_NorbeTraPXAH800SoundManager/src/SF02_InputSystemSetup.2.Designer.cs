@@ -380,7 +380,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cUDn_Analog_AUX1_Level.Name = "cUDn_Analog_AUX1_Level";
 			this.cUDn_Analog_AUX1_Level.Size = new System.Drawing.Size(85, 18);
 			this.cUDn_Analog_AUX1_Level.TabIndex = 0;
-			this.cUDn_Analog_AUX1_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.NORMAL;
+			this.cUDn_Analog_AUX1_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.Both;
 			this.cUDn_Analog_AUX1_Level.UpDownWait = false;
 			this.cUDn_Analog_AUX1_Level.WaitIndexValue = 0;
 			// 
@@ -509,7 +509,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cUDn_Digital_AUX2_Level.Name = "cUDn_Digital_AUX2_Level";
 			this.cUDn_Digital_AUX2_Level.Size = new System.Drawing.Size(85, 18);
 			this.cUDn_Digital_AUX2_Level.TabIndex = 0;
-			this.cUDn_Digital_AUX2_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.NORMAL;
+			this.cUDn_Digital_AUX2_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.Both;
 			this.cUDn_Digital_AUX2_Level.UpDownWait = false;
 			this.cUDn_Digital_AUX2_Level.WaitIndexValue = 0;
 			// 
@@ -770,7 +770,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cUDn_Digital_AUX1_Level.Name = "cUDn_Digital_AUX1_Level";
 			this.cUDn_Digital_AUX1_Level.Size = new System.Drawing.Size(85, 18);
 			this.cUDn_Digital_AUX1_Level.TabIndex = 0;
-			this.cUDn_Digital_AUX1_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.NORMAL;
+			this.cUDn_Digital_AUX1_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.Both;
 			this.cUDn_Digital_AUX1_Level.UpDownWait = false;
 			this.cUDn_Digital_AUX1_Level.WaitIndexValue = 0;
 			// 
@@ -1139,7 +1139,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cUDn_AiNet_2_Level.Name = "cUDn_AiNet_2_Level";
 			this.cUDn_AiNet_2_Level.Size = new System.Drawing.Size(85, 18);
 			this.cUDn_AiNet_2_Level.TabIndex = 0;
-			this.cUDn_AiNet_2_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.NORMAL;
+			this.cUDn_AiNet_2_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.Both;
 			this.cUDn_AiNet_2_Level.UpDownWait = false;
 			this.cUDn_AiNet_2_Level.WaitIndexValue = 0;
 			// 
@@ -1369,7 +1369,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cUDn_AiNet_1_Level.Name = "cUDn_AiNet_1_Level";
 			this.cUDn_AiNet_1_Level.Size = new System.Drawing.Size(85, 18);
 			this.cUDn_AiNet_1_Level.TabIndex = 0;
-			this.cUDn_AiNet_1_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.NORMAL;
+			this.cUDn_AiNet_1_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.Both;
 			this.cUDn_AiNet_1_Level.UpDownWait = false;
 			this.cUDn_AiNet_1_Level.WaitIndexValue = 0;
 			// 
@@ -1538,7 +1538,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cUDn_Analog_AUX3_Level.Name = "cUDn_Analog_AUX3_Level";
 			this.cUDn_Analog_AUX3_Level.Size = new System.Drawing.Size(85, 18);
 			this.cUDn_Analog_AUX3_Level.TabIndex = 0;
-			this.cUDn_Analog_AUX3_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.NORMAL;
+			this.cUDn_Analog_AUX3_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.Both;
 			this.cUDn_Analog_AUX3_Level.UpDownWait = false;
 			this.cUDn_Analog_AUX3_Level.WaitIndexValue = 0;
 			// 
@@ -1797,7 +1797,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cUDn_Analog_AUX2_Level.Name = "cUDn_Analog_AUX2_Level";
 			this.cUDn_Analog_AUX2_Level.Size = new System.Drawing.Size(85, 18);
 			this.cUDn_Analog_AUX2_Level.TabIndex = 0;
-			this.cUDn_Analog_AUX2_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.NORMAL;
+			this.cUDn_Analog_AUX2_Level.UpDownKeyStyle = Com.ZENVATEC.CustomControl.CustomizedUpDown.ArrowKeyStyle.Both;
 			this.cUDn_Analog_AUX2_Level.UpDownWait = false;
 			this.cUDn_Analog_AUX2_Level.WaitIndexValue = 0;
 			// 
@@ -2172,9 +2172,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_Close.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_Close.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Footer_Normal;
 			this.cBtn_Close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SINGLE_IMAGE;
+			this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
 			this.cBtn_Close.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.SINGLE;
+			this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_Close.FlatAppearance.BorderSize = 0;
 			this.cBtn_Close.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_Close.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

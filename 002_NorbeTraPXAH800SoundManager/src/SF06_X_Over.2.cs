@@ -7,7 +7,7 @@ using NorbeTra.PXA_H800.Mechanism_Manager;
 using PXA_H800.H800_PC_Appication.CommonModule;
 using Com.ZENVATEC.CustomControl;
 using Utility;
-using Utility.ComboBoxItem;
+using static Utility.ComboBoxItem;
 using Utility.Drawing;
 using DeviceIO;
 using ErrorManager;

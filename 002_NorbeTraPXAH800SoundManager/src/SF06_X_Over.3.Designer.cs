@@ -11,9 +11,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             this.cBtn_R_Phase_180.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_R_Phase_180.BackgroundImage")));
             this.cBtn_R_Phase_180.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_R_Phase_180.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_R_Phase_180.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_R_Phase_180.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_R_Phase_180.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_R_Phase_180.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_R_Phase_180.FlatAppearance.BorderSize = 0;
             this.cBtn_R_Phase_180.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_R_Phase_180.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -77,9 +77,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_R_Phase_0.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_R_Phase_0.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_R_Phase_0.BackgroundImage")));
             this.cBtn_R_Phase_0.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_R_Phase_0.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_R_Phase_0.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_R_Phase_0.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_R_Phase_0.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_R_Phase_0.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_R_Phase_0.FlatAppearance.BorderSize = 0;
             this.cBtn_R_Phase_0.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_R_Phase_0.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -143,9 +143,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_L_Phase_180.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_L_Phase_180.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_L_Phase_180.BackgroundImage")));
             this.cBtn_L_Phase_180.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_L_Phase_180.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_L_Phase_180.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_L_Phase_180.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_L_Phase_180.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_L_Phase_180.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_L_Phase_180.FlatAppearance.BorderSize = 0;
             this.cBtn_L_Phase_180.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_L_Phase_180.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -209,9 +209,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_L_Phase_0.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_L_Phase_0.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_L_Phase_0.BackgroundImage")));
             this.cBtn_L_Phase_0.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_L_Phase_0.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_L_Phase_0.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_L_Phase_0.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_L_Phase_0.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_L_Phase_0.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_L_Phase_0.FlatAppearance.BorderSize = 0;
             this.cBtn_L_Phase_0.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_L_Phase_0.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -365,9 +365,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_HideOtherCurves.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_HideOtherCurves.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_HideOtherCurves.BackgroundImage")));
             this.cBtn_HideOtherCurves.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_HideOtherCurves.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_HideOtherCurves.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_HideOtherCurves.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_HideOtherCurves.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_HideOtherCurves.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_HideOtherCurves.FlatAppearance.BorderSize = 0;
             this.cBtn_HideOtherCurves.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_HideOtherCurves.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -431,9 +431,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ShowAllCurves.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ShowAllCurves.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ShowAllCurves.BackgroundImage")));
             this.cBtn_ShowAllCurves.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ShowAllCurves.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_ShowAllCurves.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_ShowAllCurves.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_ShowAllCurves.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_ShowAllCurves.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ShowAllCurves.FlatAppearance.BorderSize = 0;
             this.cBtn_ShowAllCurves.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ShowAllCurves.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

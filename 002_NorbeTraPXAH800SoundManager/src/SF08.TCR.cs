@@ -31,9 +31,9 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SF08_TCR));
             this.cBtn_Center_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Center_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.HEADER1_BORDER3_LABEL1;
+            this.cBtn_Center_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Center_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Center_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.CUSTOM_IMAGE_STATE_NORMAL;
+            this.cBtn_Center_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Center_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_Center_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Center_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -149,9 +149,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontRightTweeter_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightTweeter_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Normal;
             this.cBtn_FrontRightTweeter_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontRightTweeter_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.HEADER1_BORDER3_LABEL1;
+            this.cBtn_FrontRightTweeter_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontRightTweeter_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontRightTweeter_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.CUSTOM_IMAGE_STATE_NORMAL;
+            this.cBtn_FrontRightTweeter_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontRightTweeter_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontRightTweeter_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightTweeter_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -227,9 +227,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontRightTweeter_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightTweeter_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Normal;
             this.cBtn_FrontRightTweeter_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontRightTweeter_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.HEADER1_BORDER3_LABEL1;
+            this.cBtn_FrontRightTweeter_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontRightTweeter_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontRightTweeter_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.CUSTOM_IMAGE_STATE_NORMAL;
+            this.cBtn_FrontRightTweeter_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontRightTweeter_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontRightTweeter_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightTweeter_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -334,9 +334,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontRightMidRange_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightMidRange_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Normal;
             this.cBtn_FrontRightMidRange_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontRightMidRange_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.HEADER1_BORDER3_LABEL1;
+            this.cBtn_FrontRightMidRange_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontRightMidRange_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontRightMidRange_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.CUSTOM_IMAGE_STATE_NORMAL;
+            this.cBtn_FrontRightMidRange_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontRightMidRange_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontRightMidRange_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightMidRange_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -412,9 +412,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontRightMidRange_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightMidRange_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Normal;
             this.cBtn_FrontRightMidRange_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontRightMidRange_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.HEADER1_BORDER3_LABEL1;
+            this.cBtn_FrontRightMidRange_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontRightMidRange_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontRightMidRange_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.CUSTOM_IMAGE_STATE_NORMAL;
+            this.cBtn_FrontRightMidRange_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontRightMidRange_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontRightMidRange_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightMidRange_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -519,9 +519,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontRightWoofer_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightWoofer_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Normal;
             this.cBtn_FrontRightWoofer_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontRightWoofer_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.HEADER1_BORDER3_LABEL1;
+            this.cBtn_FrontRightWoofer_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontRightWoofer_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontRightWoofer_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.CUSTOM_IMAGE_STATE_NORMAL;
+            this.cBtn_FrontRightWoofer_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontRightWoofer_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontRightWoofer_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightWoofer_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -597,9 +597,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontRightWoofer_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightWoofer_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Normal;
             this.cBtn_FrontRightWoofer_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontRightWoofer_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.HEADER1_BORDER3_LABEL1;
+            this.cBtn_FrontRightWoofer_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontRightWoofer_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontRightWoofer_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.CUSTOM_IMAGE_STATE_NORMAL;
+            this.cBtn_FrontRightWoofer_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontRightWoofer_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontRightWoofer_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontRightWoofer_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

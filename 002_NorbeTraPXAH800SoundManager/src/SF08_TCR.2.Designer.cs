@@ -45,7 +45,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Ch_Front3_Mute_R.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Ch_Front3_Mute_R.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_E3m_80x26_Normal;
             this.cBtn_Ch_Front3_Mute_R.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Ch_Front3_Mute_R.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.PICTURE;
+            this.cBtn_Ch_Front3_Mute_R.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Ch_Front3_Mute_R.Cursor = System.Windows.Forms.Cursors.Hand;
             this.cBtn_Ch_Front3_Mute_R.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Ch_Front3_Mute_R.FlatAppearance.BorderSize = 0;
@@ -111,7 +111,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Ch_Rear_Mute_R.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Ch_Rear_Mute_R.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_E4m_80x26_Normal;
             this.cBtn_Ch_Rear_Mute_R.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Ch_Rear_Mute_R.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.PICTURE;
+            this.cBtn_Ch_Rear_Mute_R.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Ch_Rear_Mute_R.Cursor = System.Windows.Forms.Cursors.Hand;
             this.cBtn_Ch_Rear_Mute_R.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Ch_Rear_Mute_R.FlatAppearance.BorderSize = 0;
@@ -177,7 +177,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Ch_SubW_Mute_L.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Ch_SubW_Mute_L.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_E6m_80x26_Normal;
             this.cBtn_Ch_SubW_Mute_L.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Ch_SubW_Mute_L.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.PICTURE;
+            this.cBtn_Ch_SubW_Mute_L.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Ch_SubW_Mute_L.Cursor = System.Windows.Forms.Cursors.Hand;
             this.cBtn_Ch_SubW_Mute_L.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Ch_SubW_Mute_L.FlatAppearance.BorderSize = 0;
@@ -243,7 +243,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Ch_SubW_Mute_R.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Ch_SubW_Mute_R.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_E6m_80x26_Normal;
             this.cBtn_Ch_SubW_Mute_R.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Ch_SubW_Mute_R.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.PICTURE;
+            this.cBtn_Ch_SubW_Mute_R.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Ch_SubW_Mute_R.Cursor = System.Windows.Forms.Cursors.Hand;
             this.cBtn_Ch_SubW_Mute_R.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Ch_SubW_Mute_R.FlatAppearance.BorderSize = 0;
@@ -307,7 +307,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_FrontLeftTweeter
             // 
             this.cTbr_FrontLeftTweeter.AutoSize = false;
-            this.cTbr_FrontLeftTweeter.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.PICTURE_ONLY;
+            this.cTbr_FrontLeftTweeter.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_FrontLeftTweeter.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_FrontLeftTweeter.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_FrontLeftTweeter.BackgroundImage")));
             this.cTbr_FrontLeftTweeter.BackgroundImage_Bottom = null;
@@ -337,7 +337,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_FrontLeftMidRange
             // 
             this.cTbr_FrontLeftMidRange.AutoSize = false;
-            this.cTbr_FrontLeftMidRange.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.PICTURE_ONLY;
+            this.cTbr_FrontLeftMidRange.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_FrontLeftMidRange.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_FrontLeftMidRange.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_FrontLeftMidRange.BackgroundImage")));
             this.cTbr_FrontLeftMidRange.BackgroundImage_Bottom = null;
@@ -367,7 +367,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_FrontLeftWoofer
             // 
             this.cTbr_FrontLeftWoofer.AutoSize = false;
-            this.cTbr_FrontLeftWoofer.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.PICTURE_ONLY;
+            this.cTbr_FrontLeftWoofer.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_FrontLeftWoofer.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_FrontLeftWoofer.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_FrontLeftWoofer.BackgroundImage")));
             this.cTbr_FrontLeftWoofer.BackgroundImage_Bottom = null;
@@ -397,7 +397,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_RearLeftFullRange
             // 
             this.cTbr_RearLeftFullRange.AutoSize = false;
-            this.cTbr_RearLeftFullRange.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.PICTURE_ONLY;
+            this.cTbr_RearLeftFullRange.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_RearLeftFullRange.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_RearLeftFullRange.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_RearLeftFullRange.BackgroundImage")));
             this.cTbr_RearLeftFullRange.BackgroundImage_Bottom = null;
@@ -427,7 +427,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_Center
             // 
             this.cTbr_Center.AutoSize = false;
-            this.cTbr_Center.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.PICTURE_ONLY;
+            this.cTbr_Center.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_Center.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_Center.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_Center.BackgroundImage")));
             this.cTbr_Center.BackgroundImage_Bottom = null;
@@ -457,7 +457,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_FrontRightTweeter
             // 
             this.cTbr_FrontRightTweeter.AutoSize = false;
-            this.cTbr_FrontRightTweeter.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.PICTURE_ONLY;
+            this.cTbr_FrontRightTweeter.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_FrontRightTweeter.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_FrontRightTweeter.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_FrontRightTweeter.BackgroundImage")));
             this.cTbr_FrontRightTweeter.BackgroundImage_Bottom = null;
@@ -487,7 +487,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_FrontRightMidRange
             // 
             this.cTbr_FrontRightMidRange.AutoSize = false;
-            this.cTbr_FrontRightMidRange.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.PICTURE_ONLY;
+            this.cTbr_FrontRightMidRange.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_FrontRightMidRange.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_FrontRightMidRange.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_FrontRightMidRange.BackgroundImage")));
             this.cTbr_FrontRightMidRange.BackgroundImage_Bottom = null;
@@ -517,7 +517,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_FrontRightWoofer
             // 
             this.cTbr_FrontRightWoofer.AutoSize = false;
-            this.cTbr_FrontRightWoofer.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.PICTURE_ONLY;
+            this.cTbr_FrontRightWoofer.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_FrontRightWoofer.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_FrontRightWoofer.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_FrontRightWoofer.BackgroundImage")));
             this.cTbr_FrontRightWoofer.BackgroundImage_Bottom = null;
@@ -547,7 +547,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_RearRightFullRange
             // 
             this.cTbr_RearRightFullRange.AutoSize = false;
-            this.cTbr_RearRightFullRange.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.PICTURE_ONLY;
+            this.cTbr_RearRightFullRange.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_RearRightFullRange.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_RearRightFullRange.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_RearRightFullRange.BackgroundImage")));
             this.cTbr_RearRightFullRange.BackgroundImage_Bottom = null;
@@ -577,7 +577,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_LeftSubwoofer
             // 
             this.cTbr_LeftSubwoofer.AutoSize = false;
-            this.cTbr_LeftSubwoofer.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.PICTURE_ONLY;
+            this.cTbr_LeftSubwoofer.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_LeftSubwoofer.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_LeftSubwoofer.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_LeftSubwoofer.BackgroundImage")));
             this.cTbr_LeftSubwoofer.BackgroundImage_Bottom = null;

@@ -11,7 +11,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         private void InitializeComponentPart3()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SF08_TCR));
-            this.cTbr_RightSubwoofer.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.STRETCH;
+            this.cTbr_RightSubwoofer.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_RightSubwoofer.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_RightSubwoofer.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_RightSubwoofer.BackgroundImage")));
             this.cTbr_RightSubwoofer.BackgroundImage_Bottom = null;
@@ -72,9 +72,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontLeftTweeter_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftTweeter_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Normal;
             this.cBtn_FrontLeftTweeter_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontLeftTweeter_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_FrontLeftTweeter_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontLeftTweeter_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontLeftTweeter_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.IMAGE_STATE;
+            this.cBtn_FrontLeftTweeter_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontLeftTweeter_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontLeftTweeter_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftTweeter_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -150,9 +150,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontLeftTweeter_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftTweeter_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Normal;
             this.cBtn_FrontLeftTweeter_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontLeftTweeter_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_FrontLeftTweeter_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontLeftTweeter_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontLeftTweeter_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.IMAGE_STATE;
+            this.cBtn_FrontLeftTweeter_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontLeftTweeter_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontLeftTweeter_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftTweeter_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -257,9 +257,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontLeftMidRange_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftMidRange_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Normal;
             this.cBtn_FrontLeftMidRange_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontLeftMidRange_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_FrontLeftMidRange_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontLeftMidRange_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontLeftMidRange_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.IMAGE_STATE;
+            this.cBtn_FrontLeftMidRange_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontLeftMidRange_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontLeftMidRange_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftMidRange_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -335,9 +335,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontLeftMidRange_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftMidRange_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Normal;
             this.cBtn_FrontLeftMidRange_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontLeftMidRange_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_FrontLeftMidRange_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontLeftMidRange_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontLeftMidRange_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.IMAGE_STATE;
+            this.cBtn_FrontLeftMidRange_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontLeftMidRange_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontLeftMidRange_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftMidRange_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -442,9 +442,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontLeftWoofer_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftWoofer_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Normal;
             this.cBtn_FrontLeftWoofer_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontLeftWoofer_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_FrontLeftWoofer_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontLeftWoofer_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontLeftWoofer_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.IMAGE_STATE;
+            this.cBtn_FrontLeftWoofer_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontLeftWoofer_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontLeftWoofer_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftWoofer_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -520,9 +520,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_FrontLeftWoofer_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftWoofer_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Normal;
             this.cBtn_FrontLeftWoofer_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_FrontLeftWoofer_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NORMAL;
+            this.cBtn_FrontLeftWoofer_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_FrontLeftWoofer_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_FrontLeftWoofer_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.IMAGE_STATE;
+            this.cBtn_FrontLeftWoofer_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_FrontLeftWoofer_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_FrontLeftWoofer_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_FrontLeftWoofer_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -83,9 +83,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_RearRightFullRange_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_RearRightFullRange_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Normal;
             this.cBtn_RearRightFullRange_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_RearRightFullRange_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION_OFF;
+            this.cBtn_RearRightFullRange_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_RearRightFullRange_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_RearRightFullRange_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_RearRightFullRange_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_RearRightFullRange_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_RearRightFullRange_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_RearRightFullRange_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -161,9 +161,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_RearRightFullRange_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_RearRightFullRange_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Normal;
             this.cBtn_RearRightFullRange_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_RearRightFullRange_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION_OFF;
+            this.cBtn_RearRightFullRange_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_RearRightFullRange_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_RearRightFullRange_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_RearRightFullRange_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_RearRightFullRange_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_RearRightFullRange_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_RearRightFullRange_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -239,9 +239,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_cm.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_cm.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_cm.BackgroundImage")));
             this.cBtn_cm.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_cm.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SINGLE_OR_TABSTOP_COMBINATION;
+            this.cBtn_cm.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_cm.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_cm.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_cm.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_cm.FlatAppearance.BorderSize = 0;
             this.cBtn_cm.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_cm.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -305,9 +305,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_inch.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_inch.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_inch.BackgroundImage")));
             this.cBtn_inch.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_inch.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SINGLE_OR_TABSTOP_COMBINATION;
+            this.cBtn_inch.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_inch.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_inch.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_inch.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_inch.FlatAppearance.BorderSize = 0;
             this.cBtn_inch.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_inch.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -371,9 +371,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ValueInput.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ValueInput.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ValueInput.BackgroundImage")));
             this.cBtn_ValueInput.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ValueInput.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SINGLE_OR_TABSTOP_COMBINATION;
+            this.cBtn_ValueInput.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_ValueInput.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_ValueInput.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_ValueInput.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ValueInput.FlatAppearance.BorderSize = 0;
             this.cBtn_ValueInput.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ValueInput.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -437,9 +437,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_TCR_Clear.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_TCR_Clear.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_TCR_Clear.BackgroundImage")));
             this.cBtn_TCR_Clear.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_TCR_Clear.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.SINGLE_OR_TABSTOP_COMBINATION;
+            this.cBtn_TCR_Clear.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_TCR_Clear.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_TCR_Clear.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_TCR_Clear.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_TCR_Clear.FlatAppearance.BorderSize = 0;
             this.cBtn_TCR_Clear.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_TCR_Clear.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -503,9 +503,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Link.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Link.BackgroundImage = global::H800_PC_Application.Properties.Resources.Group_Normal;
             this.cBtn_Link.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Link.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION_OFF;
+            this.cBtn_Link.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Link.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Link.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_Link.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Link.FlatAppearance.BorderSize = 0;
             this.cBtn_Link.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Link.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -647,9 +647,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_CenterSubwoofer_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_CenterSubwoofer_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Right_Normal;
             this.cBtn_CenterSubwoofer_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_CenterSubwoofer_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION_OFF;
+            this.cBtn_CenterSubwoofer_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_CenterSubwoofer_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_CenterSubwoofer_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.STATE_CUSTOM;
+            this.cBtn_CenterSubwoofer_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_CenterSubwoofer_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_CenterSubwoofer_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
         }

@@ -33,7 +33,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_FL_Low_Line.BackColor = Color.Transparent;
             this.cPbx_FL_Low_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.TCR_FL_Low_Line;
             this.cPbx_FL_Low_Line.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cPbx_FL_Low_Line.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Top;
+            this.cPbx_FL_Low_Line.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_FL_Low_Line.Font = new Font("Arial", 9f);
             this.cPbx_FL_Low_Line.ForeColor = Color.White;
             this.cPbx_FL_Low_Line.Image_Disable = null;
@@ -92,7 +92,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_FR_Mid_Line.BackColor = Color.Transparent;
             this.cPbx_FR_Mid_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.TCR_FR_Mid_Line;
             this.cPbx_FR_Mid_Line.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cPbx_FR_Mid_Line.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Top;
+            this.cPbx_FR_Mid_Line.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_FR_Mid_Line.Font = new Font("Arial", 9f);
             this.cPbx_FR_Mid_Line.ForeColor = Color.White;
             this.cPbx_FR_Mid_Line.Image_Disable = null;
@@ -151,7 +151,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_FL_High_Line.BackColor = Color.Transparent;
             this.cPbx_FL_High_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.TCR_FL_High_Line;
             this.cPbx_FL_High_Line.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cPbx_FL_High_Line.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Top;
+            this.cPbx_FL_High_Line.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_FL_High_Line.Font = new Font("Arial", 9f);
             this.cPbx_FL_High_Line.ForeColor = Color.White;
             this.cPbx_FL_High_Line.Image_Disable = null;
@@ -210,7 +210,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_FR_High_Line.BackColor = Color.Transparent;
             this.cPbx_FR_High_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.TCR_FR_High_Line;
             this.cPbx_FR_High_Line.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cPbx_FR_High_Line.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Top;
+            this.cPbx_FR_High_Line.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_FR_High_Line.Font = new Font("Arial", 9f);
             this.cPbx_FR_High_Line.ForeColor = Color.White;
             this.cPbx_FR_High_Line.Image_Disable = null;
@@ -269,7 +269,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_FL_Mid_Line.BackColor = Color.Transparent;
             this.cPbx_FL_Mid_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.TCR_FL_Mid_Line;
             this.cPbx_FL_Mid_Line.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cPbx_FL_Mid_Line.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Top;
+            this.cPbx_FL_Mid_Line.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_FL_Mid_Line.Font = new Font("Arial", 9f);
             this.cPbx_FL_Mid_Line.ForeColor = Color.White;
             this.cPbx_FL_Mid_Line.Image_Disable = null;
@@ -442,9 +442,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Close.BackColor = Color.Transparent;
             this.cBtn_Close.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Footer_Normal;
             this.cBtn_Close.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cBtn_Close.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Top;
+            this.cBtn_Close.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Close.Cursor = Cursors.Hand;
-            this.cBtn_Close.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.DEFAULT;
+            this.cBtn_Close.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Close.FlatAppearance.BorderSize = 0;
             this.cBtn_Close.FlatAppearance.CheckedBackColor = Color.Transparent;
             this.cBtn_Close.FlatAppearance.MouseDownBackColor = Color.Transparent;

@@ -123,9 +123,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_CenterSubwoofer_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_CenterSubwoofer_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_18x18_TCR_Left_Normal;
             this.cBtn_CenterSubwoofer_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_CenterSubwoofer_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Borrow;
+            this.cBtn_CenterSubwoofer_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_CenterSubwoofer_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_CenterSubwoofer_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL_IMAGE;
+            this.cBtn_CenterSubwoofer_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_CenterSubwoofer_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_CenterSubwoofer_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_CenterSubwoofer_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -201,9 +201,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Ch_SubW_Mute_C.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Ch_SubW_Mute_C.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_E6m_80x26_Normal;
             this.cBtn_Ch_SubW_Mute_C.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Ch_SubW_Mute_C.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Borrow;
+            this.cBtn_Ch_SubW_Mute_C.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Ch_SubW_Mute_C.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Ch_SubW_Mute_C.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL_IMAGE;
+            this.cBtn_Ch_SubW_Mute_C.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Ch_SubW_Mute_C.FlatAppearance.BorderSize = 0;
             this.cBtn_Ch_SubW_Mute_C.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Ch_SubW_Mute_C.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -265,7 +265,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_CenterSubwoofer
             // 
             this.cTbr_CenterSubwoofer.AutoSize = false;
-            this.cTbr_CenterSubwoofer.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Patch;
+            this.cTbr_CenterSubwoofer.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_CenterSubwoofer.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_CenterSubwoofer.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_CenterSubwoofer.BackgroundImage")));
             this.cTbr_CenterSubwoofer.BackgroundImage_Bottom = null;
@@ -297,7 +297,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_Center_Line.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_Center_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.TCR_Center_Line;
             this.cPbx_Center_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_Center_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Borrow;
+            this.cPbx_Center_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_Center_Line.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_Center_Line.ForeColor = System.Drawing.Color.White;
             this.cPbx_Center_Line.Image_Disable = null;
@@ -359,7 +359,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_SubWC_Line.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_SubWC_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.TCR_SubW_Center_Line;
             this.cPbx_SubWC_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_SubWC_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Borrow;
+            this.cPbx_SubWC_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_SubWC_Line.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_SubWC_Line.ForeColor = System.Drawing.Color.White;
             this.cPbx_SubWC_Line.Image_Disable = null;
@@ -421,7 +421,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_SubWR_Line.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_SubWR_Line.BackgroundImage = ((System.Drawing.Image)(global::H800_PC_Application.Properties.Resources.TCR_SubW_R_Line));
             this.cPbx_SubWR_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_SubWR_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Borrow;
+            this.cPbx_SubWR_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_SubWR_Line.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_SubWR_Line.ForeColor = System.Drawing.Color.White;
             this.cPbx_SubWR_Line.Image_Disable = null;
@@ -483,7 +483,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_SubWL_Line.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_SubWL_Line.BackgroundImage = ((System.Drawing.Image)(global::H800_PC_Application.Properties.Resources.TCR_SubW_L_Line));
             this.cPbx_SubWL_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_SubWL_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Borrow;
+            this.cPbx_SubWL_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_SubWL_Line.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_SubWL_Line.ForeColor = System.Drawing.Color.White;
             this.cPbx_SubWL_Line.Image_Disable = null;
@@ -545,7 +545,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_RR_Line.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_RR_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.TCR_RR_Line;
             this.cPbx_RR_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_RR_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Borrow;
+            this.cPbx_RR_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_RR_Line.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_RR_Line.ForeColor = System.Drawing.Color.White;
             this.cPbx_RR_Line.Image_Disable = null;
@@ -607,7 +607,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_RL_Line.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_RL_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.TCR_RL_Line;
             this.cPbx_RL_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_RL_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Borrow;
+            this.cPbx_RL_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_RL_Line.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_RL_Line.ForeColor = System.Drawing.Color.White;
             this.cPbx_RL_Line.Image_Disable = null;
@@ -669,7 +669,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_FR_Low_Line.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_FR_Low_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.TCR_FR_Low_Line;
             this.cPbx_FR_Low_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_FR_Low_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Borrow;
+            this.cPbx_FR_Low_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_FR_Low_Line.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_FR_Low_Line.ForeColor = System.Drawing.Color.White;
             this.cPbx_FR_Low_Line.Image_Disable = null;

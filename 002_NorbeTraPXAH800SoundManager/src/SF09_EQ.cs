@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Com.ZENVATEC.CustomControl;
 using NorbeTra.PXA_H800.PCIF;
 using NorbeTra.PXA_H800.BaseForm;
-using NorbeTra.PXA_H800.Properties;
+using H800_PC_Application.Properties;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

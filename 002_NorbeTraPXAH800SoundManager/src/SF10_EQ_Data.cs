@@ -63,8 +63,8 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_Close.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_Close.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Close.BackgroundImage")));
 			this.cBtn_Close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.TOP_CENTER_BOTTOM;
-			this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.ONLY_CENTER;
+			this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
+			this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_Close.FlatAppearance.BorderSize = 0;
 			this.cBtn_Close.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_Close.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -250,16 +250,16 @@ namespace NorbeTra.PXA_H800.SoundManager
 					// Band numbers are one-based for display, while the parameter index stays
 					// zero-based.
 					band	= ( fLoop + 1 ).ToString();
-					freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.L, fLoop].Freq ).ToString();
-					gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.L, fLoop].Gain ).ToString();
-					q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.L, fLoop].Q ).ToString();
+					freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.L, fLoop].Freq ).ToString();
+					gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.L, fLoop].Gain ).ToString();
+					q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.L, fLoop].Q ).ToString();
 				}
 				else
 				{
 					band	= ( fLoop + 1 ).ToString();
-					freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.L, fLoop].Freq ).ToString();
-					gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.L, fLoop].Gain ).ToString();
-					q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.L, fLoop].Q ).ToString();
+					freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.L, fLoop].Freq ).ToString();
+					gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.L, fLoop].Gain ).ToString();
+					q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.L, fLoop].Q ).ToString();
 				}
 
 				dr		=	dt.NewRow();
@@ -285,16 +285,16 @@ namespace NorbeTra.PXA_H800.SoundManager
 				if ( m_ApplicationSettings.EQ_Mode == EQ_MODE_IDX.G_EQ )
 				{
 					band	= ( fLoop + 1 ).ToString();
-					freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.R, fLoop].Freq ).ToString();
-					gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.R, fLoop].Gain ).ToString();
-					q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.R, fLoop].Q ).ToString();
+					freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.R, fLoop].Freq ).ToString();
+					gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.R, fLoop].Gain ).ToString();
+					q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.R, fLoop].Q ).ToString();
 				}
 				else
 				{
 					band	= ( fLoop + 1 ).ToString();
-					freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.R, fLoop].Freq ).ToString();
-					gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.R, fLoop].Gain ).ToString();
-					q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.FRONT, (int)CHANNEL_IDX.R, fLoop].Q ).ToString();
+					freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.R, fLoop].Freq ).ToString();
+					gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.R, fLoop].Gain ).ToString();
+					q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.FRONT, (int)LR_CH.R, fLoop].Q ).ToString();
 				}
 
 				dr		=	dt.NewRow();
@@ -325,16 +325,16 @@ namespace NorbeTra.PXA_H800.SoundManager
 					if ( m_ApplicationSettings.EQ_Mode == EQ_MODE_IDX.G_EQ )
 					{
 						band	= ( rLoop + 1 ).ToString();
-						freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.L, rLoop].Freq ).ToString();
-						gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.L, rLoop].Gain ).ToString();
-						q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.L, rLoop].Q ).ToString();
+						freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.L, rLoop].Freq ).ToString();
+						gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.L, rLoop].Gain ).ToString();
+						q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.L, rLoop].Q ).ToString();
 					}
 					else
 					{
 						band	= ( rLoop + 1 ).ToString();
-						freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.L, rLoop].Freq ).ToString();
-						gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.L, rLoop].Gain ).ToString();
-						q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.L, rLoop].Q ).ToString();
+						freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.L, rLoop].Freq ).ToString();
+						gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.L, rLoop].Gain ).ToString();
+						q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.L, rLoop].Q ).ToString();
 					}
 					dr		=	dt.NewRow();
 					if ( flg == false )
@@ -360,16 +360,16 @@ namespace NorbeTra.PXA_H800.SoundManager
 					if ( m_ApplicationSettings.EQ_Mode == EQ_MODE_IDX.G_EQ )
 					{
 						band	= ( rLoop + 1 ).ToString();
-						freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.R, rLoop].Freq ).ToString();
-						gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.R, rLoop].Gain ).ToString();
-						q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.R, rLoop].Q ).ToString();
+						freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.R, rLoop].Freq ).ToString();
+						gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.R, rLoop].Gain ).ToString();
+						q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.R, rLoop].Q ).ToString();
 					}
 					else
 					{
 						band	= ( rLoop + 1 ).ToString();
-						freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.R, rLoop].Freq ).ToString();
-						gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.R, rLoop].Gain ).ToString();
-						q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.REAR, (int)CHANNEL_IDX.R, rLoop].Q ).ToString();
+						freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.R, rLoop].Freq ).ToString();
+						gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.R, rLoop].Gain ).ToString();
+						q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.REAR, (int)LR_CH.R, rLoop].Q ).ToString();
 					}
 					dr		=	dt.NewRow();
 					if ( flg == false )
@@ -403,16 +403,16 @@ namespace NorbeTra.PXA_H800.SoundManager
 						band	= ( cLoop + 1 ).ToString();
 						// Center is a single channel and is read from the L slot of the CENTER
 						// entry.
-						freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.CENTER, (int)CHANNEL_IDX.L, cLoop].Freq ).ToString();
-						gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.CENTER, (int)CHANNEL_IDX.L, cLoop].Gain ).ToString();
-						q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.CENTER, (int)CHANNEL_IDX.L, cLoop].Q ).ToString();
+						freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.CENTER, (int)LR_CH.L, cLoop].Freq ).ToString();
+						gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.CENTER, (int)LR_CH.L, cLoop].Gain ).ToString();
+						q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.CENTER, (int)LR_CH.L, cLoop].Q ).ToString();
 					}
 					else
 					{
 						band	= ( cLoop + 1 ).ToString();
-						freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.CENTER, (int)CHANNEL_IDX.L, cLoop].Freq ).ToString();
-						gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.CENTER, (int)CHANNEL_IDX.L, cLoop].Gain ).ToString();
-						q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.CENTER, (int)CHANNEL_IDX.L, cLoop].Q ).ToString();
+						freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.CENTER, (int)LR_CH.L, cLoop].Freq ).ToString();
+						gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.CENTER, (int)LR_CH.L, cLoop].Gain ).ToString();
+						q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.CENTER, (int)LR_CH.L, cLoop].Q ).ToString();
 					}
 					dr		=	dt.NewRow();
 					if ( flg == false )
@@ -461,16 +461,16 @@ namespace NorbeTra.PXA_H800.SoundManager
 					if ( m_ApplicationSettings.EQ_Mode == EQ_MODE_IDX.G_EQ )
 					{
 						band	= ( s1Loop + 1 ).ToString();
-						freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.L, s1Loop].Freq ).ToString();
-						gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.L, s1Loop].Gain ).ToString();
-						q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.L, s1Loop].Q ).ToString();
+						freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.L, s1Loop].Freq ).ToString();
+						gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.L, s1Loop].Gain ).ToString();
+						q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.L, s1Loop].Q ).ToString();
 					}
 					else
 					{
 						band	= ( s1Loop + 1 ).ToString();
-						freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.L, s1Loop].Freq ).ToString();
-						gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.L, s1Loop].Gain ).ToString();
-						q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.L, s1Loop].Q ).ToString();
+						freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.L, s1Loop].Freq ).ToString();
+						gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.L, s1Loop].Gain ).ToString();
+						q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.L, s1Loop].Q ).ToString();
 					}
 					dr		=	dt.NewRow();
 					if ( flg == false )
@@ -512,16 +512,16 @@ namespace NorbeTra.PXA_H800.SoundManager
 					if ( m_ApplicationSettings.EQ_Mode == EQ_MODE_IDX.G_EQ )
 					{
 						band	= ( s2Loop + 1 ).ToString();
-						freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.R, s2Loop].Freq ).ToString();
-						gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.R, s2Loop].Gain ).ToString();
-						q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.R, s2Loop].Q ).ToString();
+						freq	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.R, s2Loop].Freq ).ToString();
+						gain	= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.R, s2Loop].Gain ).ToString();
+						q		= ( m_ApplicationSettings.GEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.R, s2Loop].Q ).ToString();
 					}
 					else
 					{
 						band	= ( s2Loop + 1 ).ToString();
-						freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.R, s2Loop].Freq ).ToString();
-						gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.R, s2Loop].Gain ).ToString();
-						q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)EQ_PARAMETER_IDX.SP1, (int)CHANNEL_IDX.R, s2Loop].Q ).ToString();
+						freq	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.R, s2Loop].Freq ).ToString();
+						gain	= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.R, s2Loop].Gain ).ToString();
+						q		= ( m_ApplicationSettings.PEQ_Parameter[ (int)SPK_CH_EQ.SUBWOOFER, (int)LR_CH.R, s2Loop].Q ).ToString();
 					}
 					dr		=	dt.NewRow();
 					if ( flg == false )

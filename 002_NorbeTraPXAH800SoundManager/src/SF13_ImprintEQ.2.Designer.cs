@@ -1,4 +1,3 @@
-using NorbeTra.PXA_H800.Component;
 using System.Windows.Forms;
 using H800_PC_Application.Properties;
 namespace NorbeTra.PXA_H800.SoundManager
@@ -100,8 +99,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_SendFilter.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_SendFilter.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_SendFilter.BackgroundImage")));
             this.cBtn_ImprintEQ_SendFilter.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_SendFilter.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.IMAGE_AND_LABEL;
-            this.cBtn_ImprintEQ_SendFilter.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_ImprintEQ_SendFilter.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_ImprintEQ_SendFilter.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_SendFilter.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_SendFilter.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_SendFilter.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -166,9 +165,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Close.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Close.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Footer_Normal;
             this.cBtn_Close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.IMAGE_ONLY;
+            this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Close.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Close.FlatAppearance.BorderSize = 0;
             this.cBtn_Close.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Close.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -233,8 +232,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_ReMesure.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_ReMesure.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_ReMesure.BackgroundImage")));
             this.cBtn_ImprintEQ_ReMesure.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_ReMesure.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.IMAGE_AND_LABEL;
-            this.cBtn_ImprintEQ_ReMesure.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_ImprintEQ_ReMesure.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_ImprintEQ_ReMesure.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_ReMesure.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_ReMesure.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_ReMesure.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -299,8 +298,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_TargetCurveSelect.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_TargetCurveSelect.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_TargetCurveSelect.BackgroundImage")));
             this.cBtn_ImprintEQ_TargetCurveSelect.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_TargetCurveSelect.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.IMAGE_AND_LABEL;
-            this.cBtn_ImprintEQ_TargetCurveSelect.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_ImprintEQ_TargetCurveSelect.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_ImprintEQ_TargetCurveSelect.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_TargetCurveSelect.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_TargetCurveSelect.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_TargetCurveSelect.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -365,8 +364,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_TargetCurveSetting.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_TargetCurveSetting.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_TargetCurveSelect.BackgroundImage")));
             this.cBtn_ImprintEQ_TargetCurveSetting.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_TargetCurveSetting.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.IMAGE_AND_LABEL;
-            this.cBtn_ImprintEQ_TargetCurveSetting.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_ImprintEQ_TargetCurveSetting.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_ImprintEQ_TargetCurveSetting.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_TargetCurveSetting.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_TargetCurveSetting.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_TargetCurveSetting.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

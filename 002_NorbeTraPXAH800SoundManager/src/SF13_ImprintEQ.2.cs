@@ -3,14 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using NorbeTra.ELTAREN_BaseModule;
-using NorbeTra.ELTAREN_BaseModule.DeviceDriver;
-using NorbeTra.PXA_H800.Enumeration;
 using NorbeTra.PXA_H800.SoundManager;
-using NorbeTra.PXA_H800.SoundManager.DSP;
 using Com.ZENVATEC.CustomControl;
 
-using MechaDrv_Library.Enumerate;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -102,8 +97,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_Area_ALL.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Area_ALL.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_Area_ALL.BackgroundImage")));
             this.cBtn_ImprintEQ_Area_ALL.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_Area_ALL.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGES;
-            this.cBtn_ImprintEQ_Area_ALL.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.SHOWING;
+            this.cBtn_ImprintEQ_Area_ALL.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_ImprintEQ_Area_ALL.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_Area_ALL.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_Area_ALL.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Area_ALL.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -170,8 +165,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_Area_FRONT.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Area_FRONT.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_Area_FRONT.BackgroundImage")));
             this.cBtn_ImprintEQ_Area_FRONT.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_Area_FRONT.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGES;
-            this.cBtn_ImprintEQ_Area_FRONT.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.SHOWING;
+            this.cBtn_ImprintEQ_Area_FRONT.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_ImprintEQ_Area_FRONT.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_Area_FRONT.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_Area_FRONT.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Area_FRONT.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -238,8 +233,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_Area_FRONT_LEFT.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Area_FRONT_LEFT.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_Area_FRONT_LEFT.BackgroundImage")));
             this.cBtn_ImprintEQ_Area_FRONT_LEFT.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_Area_FRONT_LEFT.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGES;
-            this.cBtn_ImprintEQ_Area_FRONT_LEFT.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.SHOWING;
+            this.cBtn_ImprintEQ_Area_FRONT_LEFT.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_ImprintEQ_Area_FRONT_LEFT.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_Area_FRONT_LEFT.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_Area_FRONT_LEFT.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Area_FRONT_LEFT.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -306,8 +301,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_Area_FRONT_RIGHT.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Area_FRONT_RIGHT.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_Area_FRONT_RIGHT.BackgroundImage")));
             this.cBtn_ImprintEQ_Area_FRONT_RIGHT.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_Area_FRONT_RIGHT.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGES;
-            this.cBtn_ImprintEQ_Area_FRONT_RIGHT.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.SHOWING;
+            this.cBtn_ImprintEQ_Area_FRONT_RIGHT.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_ImprintEQ_Area_FRONT_RIGHT.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_Area_FRONT_RIGHT.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_Area_FRONT_RIGHT.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Area_FRONT_RIGHT.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -374,8 +369,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_Area_REAR.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Area_REAR.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_Area_REAR.BackgroundImage")));
             this.cBtn_ImprintEQ_Area_REAR.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_Area_REAR.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGES;
-            this.cBtn_ImprintEQ_Area_REAR.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.SHOWING;
+            this.cBtn_ImprintEQ_Area_REAR.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_ImprintEQ_Area_REAR.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_Area_REAR.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_Area_REAR.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Area_REAR.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -442,9 +437,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Close.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Close.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Footer_Normal;
             this.cBtn_Close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.FIVE_IMAGES;
+            this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Close.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.SHOWING;
+            this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Close.FlatAppearance.BorderSize = 0;
             this.cBtn_Close.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Close.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -509,8 +504,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Next.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Next.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Next.BackgroundImage")));
             this.cBtn_Next.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Next.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGES;
-            this.cBtn_Next.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.SHOWING;
+            this.cBtn_Next.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_Next.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Next.FlatAppearance.BorderSize = 0;
             this.cBtn_Next.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Next.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using NorbeTra.PXA_H800.Utility;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

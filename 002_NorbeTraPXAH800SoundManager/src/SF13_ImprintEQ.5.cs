@@ -2,12 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using NorbeTra.PXA_H800.DANC;
-using NorbeTra.PXA_H800.Resource;
 using Microsoft.Win32.SafeHandles;
 using Com.ZENVATEC.CustomControl;
 
 using NorbeTra.PXA_H800.SoundManager;
-using Com.Eltaren.PXA_H800.PC.SoundManager.ImprintEQ;
 
 
 namespace NorbeTra.PXA_H800.SoundManager

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using NorbeTra.OWLCommunication;
 
-using NorbeTra.OWL;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

@@ -1,16 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Common;
-using NorbeTra.PXA_H800.Common;
-using NorbeTra.PXA_H800.Logical;
-using NorbeTra.PXA_H800.Resource;
-using Com.Eltaren.PIE.Manager.Mechanism;
-using Com.Eltaren.PIE.Manager.Mechanism.Logical;
-using Com.Eltaren.PIE.Manager.Mechanism.Common;
-using Com.Eltaren.PXA_H800.Common;
-using Com.Eltaren.PXA_H800.Platform;
-using Com.Eltaren.PXA_H800.Manager.Mechanism;
-using Com.ZENVATEC.CANFrameWork;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

@@ -113,7 +113,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Close.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Close.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Footer_Normal;
             this.cBtn_Close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Normal;
+            this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Close.Cursor = System.Windows.Forms.Cursors.Hand;
             this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Close.FlatAppearance.BorderSize = 0;
@@ -180,7 +180,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_Measure.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Measure.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_Measure.BackgroundImage")));
             this.cBtn_ImprintEQ_Measure.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_Measure.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NormalBackColor;
+            this.cBtn_ImprintEQ_Measure.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_ImprintEQ_Measure.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_Measure.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_Measure.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
@@ -246,7 +246,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_Reset.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Reset.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_Reset.BackgroundImage")));
             this.cBtn_ImprintEQ_Reset.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_Reset.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NormalBackColor;
+            this.cBtn_ImprintEQ_Reset.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_ImprintEQ_Reset.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_Reset.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_Reset.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
@@ -312,7 +312,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_ImprintEQ_Result.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_ImprintEQ_Result.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_ImprintEQ_Result.BackgroundImage")));
             this.cBtn_ImprintEQ_Result.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_ImprintEQ_Result.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NormalBackColor;
+            this.cBtn_ImprintEQ_Result.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_ImprintEQ_Result.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_ImprintEQ_Result.FlatAppearance.BorderSize = 0;
             this.cBtn_ImprintEQ_Result.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
@@ -749,7 +749,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_MicPos1.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_MicPos1.BackgroundImage = global::H800_PC_Application.Properties.Resources.ImprintEQ_MicPos_1;
             this.cPbx_MicPos1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_MicPos1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Normal;
+            this.cPbx_MicPos1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_MicPos1.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_MicPos1.ForeColor = System.Drawing.Color.White;
             this.cPbx_MicPos1.Image_Disable = null;
@@ -811,7 +811,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_MicPos2.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_MicPos2.BackgroundImage = global::H800_PC_Application.Properties.Resources.ImprintEQ_MicPos_2;
             this.cPbx_MicPos2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_MicPos2.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Normal;
+            this.cPbx_MicPos2.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_MicPos2.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_MicPos2.ForeColor = System.Drawing.Color.White;
             this.cPbx_MicPos2.Image_Disable = null;
@@ -873,7 +873,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_MicPos3.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_MicPos3.BackgroundImage = global::H800_PC_Application.Properties.Resources.ImprintEQ_MicPos_3;
             this.cPbx_MicPos3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_MicPos3.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Normal;
+            this.cPbx_MicPos3.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_MicPos3.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_MicPos3.ForeColor = System.Drawing.Color.White;
             this.cPbx_MicPos3.Image_Disable = null;
@@ -935,7 +935,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_MicPos4.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_MicPos4.BackgroundImage = global::H800_PC_Application.Properties.Resources.ImprintEQ_MicPos_4;
             this.cPbx_MicPos4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_MicPos4.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Normal;
+            this.cPbx_MicPos4.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_MicPos4.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_MicPos4.ForeColor = System.Drawing.Color.White;
             this.cPbx_MicPos4.Image_Disable = null;
@@ -997,7 +997,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_MicPos5.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_MicPos5.BackgroundImage = global::H800_PC_Application.Properties.Resources.ImprintEQ_MicPos_5;
             this.cPbx_MicPos5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_MicPos5.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Normal;
+            this.cPbx_MicPos5.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_MicPos5.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_MicPos5.ForeColor = System.Drawing.Color.White;
             this.cPbx_MicPos5.Image_Disable = null;
@@ -1059,7 +1059,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_MicPos6.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_MicPos6.BackgroundImage = global::H800_PC_Application.Properties.Resources.ImprintEQ_MicPos_6;
             this.cPbx_MicPos6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_MicPos6.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Normal;
+            this.cPbx_MicPos6.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_MicPos6.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_MicPos6.ForeColor = System.Drawing.Color.White;
             this.cPbx_MicPos6.Image_Disable = null;

@@ -1,14 +1,8 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using NorbeTra.PXA_H800.CommCenter;
-using Com.ZENVATEC.PC_Evaluation_Common;
-using NorbeTra.PXA_H800.TestManager;
 
-using Com.ZENVATEC.Mpi.ImprintEQ.Net; //Net
-using Com.ZENVATEC.Mpi.ImprintEQ.Enumerations;
-using NorbeTra.PXA_H800.Properties; // Resources.
-using NorbeTra.V851;
+using H800_PC_Application.Properties; // Resources.
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

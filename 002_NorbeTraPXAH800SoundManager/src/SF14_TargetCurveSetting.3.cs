@@ -1,4 +1,3 @@
-using NorbeTra.OWLCtrlLibrary;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

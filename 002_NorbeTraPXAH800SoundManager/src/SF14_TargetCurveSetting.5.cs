@@ -2,9 +2,6 @@
 
 using System.Drawing;
 using System.Windows.Forms;
-using NorbeTra.PXA_H800.Flash;
-using NorbeTra.OWL;
-using NorbeTra.OWL_Control_Library;
 using NorbeTra.PXA_H800.SoundManager;
 
 using System.Drawing.Drawing2D;

@@ -5,18 +5,7 @@ using System.Collections.Generic;
 using System.Security.Permissions;
 using System.Diagnostics;
 
-using NorbeTra.OWL.EQControl;
-using NorbeTra.OWL.SSDControl;
-using NorbeTra.OWL.MeasureBase;
-using NorbeTra.OWL.GenerateSD;
-using NorbeTra.OWL.Operation.Mechanism;
 using NorbeTra;
-using NorbeTra.PXA;
-using NorbeTra.PXA.Config;
-using NorbeTra.PXA.Entity;
-using Owl;
-using Owl.MeasureMentDataSet;
-using Owl.Measure.ValueTable;
 using Utility;
 using Utility.Filter;
 

@@ -4,8 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
 using NorbeTra.PXA_H800;
-using NorbeTra.PXA_H800.BT_DLL;
-using NorbeTra.PXA_H800.Mechanism_Manager;
+using Mechanism_Manager;
 
 
 namespace NorbeTra.PXA_H800.SoundManager

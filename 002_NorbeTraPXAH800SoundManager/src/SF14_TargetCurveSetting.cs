@@ -5,11 +5,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using Com.ZENVATEC.CustomControl;
 
-using NorbeTra.PXA_H800.OperationManager;
-using NorbeTra.PXA_H800.DataManager;
 
-using Com.Alpine.PXA.H800.MPlugin;
-using Com.Alpine.PXA.H800.Plugin;
  
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -33,6 +29,10 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// </summary>
         private const int POINT_SLOPE_MAX = 41;  //スロープの頂点の数（グラフ描画に影響）
         private const int POINT_CURVE_MAX = 155; //カーブの頂点の数（グラフ描画に影響）
+        private const int SPK_CH_EQ_NUM = (int)SPK_CH_EQ.MAX;  //スピーカーチャンネル数
+        private const int LR_CH_NUM = (int)LR_CH.MAX;          //L/R/LR
+        private const int BAND_SLOP_MAX = 10;                  //PEQバンド数（スロープ表示用）
+        private const int POINT_MAX = 10;                      //グループ線の頂点の数
 
         private System.ComponentModel.IContainer components;
         private Panel pnl_Group;

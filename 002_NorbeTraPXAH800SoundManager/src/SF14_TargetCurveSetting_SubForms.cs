@@ -5,13 +5,10 @@ using System.Windows.Forms;
 using System.IO;
 using Utility.Array;
 using Mechanism_Manager;
-using Common_PC;
-using Alpine.ANA_PQAC_PC;
 using ImprintEQ;
 using System.Text;
 using Utility.File;
 using Utility.Filter;
-using Utility.Log;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

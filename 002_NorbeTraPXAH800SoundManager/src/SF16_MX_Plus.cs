@@ -7,7 +7,7 @@ using Properties = H800_PC_Application.Properties;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
-    public class SF16_MX_Plus : NorbeTra.PXA_H800.BaseForm.SubBase
+    public class SF16_MX_Plus : SubBase
     {
         private bool Initialize = true;                                 // 初期化状態
 
@@ -828,9 +828,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             cBtn_Close.BackColor = System.Drawing.Color.Transparent;
             cBtn_Close.BackgroundImage = Properties.Resources.Button_Footer_Normal;
             cBtn_Close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.STATE_NO_NUMBER;
+            cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             cBtn_Close.Cursor = System.Windows.Forms.Cursors.Hand;
-            cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             cBtn_Close.FlatAppearance.BorderSize = 0;
             cBtn_Close.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             cBtn_Close.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -1430,7 +1430,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (this.MyOwner != null)
                 {
                     //Main画面にMuteSetup変更通知(NWTGMS32-621 2018/2/5)
-                    NorbeTra.PXA_H800.MainMenu.MF01_MainMenu owner = (NorbeTra.PXA_H800.MainMenu.MF01_MainMenu)this.MyOwner;
+                    MF01_MainMenu owner = (MF01_MainMenu)this.MyOwner;
                     owner.Change_MuteSetup(this);
                 }
             }

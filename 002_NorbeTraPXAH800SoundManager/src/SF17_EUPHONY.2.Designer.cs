@@ -1,7 +1,4 @@
 using NorbeTra.PXA_H800.SoundManager;
-using NorbeTra.PXA_H800.SoundManager.ImageLib;
-using NorbeTra.PXA_H800.SoundManager.Language;
-using NorbeTra.SLIM21_Framework;
 using Com.ZENVATEC.CustomControl;
 using System.Windows.Forms;
 namespace NorbeTra.PXA_H800.SoundManager
@@ -76,9 +73,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_R_Level_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_R_Level_Up.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_R_Level_Up.BackgroundImage")));
             this.cBtn_EUPHONY_R_Level_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_EUPHONY_R_Level_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGE;
+            this.cBtn_EUPHONY_R_Level_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_R_Level_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_EUPHONY_R_Level_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_EUPHONY_R_Level_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_R_Level_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_R_Level_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_R_Level_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -143,9 +140,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_Rs_Level_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Rs_Level_Up.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_Rs_Level_Up.BackgroundImage")));
             this.cBtn_EUPHONY_Rs_Level_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_EUPHONY_Rs_Level_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGE;
+            this.cBtn_EUPHONY_Rs_Level_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_Rs_Level_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_EUPHONY_Rs_Level_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_EUPHONY_Rs_Level_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_Rs_Level_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_Rs_Level_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Rs_Level_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -210,9 +207,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_Rs_Level_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Rs_Level_Down.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_Rs_Level_Down.BackgroundImage")));
             this.cBtn_EUPHONY_Rs_Level_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_EUPHONY_Rs_Level_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGE;
+            this.cBtn_EUPHONY_Rs_Level_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_Rs_Level_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_EUPHONY_Rs_Level_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_EUPHONY_Rs_Level_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_Rs_Level_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_Rs_Level_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Rs_Level_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -277,9 +274,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_Ls_Level_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Ls_Level_Down.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_Ls_Level_Down.BackgroundImage")));
             this.cBtn_EUPHONY_Ls_Level_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_EUPHONY_Ls_Level_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGE;
+            this.cBtn_EUPHONY_Ls_Level_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_Ls_Level_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_EUPHONY_Ls_Level_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_EUPHONY_Ls_Level_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_Ls_Level_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_Ls_Level_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Ls_Level_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -344,9 +341,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_L_Level_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_L_Level_Down.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_L_Level_Down.BackgroundImage")));
             this.cBtn_EUPHONY_L_Level_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_EUPHONY_L_Level_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGE;
+            this.cBtn_EUPHONY_L_Level_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_L_Level_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_EUPHONY_L_Level_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_EUPHONY_L_Level_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_L_Level_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_L_Level_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_L_Level_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -411,9 +408,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_C_Level_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_C_Level_Down.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_C_Level_Down.BackgroundImage")));
             this.cBtn_EUPHONY_C_Level_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_EUPHONY_C_Level_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGE;
+            this.cBtn_EUPHONY_C_Level_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_C_Level_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_EUPHONY_C_Level_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_EUPHONY_C_Level_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_C_Level_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_C_Level_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_C_Level_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -479,9 +476,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_LsRs_Parameter_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_LsRs_Parameter_Down.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_LsRs_Parameter_Down.BackgroundImage")));
             this.cBtn_EUPHONY_LsRs_Parameter_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_EUPHONY_LsRs_Parameter_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.THREE_IMAGE;
+            this.cBtn_EUPHONY_LsRs_Parameter_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_LsRs_Parameter_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_EUPHONY_LsRs_Parameter_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_EUPHONY_LsRs_Parameter_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_LsRs_Parameter_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_LsRs_Parameter_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_LsRs_Parameter_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -10,17 +10,6 @@ namespace NorbeTra.PXA_H800.SoundManager
     public partial class SF17_EUPHONY : SubBase
     {
         #region フィールド
-        /// <summary>
-        /// Level Trackbar 
-        /// </summary>
-        private Label[] m_dB_Label_List;
-        private CustomizedTrackBar[] m_Level_cTrackBar_List;
-        private CustomizedButton[] m_cBtn_Level_Down_List;
-        private CustomizedButton[] m_cBtn_Level_Up_List;
-
-        private CustomizedTrackBar[] m_Parameter_cTrackBar_List;
-        private CustomizedButton[] m_cBtn_Parameter_Down_List;
-        private CustomizedButton[] m_cBtn_Parameter_Up_List;
 
         /// <summary>
         /// EUPHONY追加処理

@@ -1,4 +1,3 @@
-using Com.Eltaren.PXA_H800.Common;
 using Com.ZENVATEC.CustomControl;
 using H800_PC_Application.Properties;
 using System;
@@ -38,9 +37,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_LR_Parameter_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_LR_Parameter_Down.BackgroundImage = (Image)resources.GetObject("cBtn_EUPHONY_LR_Parameter_Down.BackgroundImage");
             this.cBtn_EUPHONY_LR_Parameter_Down.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cBtn_EUPHONY_LR_Parameter_Down.CombinationMethod = CustomizedButton.COMBINATION_METHOD.ONE_IMAGE_DIVISION_3;
+            this.cBtn_EUPHONY_LR_Parameter_Down.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_LR_Parameter_Down.Cursor = Cursors.Hand;
-            this.cBtn_EUPHONY_LR_Parameter_Down.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_EUPHONY_LR_Parameter_Down.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_LR_Parameter_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_LR_Parameter_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_LR_Parameter_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -102,9 +101,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_C_Parameter_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_C_Parameter_Down.BackgroundImage = (Image)resources.GetObject("cBtn_EUPHONY_C_Parameter_Down.BackgroundImage");
             this.cBtn_EUPHONY_C_Parameter_Down.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cBtn_EUPHONY_C_Parameter_Down.CombinationMethod = CustomizedButton.COMBINATION_METHOD.ONE_IMAGE_DIVISION_3;
+            this.cBtn_EUPHONY_C_Parameter_Down.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_C_Parameter_Down.Cursor = Cursors.Hand;
-            this.cBtn_EUPHONY_C_Parameter_Down.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_EUPHONY_C_Parameter_Down.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_C_Parameter_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_C_Parameter_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_C_Parameter_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -164,7 +163,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_C_Parameter_Down.MouseDown += new MouseEventHandler(this.cBtn_EUPHONY_Parameter_Down_MouseDown);
             this.cBtn_EUPHONY_C_Parameter_Down.MouseUp += new MouseEventHandler(this.cBtn_EUPHONY_Parameter_Down_MouseUp);
             this.cTbr_EUPHONY_LR_Parameter.AutoSize = false;
-            this.cTbr_EUPHONY_LR_Parameter.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.THREE_IMAGE_FILL;
+            this.cTbr_EUPHONY_LR_Parameter.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.Vertical;
             this.cTbr_EUPHONY_LR_Parameter.BackColor = SystemColors.Control;
             this.cTbr_EUPHONY_LR_Parameter.BackgroundImage = (Bitmap)resources.GetObject("cTbr_EUPHONY_LR_Parameter.BackgroundImage");
             this.cTbr_EUPHONY_LR_Parameter.BackgroundImage_Bottom = Resources.EUPHONY_TrackBar_Background_Bottom;
@@ -190,7 +189,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cTbr_EUPHONY_LR_Parameter.TransparencyKey = System.Drawing.Color.Fuchsia;
             this.cTbr_EUPHONY_LR_Parameter.ValueChanged += new EventHandler(this.cTbr_EUPHONY_LR_Parameter_ValueChanged);
             this.cTbr_EUPHONY_LsRs_Parameter.AutoSize = false;
-            this.cTbr_EUPHONY_LsRs_Parameter.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.THREE_IMAGE_FILL;
+            this.cTbr_EUPHONY_LsRs_Parameter.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.Vertical;
             this.cTbr_EUPHONY_LsRs_Parameter.BackColor = SystemColors.Control;
             this.cTbr_EUPHONY_LsRs_Parameter.BackgroundImage = (Bitmap)resources.GetObject("cTbr_EUPHONY_LsRs_Parameter.BackgroundImage");
             this.cTbr_EUPHONY_LsRs_Parameter.BackgroundImage_Bottom = Resources.EUPHONY_TrackBar_Background_Bottom;
@@ -216,7 +215,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cTbr_EUPHONY_LsRs_Parameter.TransparencyKey = System.Drawing.Color.Fuchsia;
             this.cTbr_EUPHONY_LsRs_Parameter.ValueChanged += new EventHandler(this.cTbr_EUPHONY_LsRs_Parameter_ValueChanged);
             this.cTbr_EUPHONY_C_Level.AutoSize = false;
-            this.cTbr_EUPHONY_C_Level.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.THREE_IMAGE_FILL;
+            this.cTbr_EUPHONY_C_Level.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.Vertical;
             this.cTbr_EUPHONY_C_Level.BackColor = SystemColors.Control;
             this.cTbr_EUPHONY_C_Level.BackgroundImage = (Bitmap)resources.GetObject("cTbr_EUPHONY_C_Level.BackgroundImage");
             this.cTbr_EUPHONY_C_Level.BackgroundImage_Bottom = Resources.EUPHONY_TrackBar_Background_Bottom;
@@ -242,7 +241,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cTbr_EUPHONY_C_Level.TransparencyKey = System.Drawing.Color.Fuchsia;
             this.cTbr_EUPHONY_C_Level.ValueChanged += new EventHandler(this.cTbr_Level_ValueChanged);
             this.cTbr_EUPHONY_L_Level.AutoSize = false;
-            this.cTbr_EUPHONY_L_Level.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.THREE_IMAGE_FILL;
+            this.cTbr_EUPHONY_L_Level.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.Vertical;
             this.cTbr_EUPHONY_L_Level.BackColor = SystemColors.Control;
             this.cTbr_EUPHONY_L_Level.BackgroundImage = (Bitmap)resources.GetObject("cTbr_EUPHONY_L_Level.BackgroundImage");
             this.cTbr_EUPHONY_L_Level.BackgroundImage_Bottom = Resources.EUPHONY_TrackBar_Background_L_Bottom;
@@ -268,7 +267,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cTbr_EUPHONY_L_Level.TransparencyKey = System.Drawing.Color.Fuchsia;
             this.cTbr_EUPHONY_L_Level.ValueChanged += new EventHandler(this.cTbr_Level_ValueChanged);
             this.cTbr_EUPHONY_R_Level.AutoSize = false;
-            this.cTbr_EUPHONY_R_Level.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.THREE_IMAGE_FILL;
+            this.cTbr_EUPHONY_R_Level.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.Vertical;
             this.cTbr_EUPHONY_R_Level.BackColor = SystemColors.Control;
             this.cTbr_EUPHONY_R_Level.BackgroundImage = (Bitmap)resources.GetObject("cTbr_EUPHONY_R_Level.BackgroundImage");
             this.cTbr_EUPHONY_R_Level.BackgroundImage_Bottom = Resources.EUPHONY_TrackBar_Background_R_Bottom;
@@ -294,7 +293,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cTbr_EUPHONY_R_Level.TransparencyKey = System.Drawing.Color.Fuchsia;
             this.cTbr_EUPHONY_R_Level.ValueChanged += new EventHandler(this.cTbr_Level_ValueChanged);
             this.cTbr_EUPHONY_Rs_Level.AutoSize = false;
-            this.cTbr_EUPHONY_Rs_Level.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.THREE_IMAGE_FILL;
+            this.cTbr_EUPHONY_Rs_Level.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.Vertical;
             this.cTbr_EUPHONY_Rs_Level.BackColor = SystemColors.Control;
             this.cTbr_EUPHONY_Rs_Level.BackgroundImage = (Bitmap)resources.GetObject("cTbr_EUPHONY_Rs_Level.BackgroundImage");
             this.cTbr_EUPHONY_Rs_Level.BackgroundImage_Bottom = Resources.EUPHONY_TrackBar_Background_R_Bottom;
@@ -320,7 +319,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cTbr_EUPHONY_Rs_Level.TransparencyKey = System.Drawing.Color.Fuchsia;
             this.cTbr_EUPHONY_Rs_Level.ValueChanged += new EventHandler(this.cTbr_Level_ValueChanged);
             this.cTbr_EUPHONY_Ls_Level.AutoSize = false;
-            this.cTbr_EUPHONY_Ls_Level.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.THREE_IMAGE_FILL;
+            this.cTbr_EUPHONY_Ls_Level.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.Vertical;
             this.cTbr_EUPHONY_Ls_Level.BackColor = SystemColors.Control;
             this.cTbr_EUPHONY_Ls_Level.BackgroundImage = (Bitmap)resources.GetObject("cTbr_EUPHONY_Ls_Level.BackgroundImage");
             this.cTbr_EUPHONY_Ls_Level.BackgroundImage_Bottom = Resources.EUPHONY_TrackBar_Background_L_Bottom;
@@ -348,9 +347,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_Call.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Call.BackgroundImage = (Image)resources.GetObject("cBtn_EUPHONY_Call.BackgroundImage");
             this.cBtn_EUPHONY_Call.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cBtn_EUPHONY_Call.CombinationMethod = CustomizedButton.COMBINATION_METHOD.ONE_IMAGE_DIVISION_3;
+            this.cBtn_EUPHONY_Call.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_Call.Cursor = Cursors.Hand;
-            this.cBtn_EUPHONY_Call.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_EUPHONY_Call.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_Call.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_Call.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Call.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -411,9 +410,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EUPHONY_Store.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Store.BackgroundImage = (Image)resources.GetObject("cBtn_EUPHONY_Store.BackgroundImage");
             this.cBtn_EUPHONY_Store.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cBtn_EUPHONY_Store.CombinationMethod = CustomizedButton.COMBINATION_METHOD.ONE_IMAGE_DIVISION_3;
+            this.cBtn_EUPHONY_Store.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_EUPHONY_Store.Cursor = Cursors.Hand;
-            this.cBtn_EUPHONY_Store.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_EUPHONY_Store.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EUPHONY_Store.FlatAppearance.BorderSize = 0;
             this.cBtn_EUPHONY_Store.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EUPHONY_Store.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

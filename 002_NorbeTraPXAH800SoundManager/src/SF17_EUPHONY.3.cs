@@ -3,12 +3,6 @@ using System.Windows.Forms;
 using Com.ZENVATEC.CustomControl;
 using Utility;
 using Mechanism_Manager;
-using NorbeTra.PXA_H800.Command;
-using NorbeTra.PXA_H800.Command.PTCommand;
-using NorbeTra.PXA_H800.Command.PCCommand;
-using NorbeTra.PXA_H800.Command.SPCommand;
-using NorbeTra.PXA_H800.Device;
-using NorbeTra.PXA_H800.Device.HIF232;
 
 /*****************************************************************************
  * 製  品  名 : EFFECT MANAGEMENT SOFTWARE

@@ -115,9 +115,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_EUPHONY_R_Level_Down.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_R_Level_Down.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_R_Level_Down.BackgroundImage")));
 			this.cBtn_EUPHONY_R_Level_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_EUPHONY_R_Level_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Use_Alpha;
+			this.cBtn_EUPHONY_R_Level_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_EUPHONY_R_Level_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_EUPHONY_R_Level_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.BottomUpperIndependent9;
+			this.cBtn_EUPHONY_R_Level_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_EUPHONY_R_Level_Down.FlatAppearance.BorderSize = 0;
 			this.cBtn_EUPHONY_R_Level_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_R_Level_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -180,7 +180,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			// cTbr_EUPHONY_C_Parameter
 			// 
 			this.cTbr_EUPHONY_C_Parameter.AutoSize = false;
-			this.cTbr_EUPHONY_C_Parameter.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Only_Drop_Fuchsia;
+			this.cTbr_EUPHONY_C_Parameter.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Vertical;
 			this.cTbr_EUPHONY_C_Parameter.BackColor = System.Drawing.SystemColors.Control;
 			this.cTbr_EUPHONY_C_Parameter.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_EUPHONY_C_Parameter.BackgroundImage")));
 			this.cTbr_EUPHONY_C_Parameter.BackgroundImage_Bottom = global::H800_PC_Application.Properties.Resources.EUPHONY_TrackBar_Background_Bottom;
@@ -211,9 +211,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_EUPHONY_C_Parameter_Up.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_C_Parameter_Up.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_C_Parameter_Up.BackgroundImage")));
 			this.cBtn_EUPHONY_C_Parameter_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_EUPHONY_C_Parameter_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Use_Alpha;
+			this.cBtn_EUPHONY_C_Parameter_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_EUPHONY_C_Parameter_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_EUPHONY_C_Parameter_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.BottomUpperIndependent9;
+			this.cBtn_EUPHONY_C_Parameter_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_EUPHONY_C_Parameter_Up.FlatAppearance.BorderSize = 0;
 			this.cBtn_EUPHONY_C_Parameter_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_C_Parameter_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -278,9 +278,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_EUPHONY_LR_Parameter_Up.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_LR_Parameter_Up.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_LR_Parameter_Up.BackgroundImage")));
 			this.cBtn_EUPHONY_LR_Parameter_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_EUPHONY_LR_Parameter_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Use_Alpha;
+			this.cBtn_EUPHONY_LR_Parameter_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_EUPHONY_LR_Parameter_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_EUPHONY_LR_Parameter_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.BottomUpperIndependent9;
+			this.cBtn_EUPHONY_LR_Parameter_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_EUPHONY_LR_Parameter_Up.FlatAppearance.BorderSize = 0;
 			this.cBtn_EUPHONY_LR_Parameter_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_LR_Parameter_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -345,9 +345,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_EUPHONY_LsRs_Parameter_Up.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_LsRs_Parameter_Up.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_LsRs_Parameter_Up.BackgroundImage")));
 			this.cBtn_EUPHONY_LsRs_Parameter_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_EUPHONY_LsRs_Parameter_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Use_Alpha;
+			this.cBtn_EUPHONY_LsRs_Parameter_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_EUPHONY_LsRs_Parameter_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_EUPHONY_LsRs_Parameter_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.BottomUpperIndependent9;
+			this.cBtn_EUPHONY_LsRs_Parameter_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_EUPHONY_LsRs_Parameter_Up.FlatAppearance.BorderSize = 0;
 			this.cBtn_EUPHONY_LsRs_Parameter_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_LsRs_Parameter_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -412,9 +412,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_EUPHONY_C_Level_Up.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_C_Level_Up.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_C_Level_Up.BackgroundImage")));
 			this.cBtn_EUPHONY_C_Level_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_EUPHONY_C_Level_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Use_Alpha;
+			this.cBtn_EUPHONY_C_Level_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_EUPHONY_C_Level_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_EUPHONY_C_Level_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.BottomUpperIndependent9;
+			this.cBtn_EUPHONY_C_Level_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_EUPHONY_C_Level_Up.FlatAppearance.BorderSize = 0;
 			this.cBtn_EUPHONY_C_Level_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_C_Level_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -479,9 +479,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_EUPHONY_L_Level_Up.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_L_Level_Up.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_L_Level_Up.BackgroundImage")));
 			this.cBtn_EUPHONY_L_Level_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_EUPHONY_L_Level_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Use_Alpha;
+			this.cBtn_EUPHONY_L_Level_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_EUPHONY_L_Level_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_EUPHONY_L_Level_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.BottomUpperIndependent9;
+			this.cBtn_EUPHONY_L_Level_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_EUPHONY_L_Level_Up.FlatAppearance.BorderSize = 0;
 			this.cBtn_EUPHONY_L_Level_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_L_Level_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -546,9 +546,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_EUPHONY_Ls_Level_Up.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_EUPHONY_Ls_Level_Up.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EUPHONY_Ls_Level_Up.BackgroundImage")));
 			this.cBtn_EUPHONY_Ls_Level_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_EUPHONY_Ls_Level_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Use_Alpha;
+			this.cBtn_EUPHONY_Ls_Level_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
 			this.cBtn_EUPHONY_Ls_Level_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_EUPHONY_Ls_Level_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.BottomUpperIndependent9;
+			this.cBtn_EUPHONY_Ls_Level_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_EUPHONY_Ls_Level_Up.FlatAppearance.BorderSize = 0;
 			this.cBtn_EUPHONY_Ls_Level_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.InitializeComponentPart2();

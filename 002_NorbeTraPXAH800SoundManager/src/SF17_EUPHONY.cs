@@ -1,15 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
-using NVRAM;
 using Com.ZENVATEC.CustomControl;
 
-using Com.Eltaren.PXA_H800.TypeDefinition;
-using NorbeTra.PXA_H800.Manager;
-using NorbeTra.PXA_H800.UIManager;
-using Com.Eltaren.PXA_H800.Access;
-using Com.Eltaren.PXA_H800.Protocol;
-using Com.Eltaren.PXA_H800.Common;
-using Com.Eltaren.PXA_H800.FirmParameter;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

@@ -464,7 +464,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cPbx_RR_Line.BackColor = System.Drawing.Color.Transparent;
 			this.cPbx_RR_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.OutputLv_RR_Line;
 			this.cPbx_RR_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cPbx_RR_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.HorizontalMirror;
+			this.cPbx_RR_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
 			this.cPbx_RR_Line.Font = new System.Drawing.Font("Arial", 9F);
 			this.cPbx_RR_Line.ForeColor = System.Drawing.Color.White;
 			this.cPbx_RR_Line.Image_Disable = null;
@@ -526,7 +526,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cPbx_RL_Line.BackColor = System.Drawing.Color.Transparent;
 			this.cPbx_RL_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.OutputLv_RL_Line;
 			this.cPbx_RL_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cPbx_RL_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.HorizontalMirror;
+			this.cPbx_RL_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
 			this.cPbx_RL_Line.Font = new System.Drawing.Font("Arial", 9F);
 			this.cPbx_RL_Line.ForeColor = System.Drawing.Color.White;
 			this.cPbx_RL_Line.Image_Disable = null;
@@ -588,7 +588,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cPbx_FR_Mid_Line.BackColor = System.Drawing.Color.Transparent;
 			this.cPbx_FR_Mid_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.OutputLv_FR_Line;
 			this.cPbx_FR_Mid_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cPbx_FR_Mid_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.HorizontalMirror;
+			this.cPbx_FR_Mid_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
 			this.cPbx_FR_Mid_Line.Font = new System.Drawing.Font("Arial", 9F);
 			this.cPbx_FR_Mid_Line.ForeColor = System.Drawing.Color.White;
 			this.cPbx_FR_Mid_Line.Image_Disable = null;
@@ -650,7 +650,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cPbx_FL_Mid_Line.BackColor = System.Drawing.Color.Transparent;
 			this.cPbx_FL_Mid_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.OutputLv_FL_Line;
 			this.cPbx_FL_Mid_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cPbx_FL_Mid_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.HorizontalMirror;
+			this.cPbx_FL_Mid_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
 			this.cPbx_FL_Mid_Line.Font = new System.Drawing.Font("Arial", 9F);
 			this.cPbx_FL_Mid_Line.ForeColor = System.Drawing.Color.White;
 			this.cPbx_FL_Mid_Line.Image_Disable = null;

@@ -2,12 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using NorbeTra.OWL.TPAL_PXA.Framework;
-using NorbeTra.PXA_H800.Common;
-using NorbeTra.PXA_H800.Control;
-using NorbeTra.PXA_H800.SoundProcessing;
-using NorbeTra.PXA_H800.SystemSetting;
-using NorbeTra.OWL.TPAL_PXA.MachineInterface;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -106,9 +100,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Right_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Left_Normal;
             this.cBtn_Right_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Right_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.FOUR_SIDES_ONLY_SIZE_IS_VARIABLE;
+            this.cBtn_Right_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Right_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Right_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL_HOVER;
+            this.cBtn_Right_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Right_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_Right_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -173,9 +167,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Right_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Right_Normal;
             this.cBtn_Right_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Right_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.FOUR_SIDES_ONLY_SIZE_IS_VARIABLE;
+            this.cBtn_Right_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Right_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Right_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL_HOVER;
+            this.cBtn_Right_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Right_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_Right_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -238,7 +232,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_Right
             // 
             this.cTbr_Right.AutoSize = false;
-            this.cTbr_Right.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.TOP_BOTTOM_ONLY_WIDTH_IS_VARIABLE;
+            this.cTbr_Right.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_Right.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_Right.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_Right.BackgroundImage")));
             this.cTbr_Right.BackgroundImage_Bottom = null;
@@ -337,9 +331,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_LeftSurround_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_LeftSurround_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Left_Normal;
             this.cBtn_LeftSurround_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_LeftSurround_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.FOUR_SIDES_ONLY_SIZE_IS_VARIABLE;
+            this.cBtn_LeftSurround_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_LeftSurround_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_LeftSurround_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL_HOVER;
+            this.cBtn_LeftSurround_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_LeftSurround_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_LeftSurround_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_LeftSurround_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -404,9 +398,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_LeftSurround_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_LeftSurround_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Right_Normal;
             this.cBtn_LeftSurround_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_LeftSurround_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.FOUR_SIDES_ONLY_SIZE_IS_VARIABLE;
+            this.cBtn_LeftSurround_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_LeftSurround_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_LeftSurround_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL_HOVER;
+            this.cBtn_LeftSurround_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_LeftSurround_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_LeftSurround_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_LeftSurround_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -469,7 +463,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_LeftSurround
             // 
             this.cTbr_LeftSurround.AutoSize = false;
-            this.cTbr_LeftSurround.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.TOP_BOTTOM_ONLY_WIDTH_IS_VARIABLE;
+            this.cTbr_LeftSurround.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_LeftSurround.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_LeftSurround.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_LeftSurround.BackgroundImage")));
             this.cTbr_LeftSurround.BackgroundImage_Bottom = null;
@@ -568,9 +562,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_RightSurround_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_RightSurround_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Left_Normal;
             this.cBtn_RightSurround_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_RightSurround_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.FOUR_SIDES_ONLY_SIZE_IS_VARIABLE;
+            this.cBtn_RightSurround_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_RightSurround_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_RightSurround_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL_HOVER;
+            this.cBtn_RightSurround_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_RightSurround_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_RightSurround_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_RightSurround_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -635,9 +629,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_RightSurround_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_RightSurround_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Right_Normal;
             this.cBtn_RightSurround_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_RightSurround_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.FOUR_SIDES_ONLY_SIZE_IS_VARIABLE;
+            this.cBtn_RightSurround_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_RightSurround_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_RightSurround_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL_HOVER;
+            this.cBtn_RightSurround_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_RightSurround_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_RightSurround_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_RightSurround_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

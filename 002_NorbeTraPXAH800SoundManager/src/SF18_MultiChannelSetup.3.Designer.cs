@@ -31,7 +31,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cPbx_Center_Line.BackColor = System.Drawing.Color.Transparent;
             this.cPbx_Center_Line.BackgroundImage = global::H800_PC_Application.Properties.Resources.OutputLv_Center_Line;
             this.cPbx_Center_Line.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cPbx_Center_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.TILE;
+            this.cPbx_Center_Line.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPictureBox.COMBINATION_METHOD.Single;
             this.cPbx_Center_Line.Font = new System.Drawing.Font("Arial", 9F);
             this.cPbx_Center_Line.ForeColor = System.Drawing.Color.White;
             this.cPbx_Center_Line.Image_Disable = null;

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using Com.ZENVATEC.CustomControl;
-using Com.Eltaren.SoundManager;
-using Com.Eltaren.PrecisionAudio.Manager;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -30,7 +28,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
       // cTbr_RightSurround
       this.cTbr_RightSurround.AutoSize = false;
-      this.cTbr_RightSurround.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.NORMAL;
+      this.cTbr_RightSurround.Back_CombinationMethod = CustomizedPanel.COMBINATION_METHOD.Horizontal;
       this.cTbr_RightSurround.BackColor = System.Drawing.SystemColors.Control;
       this.cTbr_RightSurround.BackgroundImage = ( ( System.Drawing.Bitmap )( resources.GetObject( "cTbr_RightSurround.BackgroundImage" ) ) );
       this.cTbr_RightSurround.BackgroundImage_Bottom = null;
@@ -130,9 +128,9 @@ namespace NorbeTra.PXA_H800.SoundManager
       this.cBtn_BIPhantom_OFF.BackColor = System.Drawing.Color.Transparent;
       this.cBtn_BIPhantom_OFF.BackgroundImage = ( ( System.Drawing.Image )( resources.GetObject( "cBtn_BIPhantom_OFF.BackgroundImage" ) ) );
       this.cBtn_BIPhantom_OFF.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-      this.cBtn_BIPhantom_OFF.CombinationMethod = CustomizedButton.COMBINATION_METHOD.NORMAL;
+      this.cBtn_BIPhantom_OFF.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
       this.cBtn_BIPhantom_OFF.Cursor = System.Windows.Forms.Cursors.Hand;
-      this.cBtn_BIPhantom_OFF.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+      this.cBtn_BIPhantom_OFF.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
       this.cBtn_BIPhantom_OFF.FlatAppearance.BorderSize = 0;
       this.cBtn_BIPhantom_OFF.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
       this.cBtn_BIPhantom_OFF.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -195,9 +193,9 @@ namespace NorbeTra.PXA_H800.SoundManager
       this.cBtn_BIPhantom_ON.BackColor = System.Drawing.Color.Transparent;
       this.cBtn_BIPhantom_ON.BackgroundImage = ( ( System.Drawing.Image )( resources.GetObject( "cBtn_BIPhantom_ON.BackgroundImage" ) ) );
       this.cBtn_BIPhantom_ON.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-      this.cBtn_BIPhantom_ON.CombinationMethod = CustomizedButton.COMBINATION_METHOD.NORMAL;
+      this.cBtn_BIPhantom_ON.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
       this.cBtn_BIPhantom_ON.Cursor = System.Windows.Forms.Cursors.Hand;
-      this.cBtn_BIPhantom_ON.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+      this.cBtn_BIPhantom_ON.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
       this.cBtn_BIPhantom_ON.FlatAppearance.BorderSize = 0;
       this.cBtn_BIPhantom_ON.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
       this.cBtn_BIPhantom_ON.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -273,9 +271,9 @@ namespace NorbeTra.PXA_H800.SoundManager
       this.cBtn_Close_or_Cancel.BackColor = System.Drawing.Color.Transparent;
       this.cBtn_Close_or_Cancel.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Footer_Normal;
       this.cBtn_Close_or_Cancel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-      this.cBtn_Close_or_Cancel.CombinationMethod = CustomizedButton.COMBINATION_METHOD.IMAGE;
+      this.cBtn_Close_or_Cancel.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Single;
       this.cBtn_Close_or_Cancel.Cursor = System.Windows.Forms.Cursors.Hand;
-      this.cBtn_Close_or_Cancel.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+      this.cBtn_Close_or_Cancel.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
       this.cBtn_Close_or_Cancel.FlatAppearance.BorderSize = 0;
       this.cBtn_Close_or_Cancel.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
       this.cBtn_Close_or_Cancel.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -371,9 +369,9 @@ namespace NorbeTra.PXA_H800.SoundManager
       this.cBtn_RearMix_OFF.BackColor = System.Drawing.Color.Transparent;
       this.cBtn_RearMix_OFF.BackgroundImage = ( ( System.Drawing.Image )( resources.GetObject( "cBtn_RearMix_OFF.BackgroundImage" ) ) );
       this.cBtn_RearMix_OFF.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-      this.cBtn_RearMix_OFF.CombinationMethod = CustomizedButton.COMBINATION_METHOD.NORMAL;
+      this.cBtn_RearMix_OFF.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
       this.cBtn_RearMix_OFF.Cursor = System.Windows.Forms.Cursors.Hand;
-      this.cBtn_RearMix_OFF.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+      this.cBtn_RearMix_OFF.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
       this.cBtn_RearMix_OFF.FlatAppearance.BorderSize = 0;
       this.cBtn_RearMix_OFF.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
       this.cBtn_RearMix_OFF.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -436,9 +434,9 @@ namespace NorbeTra.PXA_H800.SoundManager
       this.cBtn_RearMix_ON.BackColor = System.Drawing.Color.Transparent;
       this.cBtn_RearMix_ON.BackgroundImage = ( ( System.Drawing.Image )( resources.GetObject( "cBtn_RearMix_ON.BackgroundImage" ) ) );
       this.cBtn_RearMix_ON.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-      this.cBtn_RearMix_ON.CombinationMethod = CustomizedButton.COMBINATION_METHOD.NORMAL;
+      this.cBtn_RearMix_ON.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
       this.cBtn_RearMix_ON.Cursor = System.Windows.Forms.Cursors.Hand;
-      this.cBtn_RearMix_ON.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+      this.cBtn_RearMix_ON.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
       this.cBtn_RearMix_ON.FlatAppearance.BorderSize = 0;
       this.cBtn_RearMix_ON.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
       this.cBtn_RearMix_ON.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -547,9 +545,9 @@ namespace NorbeTra.PXA_H800.SoundManager
       this.cBtn_CenterBassSplit_OFF.BackColor = System.Drawing.Color.Transparent;
       this.cBtn_CenterBassSplit_OFF.BackgroundImage = ( ( System.Drawing.Image )( resources.GetObject( "cBtn_CenterBassSplit_OFF.BackgroundImage" ) ) );
       this.cBtn_CenterBassSplit_OFF.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-      this.cBtn_CenterBassSplit_OFF.CombinationMethod = CustomizedButton.COMBINATION_METHOD.NORMAL;
+      this.cBtn_CenterBassSplit_OFF.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
       this.cBtn_CenterBassSplit_OFF.Cursor = System.Windows.Forms.Cursors.Hand;
-      this.cBtn_CenterBassSplit_OFF.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+      this.cBtn_CenterBassSplit_OFF.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
       this.cBtn_CenterBassSplit_OFF.FlatAppearance.BorderSize = 0;
       this.cBtn_CenterBassSplit_OFF.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
       this.cBtn_CenterBassSplit_OFF.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -612,9 +610,9 @@ namespace NorbeTra.PXA_H800.SoundManager
       this.cBtn_CenterBassSplit_ON.BackColor = System.Drawing.Color.Transparent;
       this.cBtn_CenterBassSplit_ON.BackgroundImage = ( ( System.Drawing.Image )( resources.GetObject( "cBtn_CenterBassSplit_ON.BackgroundImage" ) ) );
       this.cBtn_CenterBassSplit_ON.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-      this.cBtn_CenterBassSplit_ON.CombinationMethod = CustomizedButton.COMBINATION_METHOD.NORMAL;
+      this.cBtn_CenterBassSplit_ON.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
       this.cBtn_CenterBassSplit_ON.Cursor = System.Windows.Forms.Cursors.Hand;
-      this.cBtn_CenterBassSplit_ON.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+      this.cBtn_CenterBassSplit_ON.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
       this.cBtn_CenterBassSplit_ON.FlatAppearance.BorderSize = 0;
       this.cBtn_CenterBassSplit_ON.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
       this.cBtn_CenterBassSplit_ON.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -6,15 +6,6 @@ using System.Reflection.Emit;
 using System.Resources;
 
 using Com.ZENVATEC.CustomControl;
-using NorbeTra.OWL;
-using NorbeTra.OWL.Commons;
-using NorbeTra.OWL.RS232;
-using NorbeTra.OWL.GPIO;
-using NorbeTra.OWL.Display;
-using NorbeTra.OWL.ErrMessage;
-using NorbeTra.OWL.Tftp;
-using NorbeTra.PXW5500.DataStoreManager;
-using NorbeTra.PXW5500_PC_Applications;
 using Properties = H800_PC_Application.Properties;
 
 // <include file="ORSxLibGenDoc.xml" path="doc/SoundManager/Class_Level2[@name='MultiChannelSetup']" />

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using NorbeTra.PXA_H800.SoundManager.Dialogs;
-using NorbeTra.PXA_H800.OWL_Controls;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

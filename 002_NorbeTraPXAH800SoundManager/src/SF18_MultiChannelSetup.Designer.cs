@@ -200,9 +200,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Center_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Center_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Left_Normal;
             this.cBtn_Center_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Center_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.BOTH_TEXT_AND_IMAGE;
+            this.cBtn_Center_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Center_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Center_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.THREE_STATE;
+            this.cBtn_Center_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Center_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_Center_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Center_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -267,9 +267,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Center_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Center_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Right_Normal;
             this.cBtn_Center_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Center_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.BOTH_TEXT_AND_IMAGE;
+            this.cBtn_Center_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Center_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Center_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.THREE_STATE;
+            this.cBtn_Center_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Center_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_Center_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Center_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -332,7 +332,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_Center
             // 
             this.cTbr_Center.AutoSize = false;
-            this.cTbr_Center.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.BACKGROUND_AND_BACKCOLOR;
+            this.cTbr_Center.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_Center.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_Center.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_Center.BackgroundImage")));
             this.cTbr_Center.BackgroundImage_Bottom = null;
@@ -402,9 +402,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_OutputLV_Stop.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_OutputLV_Stop.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_OutputLV_Stop.BackgroundImage")));
             this.cBtn_OutputLV_Stop.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_OutputLV_Stop.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.BACKGROUND_ONLY;
+            this.cBtn_OutputLV_Stop.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_OutputLV_Stop.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_OutputLV_Stop.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.THREE_STATE;
+            this.cBtn_OutputLV_Stop.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_OutputLV_Stop.FlatAppearance.BorderSize = 0;
             this.cBtn_OutputLV_Stop.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_OutputLV_Stop.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -468,9 +468,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_OutputLV_Start.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_OutputLV_Start.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_OutputLV_Start.BackgroundImage")));
             this.cBtn_OutputLV_Start.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_OutputLV_Start.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.BACKGROUND_ONLY;
+            this.cBtn_OutputLV_Start.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_OutputLV_Start.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_OutputLV_Start.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.THREE_STATE;
+            this.cBtn_OutputLV_Start.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_OutputLV_Start.FlatAppearance.BorderSize = 0;
             this.cBtn_OutputLV_Start.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_OutputLV_Start.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -563,9 +563,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Left_Down.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left_Down.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Left_Normal;
             this.cBtn_Left_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Left_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.BOTH_TEXT_AND_IMAGE;
+            this.cBtn_Left_Down.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Left_Down.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Left_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.THREE_STATE;
+            this.cBtn_Left_Down.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Left_Down.FlatAppearance.BorderSize = 0;
             this.cBtn_Left_Down.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left_Down.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -630,9 +630,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Left_Up.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left_Up.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Right_Normal;
             this.cBtn_Left_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Left_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.BOTH_TEXT_AND_IMAGE;
+            this.cBtn_Left_Up.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Left_Up.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Left_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.THREE_STATE;
+            this.cBtn_Left_Up.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Left_Up.FlatAppearance.BorderSize = 0;
             this.cBtn_Left_Up.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left_Up.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -695,7 +695,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // cTbr_Left
             // 
             this.cTbr_Left.AutoSize = false;
-            this.cTbr_Left.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.BACKGROUND_AND_BACKCOLOR;
+            this.cTbr_Left.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.cTbr_Left.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_Left.BackgroundImage = ((System.Drawing.Bitmap)(resources.GetObject("cTbr_Left.BackgroundImage")));
             this.cTbr_Left.BackgroundImage_Bottom = null;

@@ -1,11 +1,7 @@
 using System.Windows.Forms;
 using NorbeTra.PXA_H800;
-using NorbeTra.PXA_H800.CommonData;
 using Com.ZENVATEC.CustomControl;
 using Utility;
-using NorbeTra.PXA_H800.MechaCon;
-using NorbeTra.PXA_H800.Audio;
-using NorbeTra.PXA_H800.FG;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

@@ -443,9 +443,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Close.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Close.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Footer_Normal;
             this.cBtn_Close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.TRANSPARENCY_KEY;
+            this.cBtn_Close.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Close.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.DEFAULT;
+            this.cBtn_Close.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Close.FlatAppearance.BorderSize = 0;
             this.cBtn_Close.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Close.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Com.Eltaren.Ilink;
 using Utility;
 using Com.ZENVATEC.CustomControl;
-using NorbeTra.PXA_H800.BaseForm;
-using ItemObject = NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject;
+using ItemObject = Utility.ComboBoxItem.ItemObject;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

@@ -1,4 +1,3 @@
-using Com.Eltaren.ADC;
 using Com.ZENVATEC.CustomControl;
 using System;
 using System.Collections.Generic;
@@ -155,8 +154,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_DTC_Read.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_DTC_Read.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_DTC_Read.BackgroundImage")));
             this.cBtn_DTC_Read.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_DTC_Read.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.IMAGECOMBO;
-            this.cBtn_DTC_Read.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.MANUAL;
+            this.cBtn_DTC_Read.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_DTC_Read.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_DTC_Read.FlatAppearance.BorderSize = 0;
             this.cBtn_DTC_Read.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_DTC_Read.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -231,8 +230,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_DTC_Clear.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_DTC_Clear.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_DTC_Clear.BackgroundImage")));
             this.cBtn_DTC_Clear.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_DTC_Clear.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.IMAGECOMBO;
-            this.cBtn_DTC_Clear.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.MANUAL;
+            this.cBtn_DTC_Clear.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_DTC_Clear.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_DTC_Clear.FlatAppearance.BorderSize = 0;
             this.cBtn_DTC_Clear.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_DTC_Clear.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -335,8 +334,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Flash_Clear.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Flash_Clear.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Flash_Clear.BackgroundImage")));
             this.cBtn_Flash_Clear.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Flash_Clear.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.IMAGECOMBO;
-            this.cBtn_Flash_Clear.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.MANUAL;
+            this.cBtn_Flash_Clear.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_Flash_Clear.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Flash_Clear.FlatAppearance.BorderSize = 0;
             this.cBtn_Flash_Clear.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Flash_Clear.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -400,8 +399,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_EEP_Clear.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_EEP_Clear.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_EEP_Clear.BackgroundImage")));
             this.cBtn_EEP_Clear.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_EEP_Clear.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.IMAGECOMBO;
-            this.cBtn_EEP_Clear.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.MANUAL;
+            this.cBtn_EEP_Clear.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_EEP_Clear.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_EEP_Clear.FlatAppearance.BorderSize = 0;
             this.cBtn_EEP_Clear.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_EEP_Clear.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -491,8 +490,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Soft_Info.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Soft_Info.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Soft_Info.BackgroundImage")));
             this.cBtn_Soft_Info.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Soft_Info.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.IMAGECOMBO;
-            this.cBtn_Soft_Info.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.MANUAL;
+            this.cBtn_Soft_Info.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_Soft_Info.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Soft_Info.FlatAppearance.BorderSize = 0;
             this.cBtn_Soft_Info.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Soft_Info.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -55,8 +55,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_DTC_Read.BackColor = Color.Transparent;
             this.cBtn_DTC_Read.BackgroundImage = (Image)resources.GetObject("cBtn_DTC_Read.BackgroundImage");
             this.cBtn_DTC_Read.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cBtn_DTC_Read.CombinationMethod = CustomizedButton.COMBINATION_METHOD.BY_BUTONS;
-            this.cBtn_DTC_Read.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NONE;
+            this.cBtn_DTC_Read.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_DTC_Read.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_DTC_Read.FlatAppearance.BorderSize = 0;
             this.cBtn_DTC_Read.FlatAppearance.CheckedBackColor = Color.Transparent;
             this.cBtn_DTC_Read.FlatAppearance.MouseDownBackColor = Color.Transparent;
@@ -165,8 +165,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Soft_Info.BackColor = Color.Transparent;
             this.cBtn_Soft_Info.BackgroundImage = (Image)resources.GetObject("cBtn_Soft_Info.BackgroundImage");
             this.cBtn_Soft_Info.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cBtn_Soft_Info.CombinationMethod = CustomizedButton.COMBINATION_METHOD.BY_BUTONS;
-            this.cBtn_Soft_Info.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NONE;
+            this.cBtn_Soft_Info.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
+            this.cBtn_Soft_Info.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Soft_Info.FlatAppearance.BorderSize = 0;
             this.cBtn_Soft_Info.FlatAppearance.CheckedBackColor = Color.Transparent;
             this.cBtn_Soft_Info.FlatAppearance.MouseDownBackColor = Color.Transparent;

@@ -1,8 +1,6 @@
 namespace NorbeTra.PXA_H800.SoundManager
 {
     using System.Windows.Forms;
-    using NorbeTra.PXA_H800.SoundManager.Common;
-    using NorbeTra.PXA_H800.SoundManager.Logger;
 
 
 

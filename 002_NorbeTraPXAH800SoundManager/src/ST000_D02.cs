@@ -88,9 +88,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Select1.BackColor = Color.Transparent;
             this.cBtn_Select1.BackgroundImage = H800_PC_Application.Properties.Resources.Button_F_Normal;
             this.cBtn_Select1.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cBtn_Select1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COPY;
+            this.cBtn_Select1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Select1.Cursor = Cursors.Hand;
-            this.cBtn_Select1.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_Select1.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Select1.FlatAppearance.BorderSize = 0;
             this.cBtn_Select1.FlatAppearance.CheckedBackColor = Color.Transparent;
             this.cBtn_Select1.FlatAppearance.MouseDownBackColor = Color.Transparent;
@@ -151,9 +151,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Select2.BackColor = Color.Transparent;
             this.cBtn_Select2.BackgroundImage = H800_PC_Application.Properties.Resources.Button_F_Normal;
             this.cBtn_Select2.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cBtn_Select2.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COPY;
+            this.cBtn_Select2.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Select2.Cursor = Cursors.Hand;
-            this.cBtn_Select2.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_Select2.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Select2.FlatAppearance.BorderSize = 0;
             this.cBtn_Select2.FlatAppearance.CheckedBackColor = Color.Transparent;
             this.cBtn_Select2.FlatAppearance.MouseDownBackColor = Color.Transparent;

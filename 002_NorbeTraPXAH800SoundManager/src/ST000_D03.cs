@@ -3,14 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Eltaren.H800.Function_Library;
-using Com.Eltaren.H800.Function_Library.Logger;
-using Com.Eltaren.Sound_Module_Library.Control;
 using Com.ZENVATEC.CustomControl;
-using NorbeTra.PXA_H800.Common;
-using NorbeTra.PXA_H800.CommonForm2;
-using NorbeTra.PXA_H800.Text;
-using NorbeTra.PXA_H800.FactorySetting;
 
 
 namespace NorbeTra.PXA_H800.SoundManager
@@ -289,9 +282,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Left.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left.BackgroundImage = H800_PC_Application.Properties.Resources.Button_Footer_Normal;
             this.cBtn_Left.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Left.CombinationMethod = CustomizedButton.COMBINATION_METHOD.NONE;
+            this.cBtn_Left.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Left.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Left.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_Left.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Left.FlatAppearance.BorderSize = 0;
             this.cBtn_Left.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -355,9 +348,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Right.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right.BackgroundImage = H800_PC_Application.Properties.Resources.Button_Footer_Normal;
             this.cBtn_Right.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Right.CombinationMethod = CustomizedButton.COMBINATION_METHOD.NONE;
+            this.cBtn_Right.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Right.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Right.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_Right.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Right.FlatAppearance.BorderSize = 0;
             this.cBtn_Right.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -482,9 +475,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Preset_CALL.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Preset_CALL.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Preset_CALL.BackgroundImage")));
             this.cBtn_Preset_CALL.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Preset_CALL.CombinationMethod = CustomizedButton.COMBINATION_METHOD.HORIZONTAL;
+            this.cBtn_Preset_CALL.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_Preset_CALL.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Preset_CALL.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_Preset_CALL.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Preset_CALL.FlatAppearance.BorderSize = 0;
             this.cBtn_Preset_CALL.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Preset_CALL.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using OWL;
 using NorbeTra.PXA_H800.SoundManager.Dialogs;
 
 namespace NorbeTra.PXA_H800.SoundManager

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using VelsaLorCommon.BasicClass;
 /// <summary>
 /// ST000_D12.cs
 /// </summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CFC = NorbeTra.OPMS.Co.CommonFunctionClass;
 using Com.ZENVATEC.CustomControl;
 
 namespace NorbeTra.PXA_H800.SoundManager

@@ -75,9 +75,9 @@ namespace NorbeTra.PXA_H800.SoundManager {
             this.cBtn_Left.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Left.BackgroundImage")));
             this.cBtn_Left.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Left.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.STRETCH;
+            this.cBtn_Left.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_Left.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Left.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal_OR_Press_OR_Disable_OR_Hover;
+            this.cBtn_Left.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Left.FlatAppearance.BorderSize = 0;
             this.cBtn_Left.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -162,9 +162,9 @@ namespace NorbeTra.PXA_H800.SoundManager {
             this.cBtn_Right.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Right.BackgroundImage")));
             this.cBtn_Right.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Right.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.STRETCH;
+            this.cBtn_Right.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_Right.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Right.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal_OR_Press_OR_Disable_OR_Hover;
+            this.cBtn_Right.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Right.FlatAppearance.BorderSize = 0;
             this.cBtn_Right.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -226,7 +226,7 @@ namespace NorbeTra.PXA_H800.SoundManager {
             // cTbr_Level
             // 
             this.cTbr_Level.AutoSize = false;
-            this.cTbr_Level.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.STRETCH;
+            this.cTbr_Level.Back_CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Single;
             this.cTbr_Level.BackColor = System.Drawing.SystemColors.Control;
             this.cTbr_Level.BackgroundImage = global::H800_PC_Application.Properties.Resources.Dialog_LevelCheck_Back;
             this.cTbr_Level.BackgroundImage_Bottom = null;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Threading;
 
 using NorbeTra.PXA_H800.SoundManager.Dialogs;
-using NorbeTra.PXA_H800.Mechanism_Manager;
+using Mechanism_Manager;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -1018,9 +1018,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Center.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Center.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Center.BackgroundImage")));
             this.cBtn_Center.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Center.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.CUSTOMIZE;
+            this.cBtn_Center.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_Center.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Center.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.DISABLE_NORMAL_PRESS_HOVER_TABSTOP;
+            this.cBtn_Center.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Center.FlatAppearance.BorderSize = 0;
             this.cBtn_Center.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Center.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -70,9 +70,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Select1.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Select1.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_F_Normal;
             this.cBtn_Select1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Select1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION_IMAGE;
+            this.cBtn_Select1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Select1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Select1.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.COLOR;
+            this.cBtn_Select1.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Select1.FlatAppearance.BorderSize = 0;
             this.cBtn_Select1.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Select1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -136,9 +136,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Select2.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Select2.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_F_Normal;
             this.cBtn_Select2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Select2.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION_IMAGE;
+            this.cBtn_Select2.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Select2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Select2.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.COLOR;
+            this.cBtn_Select2.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Select2.FlatAppearance.BorderSize = 0;
             this.cBtn_Select2.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Select2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -228,9 +228,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Center.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Center.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Footer_Normal;
             this.cBtn_Center.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Center.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.COMBINATION_IMAGE;
+            this.cBtn_Center.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Center.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Center.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.COLOR;
+            this.cBtn_Center.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Center.FlatAppearance.BorderSize = 0;
             this.cBtn_Center.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Center.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

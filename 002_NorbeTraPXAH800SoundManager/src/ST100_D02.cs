@@ -1,16 +1,8 @@
 using System;
 using System.Windows.Forms;
 
-using OWL;
-using OWL.PictureBox;
-using OWL.CheckBox;
-using OWL.ScrollBar;
-using OWL.DictionaryResources;
-using OWL.ColorSpace;
-using OWL.DigitalSpeaker;
 
 using NorbeTra.PXA_H800.SoundManager.Dialogs;
-using NorbeTra.PXA_H800.SoundManager.Timers;
 
 using Com.ZENVATEC.CustomControl;
 

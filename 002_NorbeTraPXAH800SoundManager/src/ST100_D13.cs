@@ -5,8 +5,6 @@ using System.Drawing;
 
 using NorbeTra.PXA_H800.SoundManager.Dialogs;
 
-using OWL;
-using Com.Eltaren.EcoII.Shared.mc;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -262,9 +260,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			this.cBtn_Center.BackColor = System.Drawing.Color.Transparent;
 			this.cBtn_Center.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Center.BackgroundImage")));
 			this.cBtn_Center.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.cBtn_Center.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.ADDITION_CENTER;
+			this.cBtn_Center.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
 			this.cBtn_Center.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.cBtn_Center.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.DRAW_CENTER_ONLY;
+			this.cBtn_Center.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
 			this.cBtn_Center.FlatAppearance.BorderSize = 0;
 			this.cBtn_Center.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
 			this.cBtn_Center.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using NorbeTra.PXA_H800.SoundManager.Dialogs;
-using NorbeTra.PXA_H800.SoundManager.Forms;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using CommonControlLibrary;
 
 using NorbeTra.PXA_H800.SoundManager.Dialogs;
 

@@ -4,7 +4,7 @@ using System.Threading;
 
 using Utility.File;
 using Utility.FFT;
-using Utility.FFT.OrthogonalTransform;
+using static Utility.FFT.OrthogonalTransform;
 
 namespace ImprintEQ
 {

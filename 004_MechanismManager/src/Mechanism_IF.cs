@@ -302,7 +302,7 @@ namespace Mechanism_Manager
                         {
                             inBuffer[(int)Spec_Command.SWDL_READ_STATUS.SWDL_STATUS_INDEX] = (byte)Spec_Command.SWDL_READ_STATUS.INIT;
                             // 0.3s待ち
-                            System.Threading.Thread.Sleep((int)Spec_Command.SWDL_TIMING.DELAY_300);
+                            System.Threading.Thread.Sleep(300);
                             ret = GetDownloadData(inBuffer);
                             if (ret != 0)
                             {
@@ -415,7 +415,7 @@ namespace Mechanism_Manager
                             // 0x02(要求)
                             inBuffer[(int)Spec_Command.SWDL_READ_STATUS.SWDL_STATUS_INDEX] = ((byte)Spec_Command.SWDL_READ_STATUS.INIT);
                             // 0.3s待ち
-                            System.Threading.Thread.Sleep((int)Spec_Command.SWDL_TIMING.DELAY_300);
+                            System.Threading.Thread.Sleep(300);
                             ret = GetFrontDownloadData(inBuffer);
                             if (ret == 0)
                             {
@@ -503,7 +503,7 @@ namespace Mechanism_Manager
 
                 inBuffer[(int)Spec_Command.SWDL_READ_STATUS.SWDL_STATUS_INDEX] = ((byte)Spec_Command.SWDL_READ_STATUS.INIT);
                 // 0.3s待ち
-                System.Threading.Thread.Sleep((int)Spec_Command.SWDL_TIMING.DELAY_300);
+                System.Threading.Thread.Sleep(300);
                 ret = GetFrontDownloadChecksumResult(inBuffer);
                 if (ret == 0)
                 {

@@ -13,7 +13,7 @@ namespace Mechanism_Manager
     /// 基本仕様コマンドライブラリ
     /// </summary>
     ///----------------------------------------------------------------
-    public static class Spec_Command
+    public static partial class Spec_Command
     {
         /// <summary>
         /// CRCのバイト数

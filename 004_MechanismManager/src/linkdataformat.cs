@@ -74,7 +74,7 @@ namespace Mechanism_Manager
         {
             byte[] _temp = null;
 
-            _temp = Utility.ByteBox_Add(mData, mCheckData);
+            _temp = UTIL.Utility.ByteBox_Add(mData, mCheckData);
 
             return _temp;
         }

@@ -418,13 +418,13 @@ namespace Com.ZENVATEC.CustomControl
 			// 
 			this.cPbx_Up.BackColor = System.Drawing.Color.Transparent;
 			this.cPbx_Up.BackgroundImage =
-				((System.Drawing.Image)(SyriRia.Properties.Resources.Button_Up_Normal));
+				((System.Drawing.Image)(OWL_Control_Library.Properties.Resources.Button_Up_Normal));
 			this.cPbx_Up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cPbx_Up.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Single;
 			this.cPbx_Up.Font = new System.Drawing.Font("Arial", 9F);
 			this.cPbx_Up.ForeColor = System.Drawing.Color.White;
 			this.cPbx_Up.Image_Disable = ((System.Drawing.Bitmap)
-			                              (SyriRia.Properties.Resources.Button_Up_Disable));
+			                              (OWL_Control_Library.Properties.Resources.Button_Up_Disable));
 			this.cPbx_Up.Image_Disable_Bottom = null;
 			this.cPbx_Up.Image_Disable_Center = null;
 			this.cPbx_Up.Image_Disable_Left = null;
@@ -432,7 +432,7 @@ namespace Com.ZENVATEC.CustomControl
 			this.cPbx_Up.Image_Disable_Right = null;
 			this.cPbx_Up.Image_Disable_Top = null;
 			this.cPbx_Up.Image_Hover = ((System.Drawing.Bitmap)
-			                            (SyriRia.Properties.Resources.Button_Up_Hover));
+			                            (OWL_Control_Library.Properties.Resources.Button_Up_Hover));
 			this.cPbx_Up.Image_Hover_Bottom = null;
 			this.cPbx_Up.Image_Hover_Center = null;
 			this.cPbx_Up.Image_Hover_Left = null;
@@ -440,7 +440,7 @@ namespace Com.ZENVATEC.CustomControl
 			this.cPbx_Up.Image_Hover_Right = null;
 			this.cPbx_Up.Image_Hover_Top = null;
 			this.cPbx_Up.Image_Normal = ((System.Drawing.Bitmap)
-			                             (SyriRia.Properties.Resources.Button_Up_Normal));
+			                             (OWL_Control_Library.Properties.Resources.Button_Up_Normal));
 			this.cPbx_Up.Image_Normal_Bottom = null;
 			this.cPbx_Up.Image_Normal_Center = null;
 			this.cPbx_Up.Image_Normal_Left = null;
@@ -448,7 +448,7 @@ namespace Com.ZENVATEC.CustomControl
 			this.cPbx_Up.Image_Normal_Right = null;
 			this.cPbx_Up.Image_Normal_Top = null;
 			this.cPbx_Up.Image_Press = ((System.Drawing.Bitmap)
-			                            (SyriRia.Properties.Resources.Button_Up_Press));
+			                            (OWL_Control_Library.Properties.Resources.Button_Up_Press));
 			this.cPbx_Up.Image_Press_Bottom = null;
 			this.cPbx_Up.Image_Press_Center = null;
 			this.cPbx_Up.Image_Press_Left = null;
@@ -456,7 +456,7 @@ namespace Com.ZENVATEC.CustomControl
 			this.cPbx_Up.Image_Press_Right = null;
 			this.cPbx_Up.Image_Press_Top = null;
 			this.cPbx_Up.Image_TabStop = ((System.Drawing.Bitmap)
-			                              (SyriRia.Properties.Resources.Button_Up_Normal));
+			                              (OWL_Control_Library.Properties.Resources.Button_Up_Normal));
 			this.cPbx_Up.Image_TabStop_Bottom = null;
 			this.cPbx_Up.Image_TabStop_Center = null;
 			this.cPbx_Up.Image_TabStop_Left = null;
@@ -498,14 +498,14 @@ namespace Com.ZENVATEC.CustomControl
 				((System.Drawing.Bitmap)(resources.GetObject("cPbx_TextBox.Image_Disable")));
 			this.cPbx_TextBox.Image_Disable_Bottom = null;
 			this.cPbx_TextBox.Image_Disable_Center = ((System.Drawing.Bitmap)
-			                                          (SyriRia.Properties.Resources.
+			                                          (OWL_Control_Library.Properties.Resources.
 			                                           TextBox_Disable_Center));
 			this.cPbx_TextBox.Image_Disable_Left = ((System.Drawing.Bitmap)
-			                                        (SyriRia.Properties.Resources.
+			                                        (OWL_Control_Library.Properties.Resources.
 			                                         TextBox_Disable_Left));
 			this.cPbx_TextBox.Image_Disable_Middle = null;
 			this.cPbx_TextBox.Image_Disable_Right = ((System.Drawing.Bitmap)
-			                                         (SyriRia.Properties.Resources.
+			                                         (OWL_Control_Library.Properties.Resources.
 			                                          TextBox_Disable_Right));
 			this.cPbx_TextBox.Image_Disable_Top = null;
 			this.cPbx_TextBox.Image_Hover = null;
@@ -519,14 +519,14 @@ namespace Com.ZENVATEC.CustomControl
 			                                  (resources.GetObject("cPbx_TextBox.Image_Normal")));
 			this.cPbx_TextBox.Image_Normal_Bottom = null;
 			this.cPbx_TextBox.Image_Normal_Center = ((System.Drawing.Bitmap)
-			                                         (SyriRia.Properties.Resources.
+			                                         (OWL_Control_Library.Properties.Resources.
 			                                          TextBox_Normal_Center));
 			this.cPbx_TextBox.Image_Normal_Left = ((System.Drawing.Bitmap)
-			                                       (SyriRia.Properties.Resources.
+			                                       (OWL_Control_Library.Properties.Resources.
 			                                        TextBox_Normal_Left));
 			this.cPbx_TextBox.Image_Normal_Middle = null;
 			this.cPbx_TextBox.Image_Normal_Right = ((System.Drawing.Bitmap)
-			                                        (SyriRia.Properties.Resources.
+			                                        (OWL_Control_Library.Properties.Resources.
 			                                         TextBox_Normal_Right));
 			this.cPbx_TextBox.Image_Normal_Top = null;
 			this.cPbx_TextBox.Image_Press = null;
@@ -540,14 +540,14 @@ namespace Com.ZENVATEC.CustomControl
 			                                   (resources.GetObject("cPbx_TextBox.Image_TabStop")));
 			this.cPbx_TextBox.Image_TabStop_Bottom = null;
 			this.cPbx_TextBox.Image_TabStop_Center = ((System.Drawing.Bitmap)
-			                                          (SyriRia.Properties.Resources.
+			                                          (OWL_Control_Library.Properties.Resources.
 			                                           TextBox_TabStop_Center));
 			this.cPbx_TextBox.Image_TabStop_Left = ((System.Drawing.Bitmap)
-			                                        (SyriRia.Properties.Resources.
+			                                        (OWL_Control_Library.Properties.Resources.
 			                                         TextBox_Normal_Left));
 			this.cPbx_TextBox.Image_TabStop_Middle = null;
 			this.cPbx_TextBox.Image_TabStop_Right = ((System.Drawing.Bitmap)
-			                                         (SyriRia.Properties.Resources.
+			                                         (OWL_Control_Library.Properties.Resources.
 			                                          TextBox_Normal_Right));
 			this.cPbx_TextBox.Image_TabStop_Top = null;
 			this.cPbx_TextBox.LabelFont = new System.Drawing.Font("Arial", 9F);
@@ -575,13 +575,13 @@ namespace Com.ZENVATEC.CustomControl
 			// 
 			this.cPbx_Down.BackColor = System.Drawing.Color.Transparent;
 			this.cPbx_Down.BackgroundImage =
-				((System.Drawing.Image)(SyriRia.Properties.Resources.Button_Down_Normal));
+				((System.Drawing.Image)(OWL_Control_Library.Properties.Resources.Button_Down_Normal));
 			this.cPbx_Down.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cPbx_Down.CombinationMethod = CustomizedPictureBox.COMBINATION_METHOD.Single;
 			this.cPbx_Down.Font = new System.Drawing.Font("Arial", 9F);
 			this.cPbx_Down.ForeColor = System.Drawing.Color.White;
 			this.cPbx_Down.Image_Disable = ((System.Drawing.Bitmap)
-			                                (SyriRia.Properties.Resources.Button_Down_Disable));
+			                                (OWL_Control_Library.Properties.Resources.Button_Down_Disable));
 			this.cPbx_Down.Image_Disable_Bottom = null;
 			this.cPbx_Down.Image_Disable_Center = null;
 			this.cPbx_Down.Image_Disable_Left = null;
@@ -589,7 +589,7 @@ namespace Com.ZENVATEC.CustomControl
 			this.cPbx_Down.Image_Disable_Right = null;
 			this.cPbx_Down.Image_Disable_Top = null;
 			this.cPbx_Down.Image_Hover = ((System.Drawing.Bitmap)
-			                              (SyriRia.Properties.Resources.Button_Down_Hover));
+			                              (OWL_Control_Library.Properties.Resources.Button_Down_Hover));
 			this.cPbx_Down.Image_Hover_Bottom = null;
 			this.cPbx_Down.Image_Hover_Center = null;
 			this.cPbx_Down.Image_Hover_Left = null;
@@ -597,7 +597,7 @@ namespace Com.ZENVATEC.CustomControl
 			this.cPbx_Down.Image_Hover_Right = null;
 			this.cPbx_Down.Image_Hover_Top = null;
 			this.cPbx_Down.Image_Normal = ((System.Drawing.Bitmap)
-			                               (SyriRia.Properties.Resources.Button_Down_Normal));
+			                               (OWL_Control_Library.Properties.Resources.Button_Down_Normal));
 			this.cPbx_Down.Image_Normal_Bottom = null;
 			this.cPbx_Down.Image_Normal_Center = null;
 			this.cPbx_Down.Image_Normal_Left = null;
@@ -605,7 +605,7 @@ namespace Com.ZENVATEC.CustomControl
 			this.cPbx_Down.Image_Normal_Right = null;
 			this.cPbx_Down.Image_Normal_Top = null;
 			this.cPbx_Down.Image_Press = ((System.Drawing.Bitmap)
-			                              (SyriRia.Properties.Resources.Button_Down_Press));
+			                              (OWL_Control_Library.Properties.Resources.Button_Down_Press));
 			this.cPbx_Down.Image_Press_Bottom = null;
 			this.cPbx_Down.Image_Press_Center = null;
 			this.cPbx_Down.Image_Press_Left = null;
@@ -613,7 +613,7 @@ namespace Com.ZENVATEC.CustomControl
 			this.cPbx_Down.Image_Press_Right = null;
 			this.cPbx_Down.Image_Press_Top = null;
 			this.cPbx_Down.Image_TabStop = ((System.Drawing.Bitmap)
-			                                (SyriRia.Properties.Resources.Button_Down_Normal));
+			                                (OWL_Control_Library.Properties.Resources.Button_Down_Normal));
 			this.cPbx_Down.Image_TabStop_Bottom = null;
 			this.cPbx_Down.Image_TabStop_Center = null;
 			this.cPbx_Down.Image_TabStop_Left = null;

@@ -26,7 +26,7 @@ namespace Utility.Array
             for (int i = 0; i < targetArray.Length; i++)
             {
                 if (absFlag){
-                    tmp = Math.Abs(targetArray[i]);
+                    tmp = System.Math.Abs(targetArray[i]);
                 }else{
                     tmp = targetArray[i];
                 }
@@ -59,7 +59,7 @@ namespace Utility.Array
             for (int i = startIndex; i < length; i++)
             {
                 if (absFlag){
-                    tmp = Math.Abs(targetArray[i]);
+                    tmp = System.Math.Abs(targetArray[i]);
                 }else{
                     tmp = targetArray[i];
                 }
@@ -89,7 +89,7 @@ namespace Utility.Array
             for (int i = 0; i < targetArray.Length; i++)
             {
                 if (absFlag){
-                    tmp = Math.Abs(targetArray[i]);
+                    tmp = System.Math.Abs(targetArray[i]);
                 }else{
                     tmp = targetArray[i];
                 }
@@ -121,7 +121,7 @@ namespace Utility.Array
             for (int i = startIndex; i < length; i++)
             {
                 if (absFlag){
-                    tmp = Math.Abs(targetArray[i]);
+                    tmp = System.Math.Abs(targetArray[i]);
                 }else{
                     tmp = targetArray[i];
                 }

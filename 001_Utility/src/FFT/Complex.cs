@@ -35,14 +35,14 @@ namespace Utility.FFT
 
 		public double abs{
 			get{
-				return Math.Sqrt(norm);
+				return System.Math.Sqrt(norm);
 			}
 		}
 
 
 		public double pow2{
 			get{
-				return Math.Pow(norm,2);
+				return System.Math.Pow(norm,2);
 			}
 		}
 
@@ -60,8 +60,8 @@ namespace Utility.FFT
 
 		
 		public static Complex Exp(Complex c){
-			double e = Math.Exp(c.r);
-			return new Complex(e * Math.Cos(c.i), e * Math.Sin(c.i));
+			double e = System.Math.Exp(c.r);
+			return new Complex(e * System.Math.Cos(c.i), e * System.Math.Sin(c.i));
 		}
 
 		/// <summary>

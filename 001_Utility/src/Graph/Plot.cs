@@ -57,13 +57,13 @@ namespace Utility.Graph
 					}
 					// X is log2(f / 20) octaves times the octave width, for example f = 40 gives
 					// one octave, so meshYWidth + offsetX.
-					points_0.X = points_1.X = (int)((meshYWidth * Math.Log10((double)(i * j) / 20) / Math.Log10(2.0)) + offsetX);
+					points_0.X = points_1.X = (int)((meshYWidth * System.Math.Log10((double)(i * j) / 20) / System.Math.Log10(2.0)) + offsetX);
 					graphic.DrawLine(pen, points_0, points_1);
 				}
 			}
 
 			points_0.X = offsetX;
-			points_1.X = (int)((meshYWidth * Math.Log10((double)1000) / Math.Log10(2.0)) + offsetX);
+			points_1.X = (int)((meshYWidth * System.Math.Log10((double)1000) / System.Math.Log10(2.0)) + offsetX);
 			points_0.Y = points_1.Y= offsetY;
 			graphic.DrawLine(pen, points_0, points_1);
 
@@ -88,9 +88,9 @@ namespace Utility.Graph
 			graphic.DrawString("[Hz]", font, textBrush, bitmap.Width - offsetX * 2, bitmap.Height - offsetY);
 			// 100 / 20 is integer division done before the cast, so labels use whole ratios (5,
 			// 50, 500).
-			graphic.DrawString("100", font, textBrush, (int)((meshYWidth * Math.Log10((double)(100 / 20)) / Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
-			graphic.DrawString("1k", font, textBrush, (int)((meshYWidth * Math.Log10((double)(1000 / 20)) / Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
-			graphic.DrawString("10k", font, textBrush, (int)((meshYWidth * Math.Log10((double)(10000 / 20)) / Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
+			graphic.DrawString("100", font, textBrush, (int)((meshYWidth * System.Math.Log10((double)(100 / 20)) / System.Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
+			graphic.DrawString("1k", font, textBrush, (int)((meshYWidth * System.Math.Log10((double)(1000 / 20)) / System.Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
+			graphic.DrawString("10k", font, textBrush, (int)((meshYWidth * System.Math.Log10((double)(10000 / 20)) / System.Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
 
 			font.Dispose();
 
@@ -135,9 +135,9 @@ namespace Utility.Graph
 			graphic.DrawString("0", font, textBrush, 0, bitmap.Height / 2);
 
 			graphic.DrawString("[us]", font, textBrush, bitmap.Width - offsetX * 2, bitmap.Height - offsetY);
-			graphic.DrawString("100", font, textBrush, (int)((meshYWidth * Math.Log10((double)(100 / 20)) / Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
-			graphic.DrawString("1000", font, textBrush, (int)((meshYWidth * Math.Log10((double)(1000 / 20)) / Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
-			graphic.DrawString("10000", font, textBrush, (int)((meshYWidth * Math.Log10((double)(10000 / 20)) / Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
+			graphic.DrawString("100", font, textBrush, (int)((meshYWidth * System.Math.Log10((double)(100 / 20)) / System.Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
+			graphic.DrawString("1000", font, textBrush, (int)((meshYWidth * System.Math.Log10((double)(1000 / 20)) / System.Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
+			graphic.DrawString("10000", font, textBrush, (int)((meshYWidth * System.Math.Log10((double)(10000 / 20)) / System.Math.Log10(2.0)) + offsetX), bitmap.Height - offsetY);
 
 			font.Dispose();
 
@@ -176,7 +176,7 @@ namespace Utility.Graph
 				// Bins outside 20 Hz to 20 kHz are skipped, so addend counts only the kept points.
 				if (freq >= 20 && freq <= 20000)
 				{
-					points[addend].X = (int)(meshHWidth * Math.Log10((double)freq / 20) / Math.Log10(2.0)) + offsetX;
+					points[addend].X = (int)(meshHWidth * System.Math.Log10((double)freq / 20) / System.Math.Log10(2.0)) + offsetX;
 					points[addend].Y = (int)((bitmap.Height / 5) - meshVWidth * filterDatas[i]);
 
 					// Clamps Y into the plot area between offsetY and Height - offsetY.

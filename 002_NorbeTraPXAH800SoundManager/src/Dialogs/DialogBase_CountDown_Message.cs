@@ -321,9 +321,9 @@ namespace NorbeTra.PXA_H800.SoundManager.Dialogs
             this.cBtn_Right.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Right.BackgroundImage")));
             this.cBtn_Right.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Right.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.BACKGROUNDIMAGELAYOUT_STRETCH;
+            this.cBtn_Right.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_Right.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Right.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NO_IMAGE;
+            this.cBtn_Right.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Right.FlatAppearance.BorderSize = 0;
             this.cBtn_Right.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -387,9 +387,9 @@ namespace NorbeTra.PXA_H800.SoundManager.Dialogs
             this.cBtn_Left.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cBtn_Left.BackgroundImage")));
             this.cBtn_Left.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Left.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.BACKGROUNDIMAGELAYOUT_STRETCH;
+            this.cBtn_Left.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Horizontal;
             this.cBtn_Left.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Left.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NO_IMAGE;
+            this.cBtn_Left.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Left.FlatAppearance.BorderSize = 0;
             this.cBtn_Left.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -461,7 +461,7 @@ namespace NorbeTra.PXA_H800.SoundManager.Dialogs
             this.customizedPanel1.BackColor = System.Drawing.Color.Transparent;
             this.customizedPanel1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("customizedPanel1.BackgroundImage")));
             this.customizedPanel1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.customizedPanel1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.BACKGROUNDIMAGELAYOUT_STRETCH;
+            this.customizedPanel1.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedPanel.COMBINATION_METHOD.Horizontal;
             this.customizedPanel1.Controls.Add(this.pnl_x9);
             this.customizedPanel1.Controls.Add(this.pnl_Circle0);
             this.customizedPanel1.Controls.Add(this.pnl_x8);

@@ -63,9 +63,9 @@ namespace NorbeTra.PXA_H800.SoundManager.Dialogs
             this.cBtn_Center.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Center.BackgroundImage = H800_PC_Application.Properties.Resources.Button_Footer_Normal;
             this.cBtn_Center.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cBtn_Center.CombinationMethod = CustomizedButton.COMBINATION_METHOD.DIFF_IMAGE;
+            this.cBtn_Center.CombinationMethod = CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Center.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Center.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.DIFF;
+            this.cBtn_Center.CustomImageState = CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Center.FlatAppearance.BorderSize = 0;
             this.cBtn_Center.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Center.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

@@ -57,9 +57,9 @@ namespace NorbeTra.PXA_H800.SoundManager.Dialogs {
             this.cBtn_Left.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Footer_Normal;
             this.cBtn_Left.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Left.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NONE;
+            this.cBtn_Left.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Left.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Left.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_Left.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Left.FlatAppearance.BorderSize = 0;
             this.cBtn_Left.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Left.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -123,9 +123,9 @@ namespace NorbeTra.PXA_H800.SoundManager.Dialogs {
             this.cBtn_Right.BackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right.BackgroundImage = global::H800_PC_Application.Properties.Resources.Button_Footer_Normal;
             this.cBtn_Right.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cBtn_Right.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.NONE;
+            this.cBtn_Right.CombinationMethod = Com.ZENVATEC.CustomControl.CustomizedButton.COMBINATION_METHOD.Single;
             this.cBtn_Right.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cBtn_Right.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.NORMAL;
+            this.cBtn_Right.CustomImageState = Com.ZENVATEC.CustomControl.CustomizedButton.CUSTOM_IMAGE_STATE.Normal;
             this.cBtn_Right.FlatAppearance.BorderSize = 0;
             this.cBtn_Right.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
             this.cBtn_Right.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

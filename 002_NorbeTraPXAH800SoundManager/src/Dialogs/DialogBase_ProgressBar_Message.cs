@@ -1,4 +1,3 @@
-using NorbeTra.PXA_H800.Function;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
