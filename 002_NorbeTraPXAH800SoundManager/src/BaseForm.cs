@@ -1682,7 +1682,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // EQ_OFF is stored as switch OFF with mode MEMORY_1, so ImprintEQ_Mode always
                     // names a memory afterwards. A memory mode turns the switch on only if that
                     // memory's data is OK.
-                    if (m_ApplicationSettings.ImprintEQ_Mode == IMPRINTEQ_MODE_IDX.EQ_OFF)
+                    if (m_ApplicationSettings.ImprintEQ_Mode == IMPRINTEQ_MODE_IDX.OFF)
                     {
                         m_ApplicationSettings.ImprintEQ_OnOff = SW.OFF;
                         m_ApplicationSettings.ImprintEQ_Mode = IMPRINTEQ_MODE_IDX.MEMORY_1;

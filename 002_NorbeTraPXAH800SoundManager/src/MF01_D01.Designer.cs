@@ -511,7 +511,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.cBtn_Left.LabelForeColor_Normal=System.Drawing.Color.White;
             this.cBtn_Left.LabelForeColor_Press=System.Drawing.Color.White;
             this.cBtn_Left.LabelForeColor_TabStop=System.Drawing.Color.White;
-            this.cBtn_Left.LabelText=global::NorbeTra.PXA_H800.TextClass.Get_MF01_D01_Msg(global::NorbeTra.PXA_H800.TextClass.TEXT_NUM.M00_Cancel,false);
+            this.cBtn_Left.LabelText=global::NorbeTra.PXA_H800.SoundManager.TextClass.Get_MF01_D01_Msg(global::NorbeTra.PXA_H800.SoundManager.TextClass.TEXT_NUM.MAIN_TEXT,false);
             this.cBtn_Left.Location=new System.Drawing.Point(200,245);
             this.cBtn_Left.Margin=new System.Windows.Forms.Padding(0);
             this.cBtn_Left.Name="cBtn_Left";

@@ -389,7 +389,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 }
                 // When the first speaker is set up as a tweeter or full range and preset byte 24
                 // is 1, the output part is skipped and the rest is still copied.
-                if (((m_ApplicationSettings.SpeakerSetup[0] == SPK_SETUP.TWEETER) || (m_ApplicationSettings.SpeakerSetup[0] == SPK_SETUP.FULL_RANGE_SPEAKER)) && (data[24] == 1))
+                if (((m_ApplicationSettings.SpeakerSetup[0] == SPK_SETUP.TWEETER) || (m_ApplicationSettings.SpeakerSetup[0] == SPK_SETUP.ON)) && (data[24] == 1))
                 {
                     output = false;
                 }

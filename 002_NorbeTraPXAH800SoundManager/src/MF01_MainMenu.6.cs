@@ -71,7 +71,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.pbx_Defeat_ON_Tab4_MediaSoundManager.Location = new Point(0, 0);
             this.pbx_Defeat_ON_Tab4_MediaSoundManager.BringToFront();
             this.pbx_Defeat_ON_Tab4_MediaSoundManager.Visible = false;
-            base.menuStrip.Renderer = new ToolStripProfessionalRenderer(new CustomProfessionalRenderer());
+            this.menuStrip.Renderer = new ToolStripProfessionalRenderer(new CustomProfessionalRenderer());
             base.Size = new Size(320, 0x236);
             this.cPnl_Tab_Base.Size = new Size(0x138, 0x97);
             this.cPbx_MinimizeBox.Location = new Point(0x114, 1);
@@ -534,42 +534,42 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             // An AP_State of exactly 1 skips every fault check below. Any other value is tested
             // bit field by bit field.
-            if (BaseForm.m_ApplicationSettings.AP_State != 1)
+            if (m_ApplicationSettings.AP_State != 1)
             {
                 string titleText = "";
                 // Bits 0x60 form one field, compared as a whole. 0x40 only marks the temperature
                 // as a warning (red text), while 0x20 adds an over-temperature line to the dialog.
-                if ((BaseForm.m_ApplicationSettings.AP_State & 0x60) == 0x40)
+                if ((m_ApplicationSettings.AP_State & 0x60) == 0x40)
                 {
                     this.m_TempWarning_Flag = true;
                 }
-                if ((BaseForm.m_ApplicationSettings.AP_State & 0x60) == 0x20)
+                if ((m_ApplicationSettings.AP_State & 0x60) == 0x20)
                 {
                     titleText = titleText + "PXA-H800 Over 85'C" + Environment.NewLine;
                 }
-                if ((BaseForm.m_ApplicationSettings.AP_State & 0x60) == 1)
+                if ((m_ApplicationSettings.AP_State & 0x60) == 1)
                 {
                     this.m_TempWarning_Flag = false;
                 }
-                if ((BaseForm.m_ApplicationSettings.AP_State & 0x10) == 0x10)
+                if ((m_ApplicationSettings.AP_State & 0x10) == 0x10)
                 {
                     titleText = titleText + "Audio Voltage Error" + Environment.NewLine;
                 }
-                if ((BaseForm.m_ApplicationSettings.AP_State & 8) == 8)
+                if ((m_ApplicationSettings.AP_State & 8) == 8)
                 {
                     titleText = titleText + "Remote Out Voltage Error" + Environment.NewLine;
                 }
                 // Bits 0x06 form a two-bit battery field. The values 4, 2 and 6 are mutually
                 // exclusive, so at most one battery line is added.
-                if ((BaseForm.m_ApplicationSettings.AP_State & 6) == 4)
+                if ((m_ApplicationSettings.AP_State & 6) == 4)
                 {
                     titleText = titleText + "Battery Under 9V" + Environment.NewLine;
                 }
-                if ((BaseForm.m_ApplicationSettings.AP_State & 6) == 2)
+                if ((m_ApplicationSettings.AP_State & 6) == 2)
                 {
                     titleText = titleText + "Battery Over 18V" + Environment.NewLine;
                 }
-                if ((BaseForm.m_ApplicationSettings.AP_State & 6) == 6)
+                if ((m_ApplicationSettings.AP_State & 6) == 6)
                 {
                     titleText = titleText + "Battery Over 20V" + Environment.NewLine;
                 }
@@ -593,17 +593,17 @@ namespace NorbeTra.PXA_H800.SoundManager
             // 240 and 0xf1 are out-of-range markers, not nibble-coded temperatures. For them no
             // number is parsed, and the two value labels are blanked in favour of the Hi-Temp or
             // Low-Temp text.
-            if ((BaseForm.m_ApplicationSettings.Temp_State[0] == 240) || (BaseForm.m_ApplicationSettings.Temp_State[0] == 0xf1))
+            if ((m_ApplicationSettings.Temp_State[0] == 240) || (m_ApplicationSettings.Temp_State[0] == 0xf1))
             {
                 this.label_Temp_F.Text = "";
                 this.label_Temp_C.Text = "";
-                if (BaseForm.m_ApplicationSettings.Temp_State[0] == 240)
+                if (m_ApplicationSettings.Temp_State[0] == 240)
                 {
                     this.label_WarningTemp.ForeColor = Color.Red;
                     this.label_WarningTemp.Text = "Hi-Temp";
                     this.label_WarningTemp.Visible = true;
                 }
-                if (BaseForm.m_ApplicationSettings.Temp_State[0] == 0xf1)
+                if (m_ApplicationSettings.Temp_State[0] == 0xf1)
                 {
                     this.label_WarningTemp.ForeColor = Color.AliceBlue;
                     this.label_WarningTemp.Text = "Low-Temp";
@@ -631,10 +631,10 @@ namespace NorbeTra.PXA_H800.SoundManager
             // Temp_State[1] = 0x07 give "4" + "5" + separator + "7", so "45.7" in an en-US
             // culture. Each nibble becomes one digit, and only the low nibble of Temp_State[1] is
             // used.
-            int result = BaseForm.m_ApplicationSettings.Temp_State[0] >> 4;
+            int result = m_ApplicationSettings.Temp_State[0] >> 4;
             // The current culture's decimal separator is inserted so that float.Parse, which uses
             // the current culture, can read the string. With a comma culture the string is "45,7".
-            str2 = result.ToString() + (BaseForm.m_ApplicationSettings.Temp_State[0] & 15).ToString() + NumberFormatInfo.CurrentInfo.NumberDecimalSeparator + (BaseForm.m_ApplicationSettings.Temp_State[1] & 15).ToString();
+            str2 = result.ToString() + (m_ApplicationSettings.Temp_State[0] & 15).ToString() + NumberFormatInfo.CurrentInfo.NumberDecimalSeparator + (m_ApplicationSettings.Temp_State[1] & 15).ToString();
             float f = float.Parse(str2);
             // Celsius to Fahrenheit conversion. 45.7 gives 1.8 * 45.7 + 32 = 114.26, which the
             // "###.0" format then shows as "114.3".
@@ -642,7 +642,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 str2 = str2 + "'C";
                 // The value is still parsed while offline, but only dashes are shown unless the
                 // unit is ONLINE.
-                if (BaseForm.m_ApplicationSettings.Online_State != LINE_STATE.ONLINE)
+                if (m_ApplicationSettings.Online_State != LINE_STATE.ONLINE)
                 {
                     this.label_Temp_F.Text = "---.-'F";
                     this.label_Temp_C.Text = "--.-'C";
@@ -704,7 +704,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // This runs after the handlers are attached, so the values it selects from the stored
             // settings go through them.
             this.Initialized_DisplayData();
-            if (BaseForm.m_ApplicationSettings.Online_State == LINE_STATE.ONLINE)
+            if (m_ApplicationSettings.Online_State == LINE_STATE.ONLINE)
             {
                 // The 100 ms polling timer starts only when ONLINE. Offline, the menu items that
                 // talk to the unit are disabled instead.
@@ -723,9 +723,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
             // All channel mutes are cleared through the device interface on every load, whether
             // online or offline.
-            BaseForm.m_ApplicationSettings.ChMute_AllOFF(BaseForm.m_DeviceIF);
+            m_ApplicationSettings.ChMute_AllOFF(BaseForm.m_DeviceIF);
             // A pending software download resumes right away by simulating the menu click.
-            if (BaseForm.m_ApplicationSettings.SWLD_Continue)
+            if (m_ApplicationSettings.SWLD_Continue)
             {
                 this.softwareDownloadToolStripMenuItem.PerformClick();
             }

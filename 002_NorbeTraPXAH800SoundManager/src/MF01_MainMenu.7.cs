@@ -302,7 +302,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// </summary>
         private void Initial_DolbyProLogicII_Mode()
         {
-            if (m_ApplicationSettings.DolbyPrologicII_Mode == DOLBY_PRO_LOGIC_MODE_IDX.MUSIC)
+            if (m_ApplicationSettings.DolbyPrologicII_Mode == DOLBY_PLII_MODE_IDX.MUSIC)
             {
                 cRbt_DPL2_Music.Checked = true;
                 // Center Width is only available in MUSIC mode and only when a center speaker is

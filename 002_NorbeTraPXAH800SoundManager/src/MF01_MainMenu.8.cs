@@ -275,11 +275,11 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             // The subwoofer panel's enabled state is set only while AiNet is OFF. Otherwise it is
             // left as it was.
-            if (m_ApplicationSettings.AiNet_State == AINET_STATE_IDX.OFF)
+            if (m_ApplicationSettings.AiNet_State == AINET_STATE.STANDALONE)
             {
                 // The subwoofer level is disabled only when both subwoofer channels are OFF.
-                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SETUP_IDX.OFF
-                && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPK_SETUP_IDX.OFF)
+                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SETUP.OFF
+                && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPK_SETUP.OFF)
                 {
                     pnl_SubW.Enabled = false;
                 }

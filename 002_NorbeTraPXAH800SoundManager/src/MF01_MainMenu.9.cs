@@ -433,26 +433,26 @@ namespace NorbeTra.PXA_H800.SoundManager
                 switch (m_ApplicationSettings.EUPHONY_Mode)
                 {
                     case EUPHONY_MODE_IDX.ACOUSTIC:     // Acoustic
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[0];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[0];
                         break;
                     case EUPHONY_MODE_IDX.LIVE:     // Live 
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[1];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[1];
                         break;
                     case EUPHONY_MODE_IDX.CINEMA:     // Cinema 
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[2];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[2];
                         break;
                     case EUPHONY_MODE_IDX.TV_SHOW:     // TV Show 
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[3];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[3];
                         break;
 
                     case EUPHONY_MODE_IDX.USERS_1:     // USERS 1
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[4];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[4];
                         break;
                     case EUPHONY_MODE_IDX.USERS_2:     // USERS 2 
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[5];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[5];
                         break;
                     case EUPHONY_MODE_IDX.USERS_3:     // USERS 3 
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[6];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[6];
                         break;
 
                     default:
@@ -583,26 +583,26 @@ namespace NorbeTra.PXA_H800.SoundManager
                 switch (m_ApplicationSettings.EUPHONY_Mode)
                 {
                     case EUPHONY_MODE_IDX.ACOUSTIC:     // Acoustic
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[0];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[0];
                         break;
                     case EUPHONY_MODE_IDX.LIVE:     // Live 
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[1];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[1];
                         break;
                     case EUPHONY_MODE_IDX.CINEMA:     // Cinema 
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[2];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[2];
                         break;
                     case EUPHONY_MODE_IDX.TV_SHOW:     // TV Show 
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[3];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[3];
                         break;
 
                     case EUPHONY_MODE_IDX.USERS_1:     // USERS 1
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[4];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[4];
                         break;
                     case EUPHONY_MODE_IDX.USERS_2:     // USERS 2 
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[5];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[5];
                         break;
                     case EUPHONY_MODE_IDX.USERS_3:     // USERS 3 
-                        this.label_EUPHONY.Text = Utility.Spec_Parameter.EUPHONY_MODE_TXT[6];
+                        this.label_EUPHONY.Text = Spec_Parameter.EUPHONY_MODE_TXT[6];
                         break;
 
                     default:

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using Com.ZENVATEC.CustomControl;
 
-using Com.Alpine.PrintEQ.ProcessControl;
 using NorbeTra.PXA_H800.SoundManager.Dialogs;
 
 /// ============================================================

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using NorbeTra.OWL_Control_Library;
-using NorbeTra.ImprintEQ;
-using NorbeTra.PXA_H800.Mechanism_Manager;
-using NorbeTra.PXA_H800.Shared;
+using ImprintEQ;
+using Mechanism_Manager;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

@@ -259,8 +259,19 @@ namespace NorbeTra.PXA_H800.SoundManager
                 SPK_CH = SPK_SETUP_CH.FRONT_3;
                 SPK_Setup = SPK_SETUP.ON;
                 cBtn_Front3_OFF.PressHold = false;
-                pbx_FL_Low.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_ON_FL_Low;
-                pbx_FR_Low.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_ON_FR_Low;
+                // Systems 1 and 4 have no low boxes; their FRONT_3 is the mid/low unit.
+                switch (m_ApplicationSettings.OutputSystem)
+                {
+                    case OUTPUT_SYS.SYSTEM_1:
+                    case OUTPUT_SYS.SYSTEM_4:
+                        pbx_FL_Mid.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_ON_FL_Mid_Low;
+                        pbx_FR_Mid.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_ON_FR_Mid_Low;
+                        break;
+                    default:
+                        pbx_FL_Low.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_ON_FL_Low;
+                        pbx_FR_Low.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_ON_FR_Low;
+                        break;
+                }
             }
             #endregion
 
@@ -284,8 +295,19 @@ namespace NorbeTra.PXA_H800.SoundManager
                 SPK_CH = SPK_SETUP_CH.FRONT_3;
                 SPK_Setup = SPK_SETUP.OFF;
                 cBtn_Front3_FullRange.PressHold = false;
-                pbx_FL_Low.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_OFF_FL_Low;
-                pbx_FR_Low.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_OFF_FR_Low;
+                // Systems 1 and 4 have no low boxes; their FRONT_3 is the mid/low unit.
+                switch (m_ApplicationSettings.OutputSystem)
+                {
+                    case OUTPUT_SYS.SYSTEM_1:
+                    case OUTPUT_SYS.SYSTEM_4:
+                        pbx_FL_Mid.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_OFF_FL_Mid_Low;
+                        pbx_FR_Mid.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_OFF_FR_Mid_Low;
+                        break;
+                    default:
+                        pbx_FL_Low.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_OFF_FL_Low;
+                        pbx_FR_Low.BackgroundImage = H800_PC_Application.Properties.Resources.SpeakerSetup_OFF_FR_Low;
+                        break;
+                }
             }
             #endregion
 

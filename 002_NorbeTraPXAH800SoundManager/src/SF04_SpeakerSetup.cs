@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using NorbeTra.PXA_H800;
-using NorbeTra.PXA_H800.BaseForm;
-using NorbeTra.PXA_H800.Common;
-using Com.Alpine.PXA_H800.MessageSend;
-using NorbeTra.PXA_H800.EqCom;
 using Com.ZENVATEC.CustomControl;
 
 namespace NorbeTra.PXA_H800.SoundManager

@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using NorbeTra.PXA_H800.Mechanism_Manager;
-using PXA_H800.H800_PC_Appication.CommonModule;
+using Mechanism_Manager;
 using Com.ZENVATEC.CustomControl;
 using Utility;
 using static Utility.ComboBoxItem;
-using Utility.Drawing;
-using DeviceIO;
-using ErrorManager;
-using NorbeTra.PXA_H800.H800_PC_Appication.Upload;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -226,7 +221,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (ret != 0)
             {
                 byte error_0 = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(out error_0);
+                BaseForm.m_DeviceIF.GetErrorStatus(ref error_0);
             }
 
             // アプリケーション保持の値更新
@@ -336,7 +331,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (ret != 0)
                 {
                     byte error_0 = 0;
-                    BaseForm.m_DeviceIF.GetErrorStatus(out error_0);
+                    BaseForm.m_DeviceIF.GetErrorStatus(ref error_0);
                 }
 
                 // アプリケーション保持の値更新
@@ -377,7 +372,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (ret != 0)
                 {
                     byte error_0 = 0;
-                    BaseForm.m_DeviceIF.GetErrorStatus(out error_0);
+                    BaseForm.m_DeviceIF.GetErrorStatus(ref error_0);
                 }
                 // アプリケーション保持の値更新
                 m_ApplicationSettings.Reset_Xover_Parameter(m_ApplicationSettings.ImprintEQ_OnOff);
@@ -428,7 +423,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (ret != 0)
                 {
                     byte error_0 = 0;
-                    BaseForm.m_DeviceIF.GetErrorStatus(out error_0);
+                    BaseForm.m_DeviceIF.GetErrorStatus(ref error_0);
                 }
                 m_ApplicationSettings.Xover_Group = grp;
 
@@ -474,7 +469,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (ret != 0)
                 {
                     byte error_0 = 0;
-                    BaseForm.m_DeviceIF.GetErrorStatus(out error_0);
+                    BaseForm.m_DeviceIF.GetErrorStatus(ref error_0);
                 }
                 m_ApplicationSettings.Xover_Group = LR_GRP.UNG_LorR;
             }
@@ -561,18 +556,18 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (setFreq < m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].LpfFc)
                 {
                     // While grouped, edits to the R side are neither sent nor stored, so only L
-                    // (or an ungrouped side) drives the device. CopyData(true) then mirrors the
+                    // (or an ungrouped side) drives the device. CopyData() then mirrors the
                     // change to the partner side.
                     if (GroupInfo == LR_GRP.UNG_LorR || channel_LR != LR_CH.R)
                     {
                         ///////////////////////////////////////////////////////////////////////////////////////////
                         //◆ I/Fの入力
                         SPK_CH_LR st_spk_lr = Spec_Parameter.Change_To_SPK_CH_LR(m_chSPK, channel_LR);
-                        int ret = BaseForm.m_DeviceIF.XOverFc((int)st_spk_lr, PASS_FILTER.HPF, ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID);
+                        int ret = BaseForm.m_DeviceIF.XOverFc((int)st_spk_lr, (int)XO_PASS_FILTER.HPF, ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID);
                         if (ret != 0)
                         {
                             byte error_0 = 0;
-                            BaseForm.m_DeviceIF.GetErrorStatus(out error_0);
+                            BaseForm.m_DeviceIF.GetErrorStatus(ref error_0);
                         }
 
                         //アプリケーション保持の値更新
@@ -581,7 +576,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                         if (GroupInfo == LR_GRP.GRP_LorR || GroupInfo == LR_GRP.GRP_LtoR)
                         {
-                            CopyData(true);
+                            CopyData();
                         }
                     }
                 }
@@ -605,11 +600,11 @@ namespace NorbeTra.PXA_H800.SoundManager
                         ///////////////////////////////////////////////////////////////////////////////////////////
                         //◆ I/Fの入力
                         SPK_CH_LR st_spk_lr = Spec_Parameter.Change_To_SPK_CH_LR(m_chSPK, channel_LR);
-                        int ret = BaseForm.m_DeviceIF.XOverFc((int)st_spk_lr, PASS_FILTER.LPF, ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID);
+                        int ret = BaseForm.m_DeviceIF.XOverFc((int)st_spk_lr, (int)XO_PASS_FILTER.LPF, ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID);
                         if (ret != 0)
                         {
                             byte error_0 = 0;
-                            BaseForm.m_DeviceIF.GetErrorStatus(out error_0);
+                            BaseForm.m_DeviceIF.GetErrorStatus(ref error_0);
                         }
 
                         //アプリケーション保持の値更新
@@ -618,7 +613,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                         if (GroupInfo == LR_GRP.GRP_LorR || GroupInfo == LR_GRP.GRP_LtoR)
                         {
-                            CopyData(true);
+                            CopyData();
                         }
                     }
                 }
@@ -727,11 +722,11 @@ namespace NorbeTra.PXA_H800.SoundManager
                     ///////////////////////////////////////////////////////////////////////////////////////////
                     // ◆ I/Fの入力
                     SPK_CH_LR st_spk_lr = Spec_Parameter.Change_To_SPK_CH_LR(m_chSPK, channel_LR);
-                    int ret = BaseForm.m_DeviceIF.XOverSlope((int)st_spk_lr, PASS_FILTER.HPF, ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID);
+                    int ret = BaseForm.m_DeviceIF.XOverSlope((int)st_spk_lr, (int)XO_PASS_FILTER.HPF, ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID);
                     if (ret != 0)
                     {
                         byte error_0 = 0;
-                        BaseForm.m_DeviceIF.GetErrorStatus(out error_0);
+                        BaseForm.m_DeviceIF.GetErrorStatus(ref error_0);
                     }
 
                     // アプリケーション保持の値更新
@@ -740,7 +735,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     if (GroupInfo == LR_GRP.GRP_LorR || GroupInfo == LR_GRP.GRP_LtoR)
                     {
-                        CopyData(true);
+                        CopyData();
                     }
                 }
 
@@ -752,11 +747,11 @@ namespace NorbeTra.PXA_H800.SoundManager
                     ///////////////////////////////////////////////////////////////////////////////////////////
                     //◆ I/Fの入力
                     SPK_CH_LR st_spk_lr = Spec_Parameter.Change_To_SPK_CH_LR(m_chSPK, channel_LR);
-                    int ret = BaseForm.m_DeviceIF.XOverSlope((int)st_spk_lr, PASS_FILTER.LPF, ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID);
+                    int ret = BaseForm.m_DeviceIF.XOverSlope((int)st_spk_lr, (int)XO_PASS_FILTER.LPF, ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID);
                     if (ret != 0)
                     {
                         byte error_0 = 0;
-                        BaseForm.m_DeviceIF.GetErrorStatus(out error_0);
+                        BaseForm.m_DeviceIF.GetErrorStatus(ref error_0);
                     }
 
                     //アプリケーション保持の値更新
@@ -765,7 +760,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     if (GroupInfo == LR_GRP.GRP_LorR || GroupInfo == LR_GRP.GRP_LtoR)
                     {
-                        CopyData(true);
+                        CopyData();
                     }
                 }
             }
@@ -843,7 +838,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
             BaseForm.Log.Write("[SF06] XO_LV " + channel_LR.ToString() + " " + Spec_Parameter.XO_LV_PRM[comboBox.SelectedIndex].ToString());
             // The level uses the same gate as frequency and slope. While grouped, R-side changes
-            // are dropped, and L-side changes are copied across by CopyData(true).
+            // are dropped, and L-side changes are copied across by CopyData().
             if (GroupInfo == LR_GRP.UNG_LorR || channel_LR != LR_CH.R)
             {
                 ///////////////////////////////////////////////////////////////////////////////////////////
@@ -855,7 +850,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (ret != 0)
                 {
                     byte error_0 = 0;
-                    BaseForm.m_DeviceIF.GetErrorStatus(out error_0);
+                    BaseForm.m_DeviceIF.GetErrorStatus(ref error_0);
                 }
                 m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].Gain = Spec_Parameter.XO_LV_PRM[comboBox.SelectedIndex];
 
@@ -873,7 +868,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 if (GroupInfo == LR_GRP.GRP_LorR || GroupInfo == LR_GRP.GRP_LtoR)
                 {
-                    CopyData(true);
+                    CopyData();
                 }
             }
 

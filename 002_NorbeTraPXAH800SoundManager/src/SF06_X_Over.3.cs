@@ -2,11 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.ZENVATEC.CustomControl;
-using NorbeTra.PXA_H800.DataManager;
-using NorbeTra.OWL.EQmanager;
-using NorbeTra.PXA_H800.ConstantManager;
-using NorbeTra.PXA_H800.TextManager;
-using NorbeTra.PXA_H800.MethodManager;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -26,23 +21,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             GAIN,
             LPF_FC,
             LPF_SLOPE,
-        }
-
-        private enum DOMAIN_XO_GRAPH
-        {
-            L = 0,
-            R,
-
-            MAX
-        }
-        private enum DOMAIN_XO_LINE
-        {
-            HPF_SLOPE = 0,
-            LPF_SLOPE,
-            LEVEL,
-
             MAX,
         }
+
 
         //-------------------------------------------------------------------------
         //	イベント

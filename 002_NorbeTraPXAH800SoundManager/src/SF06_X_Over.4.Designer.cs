@@ -1,5 +1,3 @@
-using NorbeTra.PXA_H800.Library;
-using NorbeTra.PXA_H800.Control;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

@@ -221,8 +221,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                 m_xoCurvePoints[gRnL_idx, ch_spk, i] = GetPointOfLine(point[i], point[i + 1], 1);
             }
 
-            // Only the selected speaker gets cursors, and only channels before FRONT_1_2.
-            if (ch_spk < (int)SPK_CH.FRONT_1_2 && ch_spk == (int)m_chSPK)
+            // Only the selected speaker gets cursors.
+            if (ch_spk < (int)SPK_CH.MAX && ch_spk == (int)m_chSPK)
             {
                 if (do_draw_cursor)
                 {
@@ -260,7 +260,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             m_xoCursor[ch_spk, lr_idx, 3].Gain = m_ApplicationSettings.Xover_Parameter[ch_spk, lr_idx].Gain;
 
             int for_loop_c = 0;
-            int for_loop_end = (int)XO_CURSOR_IDX.END;
+            int for_loop_end = (int)XO_CURSOR_IDX.MAX;
 
             // A flat HPF slope (the first slope entry) hides cursors 0 and 1, and a flat LPF slope
             // hides cursors 3 and 4, which leaves only the handles that can be dragged.
@@ -447,7 +447,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             switch (m_ApplicationSettings.Xover_Group)
             {
                 case LR_GRP.GRP_LtoR:
-                    for (int i = 0; i < (int)SPK_CH.END; ++i)
+                    for (int i = 0; i < (int)SPK_CH.MAX; ++i)
                     {
                         // With output SYSTEM_1 or SYSTEM_2 and SUB_MONO_1, the subwoofer keeps
                         // separate L and R settings, so grouping doesn't copy them.
@@ -461,7 +461,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         // types are structs or classes.
                         m_ApplicationSettings.Xover_Parameter[i, (int)LR_CH.LR] = m_ApplicationSettings.Xover_Parameter[i, (int)LR_CH.L];
                         m_ApplicationSettings.Xover_Parameter[i, (int)LR_CH.R] = m_ApplicationSettings.Xover_Parameter[i, (int)LR_CH.L];
-                        for (int j = 0; j < (int)XO_CURSOR_IDX.END; ++j)
+                        for (int j = 0; j < (int)XO_CURSOR_IDX.MAX; ++j)
                         {
                             m_xoCursor[i, (int)LR_CH.LR, j] = m_xoCursor[i, (int)LR_CH.L, j];
                             m_xoCursor[i, (int)LR_CH.R, j] = m_xoCursor[i, (int)LR_CH.L, j];
@@ -469,7 +469,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     }
                     break;
                 case LR_GRP.GRP_RtoL:
-                    for (int i = 0; i < (int)SPK_CH.END; ++i)
+                    for (int i = 0; i < (int)SPK_CH.MAX; ++i)
                     {
                         if (i == (int)SPK_CH.SUBWOOFER && ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) && m_ApplicationSettings.SubwooferSetup == SUB_MONO.SUB_MONO_1))
                         {
@@ -481,7 +481,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         }
                         m_ApplicationSettings.Xover_Parameter[i, (int)LR_CH.LR] = m_ApplicationSettings.Xover_Parameter[i, (int)LR_CH.R];
                         m_ApplicationSettings.Xover_Parameter[i, (int)LR_CH.L] = m_ApplicationSettings.Xover_Parameter[i, (int)LR_CH.R];
-                        for (int j = 0; j < (int)XO_CURSOR_IDX.END; ++j)
+                        for (int j = 0; j < (int)XO_CURSOR_IDX.MAX; ++j)
                         {
                             m_xoCursor[i, (int)LR_CH.LR, j] = m_xoCursor[i, (int)LR_CH.R, j];
                             m_xoCursor[i, (int)LR_CH.L, j] = m_xoCursor[i, (int)LR_CH.R, j];
@@ -798,7 +798,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 (domain_xo_graph == DOMAIN_XO_GRAPH.L && ChLRInfo == LR_CH.LR) ||
                 (domain_xo_graph == DOMAIN_XO_GRAPH.R && ChLRInfo == LR_CH.R))
             {
-                for (int i = 0; i < (int)XO_CURSOR_IDX.END; ++i)
+                for (int i = 0; i < (int)XO_CURSOR_IDX.MAX; ++i)
                 {
                     // The rectangle test alone isn't enough, because hidden cursors keep their old
                     // positions.

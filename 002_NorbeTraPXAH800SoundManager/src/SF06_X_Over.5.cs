@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using NorbeTra.PXA_H800.SoundManager;
-using NorbeTra.PXA_H800.OEP;
-using NorbeTra.OEP.BaseForm;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
-using Request;
 using Com.ZENVATEC.CustomControl;
-using NorbeTra.OWL.Utility;
 using Utility;
 using H800_PC_Application;
 using H800_PC_Application.Properties;
@@ -87,12 +85,12 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // The cursor, selection and curve arrays are indexed by the enum ordinals directly, so
             // SPK_CH and SPK_SETUP_CH must keep their order and Max as the count.
-            m_xoCursor = new XO_CURSOR[(int)SPK_CH.Max, (int)SPK_SETUP_CH.Max, (int)XO_CURSOR_IDX.Max];
+            m_xoCursor = new XO_CURSOR[(int)SPK_CH.MAX, (int)LR_CH.MAX, (int)XO_CURSOR_IDX.MAX];
             // Initial selection for each channel row: the first setup column is OFF and the rest
             // ON, except the fifth row (CENTER by the panel order below), which turns its third
             // column off. Initial_Panel later rewrites the subwoofer row from the speaker
             // settings.
-            m_spkSelect = new SW[(int)SPK_CH.Max, (int)SPK_SETUP_CH.Max] 
+            m_spkSelect = new SW[(int)SPK_CH.MAX, (int)LR_CH.MAX] 
                     {{ SW.OFF, SW.ON, SW.ON }, 
                      { SW.OFF, SW.ON, SW.ON }, 
                      { SW.OFF, SW.ON, SW.ON }, 
@@ -101,10 +99,10 @@ namespace NorbeTra.PXA_H800.SoundManager
                      { SW.OFF, SW.ON, SW.ON } };
             // The first dimension of 2 holds two curve point sets per channel and setup, sized to
             // match the two graph bitmaps drawn below.
-            m_xoCurvePoints = new List<Point>[2, (int)SPK_CH.Max, (int)SPK_SETUP_CH.Max];
+            m_xoCurvePoints = new List<Point>[2, (int)SPK_CH.MAX, (int)DOMAIN_XO_LINE.MAX];
             // m_xoCurveLayer holds the channel draw order. Initial_GraphicLayer rebuilds it so
             // that every channel appears exactly once.
-            m_xoCurveLayer = new List<SPK_CH>((int)SPK_CH.Max);
+            m_xoCurveLayer = new List<SPK_CH>((int)SPK_CH.MAX);
 
             Group_Color = Color.FromArgb(87, 90, 96);
             Ungroup_Color = Color.FromArgb(57, 60, 66);
@@ -131,7 +129,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // channel.
             m_chSPK = SPK_CH.ALL;
 
-            m_Panel_List = new Panel[(int)SPK_CH.Max];
+            m_Panel_List = new Panel[(int)SPK_CH.MAX];
             m_Panel_List[(int)SPK_CH.FRONT_1] = pnl_Ch_Front1;
             m_Panel_List[(int)SPK_CH.FRONT_2] = pnl_Ch_Front2;
             m_Panel_List[(int)SPK_CH.FRONT_3] = pnl_Ch_Front3;
@@ -139,7 +137,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             m_Panel_List[(int)SPK_CH.CENTER] = pnl_Ch_Center;
             m_Panel_List[(int)SPK_CH.SUBWOOFER] = pnl_Ch_SubW;
 
-            m_Button_List = new CustomizedButton[(int)SPK_CH.Max];
+            m_Button_List = new CustomizedButton[(int)SPK_CH.MAX];
             m_Button_List[(int)SPK_CH.FRONT_1] = cBtn_Ch_Front1;
             m_Button_List[(int)SPK_CH.FRONT_2] = cBtn_Ch_Front2;
             m_Button_List[(int)SPK_CH.FRONT_3] = cBtn_Ch_Front3;
@@ -147,7 +145,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             m_Button_List[(int)SPK_CH.CENTER] = cBtn_Ch_Center;
             m_Button_List[(int)SPK_CH.SUBWOOFER] = cBtn_Ch_SubW;
 
-            m_RadioButton_List = new CustomizedRadioButton[(int)SPK_CH.Max];
+            m_RadioButton_List = new CustomizedRadioButton[(int)SPK_CH.MAX];
             m_RadioButton_List[(int)SPK_CH.FRONT_1] = cRbt_Ch_Front1_Show;
             m_RadioButton_List[(int)SPK_CH.FRONT_2] = cRbt_Ch_Front2_Show;
             m_RadioButton_List[(int)SPK_CH.FRONT_3] = cRbt_Ch_Front3_Show;
@@ -248,17 +246,17 @@ namespace NorbeTra.PXA_H800.SoundManager
         private void Initial_GraphicLayer()
         {
             // Active channels are added first and inactive ones after, each group in enum order.
-            // Every channel is listed once, so the list always holds SPK_CH.Max entries.
+            // Every channel is listed once, so the list always holds SPK_CH.MAX entries.
             m_xoCurveLayer.Clear();
             bool enable;
             SPK_SETUP setup;
-            for (SPK_CH ch = SPK_CH.FRONT_1; ch < SPK_CH.Max; ch++)
+            for (SPK_CH ch = SPK_CH.FRONT_1; ch < SPK_CH.MAX; ch++)
             {
                 enable = m_ApplicationSettings.Get_SpeakerChEnable(ch);
                 setup = m_ApplicationSettings.Get_SpeakerSetup(ch);
                 if (setup != SPK_SETUP.OFF && enable == true) { m_xoCurveLayer.Add(ch); }
             }
-            for (SPK_CH ch = SPK_CH.FRONT_1; ch < SPK_CH.Max; ch++)
+            for (SPK_CH ch = SPK_CH.FRONT_1; ch < SPK_CH.MAX; ch++)
             {
                 enable = m_ApplicationSettings.Get_SpeakerChEnable(ch);
                 setup = m_ApplicationSettings.Get_SpeakerSetup(ch);
@@ -346,7 +344,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             bool selectFlag = false;
-            for (SPK_CH ch = SPK_CH.FRONT_1; ch < SPK_CH.Max; ch++)
+            for (SPK_CH ch = SPK_CH.FRONT_1; ch < SPK_CH.MAX; ch++)
             {
                 // All radio buttons are cleared first, so that only the one clicked below ends up
                 // checked.
@@ -381,26 +379,26 @@ namespace NorbeTra.PXA_H800.SoundManager
                     setup = m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1);
                     if (setup != SPK_SETUP.OFF && enable == true) {
                         cBtn_Ch_SubW_Mute_L.Enabled = true;
-                        m_spkSelect[(int)ch, (int)SPK_SETUP_CH.SUBWOOFER1] = SW.ON;
+                        m_spkSelect[(int)ch, (int)LR_CH.L] = SW.ON;
                     } else {
                         cBtn_Ch_SubW_Mute_L.Enabled = false;
-                        m_spkSelect[(int)ch, (int)SPK_SETUP_CH.SUBWOOFER1] = SW.OFF;
+                        m_spkSelect[(int)ch, (int)LR_CH.L] = SW.OFF;
                     }
                     enable = m_ApplicationSettings.Get_SpeakerChEnable(SPK_SETUP_CH.SUBWOOFER2);
                     setup = m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2);
                     if (setup != SPK_SETUP.OFF && enable == true)
                     {
                         cBtn_Ch_SubW_Mute_R.Enabled = true;
-                        m_spkSelect[(int)ch, (int)SPK_SETUP_CH.SUBWOOFER2] = SW.ON;
+                        m_spkSelect[(int)ch, (int)LR_CH.R] = SW.ON;
                     } else {
                         cBtn_Ch_SubW_Mute_R.Enabled = false;
-                        m_spkSelect[(int)ch, (int)SPK_SETUP_CH.SUBWOOFER2] = SW.OFF;
+                        m_spkSelect[(int)ch, (int)LR_CH.R] = SW.OFF;
                     }
 
                     // The subwoofer channel counts as active when either output is on, replacing
                     // the per-channel enable and setup read above.
-                    if (m_spkSelect[(int)ch, (int)SPK_SETUP_CH.SUBWOOFER1] == SW.OFF 
-                     && m_spkSelect[(int)ch, (int)SPK_SETUP_CH.SUBWOOFER2] == SW.OFF)
+                    if (m_spkSelect[(int)ch, (int)LR_CH.L] == SW.OFF 
+                     && m_spkSelect[(int)ch, (int)LR_CH.R] == SW.OFF)
                     {
                         enable = false;
                         setup = SPK_SETUP.OFF;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Com.ZENVATEC.CustomControl;
 
 
-using NorbeTra.OBD.ImprintEQ;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {
@@ -264,12 +263,12 @@ namespace NorbeTra.PXA_H800.SoundManager
 		//	Bitmap-Object
 		//===========================================================================
 		//===========================================================================
-		private readonly Bitmap XO_CURSOR_FRONT1_BITMAP	= Image_Library.Content.GUI_SoundQuality.Image_XoverEQ.PNG_XCurve_Arrow_Dn;
-		private readonly Bitmap XO_CURSOR_FRONT2_BITMAP	= Image_Library.Content.GUI_SoundQuality.Image_XoverEQ.PNG_XCurve_Cursor_Up;
-		private readonly Bitmap XO_CURSOR_FRONT3_BITMAP	= Image_Library.Content.GUI_SoundQuality.Image_XoverEQ.PNG_XCurve_Cursor_Up;
-		private readonly Bitmap XO_CURSOR_REAR_BITMAP	= Image_Library.Content.GUI_SoundQuality.Image_XoverEQ.PNG_XCurve_Cursor_Up;
-		private readonly Bitmap XO_CURSOR_CENTER_BITMAP	= Image_Library.Content.GUI_SoundQuality.Image_XoverEQ.PNG_XCurve_Cursor_Dn;
-		private readonly Bitmap XO_CURSOR_SUBW_BITMAP	= Image_Library.Content.GUI_SoundQuality.Image_XoverEQ.PNG_XCurve_Cursor_Up;
+		private readonly Bitmap XO_CURSOR_FRONT1_BITMAP;
+		private readonly Bitmap XO_CURSOR_FRONT2_BITMAP;
+		private readonly Bitmap XO_CURSOR_FRONT3_BITMAP;
+		private readonly Bitmap XO_CURSOR_REAR_BITMAP;
+		private readonly Bitmap XO_CURSOR_CENTER_BITMAP;
+		private readonly Bitmap XO_CURSOR_SUBW_BITMAP;
 
         /// <summary>
         /// Pixels per decibel on the graph's vertical axis, so a 3 dB step moves a point by 30
@@ -290,17 +289,6 @@ namespace NorbeTra.PXA_H800.SoundManager
 		private Bitmap m_graphR;
 
 		//[CustomCurve]
-		private struct XO_CURSOR
-		{
-			public Point Position;
-			public PictureBox Object;
-
-			public XO_CURSOR(Point pos, PictureBox obj)
-			{
-				Position = pos;
-				Object = obj;
-			}
-		};
 		/// <summary>
 		/// Three-dimensional grid of cursors, sized elsewhere; XO_CURSOR_MAX (5) cursors per curve
 		/// is the limit it is built against.
@@ -310,9 +298,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 		//----------------------------------------------------------------
 		//--- Parameter Class
 		//----------------------------------------------------------------
-		private sealed class SW
+		private sealed class SpeakerSelect
 		{
-			public SW(SPK_CH ch, Boolean isShow, Boolean isMute)
+			public SpeakerSelect(SPK_CH ch, Boolean isShow, Boolean isMute)
 			{
 				Channel = ch;
 				IsShow = isShow;

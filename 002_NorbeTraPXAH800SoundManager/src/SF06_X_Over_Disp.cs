@@ -2,11 +2,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 {
     using Com.ZENVATEC.CustomControl;
     using NorbeTra.PXA_H800;
-    using NorbeTra.PXA_H800.Common;
-    using NorbeTra.PXA_H800.Mechanism_Manager;
-    using NorbeTra.PXA_H800.OWL;
-    using NorbeTra.PXA_H800.Resource;
-    using NorbeTra.PXA_H800.Spec;
+    using Mechanism_Manager;
     using OWL_Control_Library;
     using System;
     using System.Drawing;

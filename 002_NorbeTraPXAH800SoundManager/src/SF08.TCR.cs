@@ -4,19 +4,10 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
-using Com.Eltaren.MouseGesture;
-using Com.Eltaren.ToutchPanel;
 
-using Com.ZENVATEC.Utility;
-using Com.ZENVATEC.Mechanism_Manager;
 using Com.ZENVATEC.CustomControl;
-using Com.ZENVATEC.Canvas;
-using Com.ZENVATEC.Canvas.SystemComponents;
-using NorbeTra.OWL.ImprintEQ;
 
-using NorbeTra.PXA.MechaController;
 
-using Product.H800_Common;
 
 
 namespace NorbeTra.PXA_H800.SoundManager

@@ -4,11 +4,9 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 
-using Drawing;
 using Utility;
 using Com.ZENVATEC.CustomControl;
 
-using NorbeTra.PXA_H800.MechaCon;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

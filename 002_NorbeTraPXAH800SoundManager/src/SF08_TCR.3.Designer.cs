@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Com.ZENVATEC.CustomControl.CustomizedButton;
-using Com.ZENVATEC.CustomControl.CustomizedPanel;
 using H800_PC_Application;
 using System;
 

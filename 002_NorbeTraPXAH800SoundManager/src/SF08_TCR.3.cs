@@ -3,11 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Com.ZENVATEC.CustomControl;
-using NorbeTra.OWRSC.HALDLLWrapper_Ex;
-using NorbeTra.OWRSC.HALDLLWrapper_Ex.Data;
-using PXA_H800.SoundManager;
-using NorbeTra.PXA_H800.Obj_Mng;
-using NorbeTra.PXA_H800.Common;
 namespace NorbeTra.PXA_H800.SoundManager
 {
     public partial class SF08_TCR : SubBase

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-using NorbeTra.PXA_H800.SoundManager.EQ;
-using NorbeTra.PXA_H800.Application;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

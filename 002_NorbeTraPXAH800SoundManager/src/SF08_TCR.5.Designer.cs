@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 
-using Com.ZENVATEC.MatrixCodec;
-using Com.Eltaren.PAP.H800.SoundManager;
-using Com.ZENVATEC.Utility;
 using Com.ZENVATEC.CustomControl;
 namespace NorbeTra.PXA_H800.SoundManager
 {

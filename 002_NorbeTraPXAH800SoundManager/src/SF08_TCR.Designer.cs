@@ -1,10 +1,5 @@
-using Com.Eltaren.Global;
 using System.Windows.Forms;
 using System.Drawing;
-using NorbeTra.PXA_H800.Common;
-using Com.Eltaren.PCP.Operation;
-using Com.Eltaren.PCP.Mechanism;
-using Com.Eltaren.PCP.Communication;
 using Com.ZENVATEC.CustomControl;
 
 using NorbeTra.PXA_H800.SoundManager;

@@ -2,39 +2,22 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using NorbeTra.PXA_H800.DataManager;
-using WCF_Server;
-using WCF_Server.A7AF;
-using NorbeTra.OWL.PXA;
 using System.Drawing.Imaging;
 
-using Com.ZENVATEC.DckCtrl;
 
 #region Resource
-using NorbeTra.PXA_H800.FileManager;
 using NorbeTra.PXA_H800;
-using NorbeTra.PXA_H800.Components;
-using NorbeTra.PXA_H800.MechanismCtrlProcess;
-using NorbeTra.PXA_H800.Actions;
-using NorbeTra.PXA_H800.MaintenanceManager;
 using NorbeTra.PXA_H800.SoundManager;
-using H800_PC_Application.Model;
-using NorbeTra.OWL.PXA.Model.H800_DataManager;
 #endregion
 #region OWL_Library
 using Com.ZENVATEC.CustomControl;
-using Com.ZENVATEC.Aluminum;
 using OWL_Control_Library;
 #endregion
 
 using Utility.Math;
-using H800_PC_Application.AlumBase;
-using System.Speech.Synthesis;
 
 #region ShowDialog(frmMessage)
-using NorbeTra.PXA_H800.Message;
 using Mechanism_Manager;
-using ImprintEQ.Model;
 using System.ComponentModel;
 #endregion
 

@@ -7,9 +7,6 @@ using System.Drawing.Drawing2D;
 
 using Com.ZENVATEC.CustomControl;
 using NorbeTra.PXA_H800;
-using NorbeTra.PXA_H800.KnobManager;
-using NorbeTra.PXA_H800.Utility;
-using NorbeTra.PXA_H800.Log;
 using H800_PC_Application.Properties;
 
 namespace NorbeTra.PXA_H800.SoundManager

@@ -4,17 +4,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using Com.ZENVATEC.Hid;
-using Com.ZENVATEC.Mechanism;
-using Com.ZENVATEC.Utility;
 
-using Com.Eltaren.PXA_H800.Setting.Class;
-using Com.Eltaren.PXA_H800.Imprint_EQ;
 
 using NorbeTra.PXA_H800;
-using NorbeTra.PXA_H800.Common.Define;
-using NorbeTra.PXA_H800.Common.Function;
-using NorbeTra.PXA_H800.BaseForm;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {  

@@ -9,9 +9,7 @@ using NorbeTra;
 using NorbeTra.PXA_H800;
 using NorbeTra.PXA_H800.SoundManager;
 using Com.ZENVATEC.CustomControl;
-using NorbeTra.PXA_H800.CommonParts;
-using NorbeTra.PXA_H800.Mechanism_Manager;
-using NorbeTra.PXA_H800.Application_Settings_Manager;
+using Mechanism_Manager;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

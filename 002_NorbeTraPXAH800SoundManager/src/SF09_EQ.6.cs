@@ -7,15 +7,8 @@ using ImprintEQ;
 //-----------------------------------------------------------------------------------------
 using Com.ZENVATEC.CustomControl;
 
-using NorbeTra.PXA_H800.Params;
-using NorbeTra.PXA_H800.Controller;
-using NorbeTra.PXA_H800.ParamClass;
-using NorbeTra.PXA_H800.FreqRespSim;
-using NorbeTra.PXA_H800.AppSetting;
 //-----------------------------------------------------------------------------------------
-using CalcDependingFile;
-using NorbeTra.PXA_H800.Mechanism_Manager;
-using NorbeTra.PXA_H800.SaveLoad;
+using Mechanism_Manager;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

@@ -4,12 +4,8 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using EQLib = ImprintEQ;
 using Utility;
-using Rs232c;
-using WUCLib;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using NorbeTra.PXA_H800.LinkManager;
-using NorbeTra.PXA_H800.LinkManager.XML_DataBinding;
 
 namespace NorbeTra.PXA_H800.SoundManager
 {

@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CommonControlLibrary;
 using NorbeTra.PXA_H800;
-using NorbeTra.PXA_H800.Common;
 using ImprintEQ;
 using Utility;
 

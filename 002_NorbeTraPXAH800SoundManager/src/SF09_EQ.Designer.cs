@@ -2,8 +2,6 @@ namespace NorbeTra.PXA_H800.SoundManager
 {
     partial class SF09_EQ
     {
-        /// 必要なデザイナー変数です。
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows フォーム デザイナーで生成されたコード
 

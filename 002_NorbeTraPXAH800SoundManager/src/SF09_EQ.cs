@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Com.ZENVATEC.CustomControl;
-using NorbeTra.PXA_H800.PCIF;
-using NorbeTra.PXA_H800.BaseForm;
 using H800_PC_Application.Properties;
 
 namespace NorbeTra.PXA_H800.SoundManager

@@ -751,7 +751,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         private void graph_Refresh()
         {
             // 周波数特性グラフのプロット処理 
-            NorbeTra.PXA_H800.Utility.Graph.Plot.semilogx_Freq(m_Before_Freq_Bitmap,
+            Utility.Graph.Plot.semilogx_Freq(m_Before_Freq_Bitmap,
                             10,
                             10,
                             COLOR_GRAPH,
@@ -763,7 +763,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                             ImprintEQ.ImprintEQ_SPEC.FS,
                             COLOR_CURVE,
                             2f);
-            NorbeTra.PXA_H800.Utility.Graph.Plot.semilogx_Freq(m_After_Freq_Bitmap,
+            Utility.Graph.Plot.semilogx_Freq(m_After_Freq_Bitmap,
                             10,
                             10,
                             COLOR_GRAPH,
@@ -782,7 +782,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
 
             // インパルス応答グラフをプロット
-            NorbeTra.PXA_H800.Utility.Graph.Plot.normal_Impulse(m_Before_Impulse_Bitmap,
+            Utility.Graph.Plot.normal_Impulse(m_Before_Impulse_Bitmap,
                             10,
                             10,
                             COLOR_GRAPH,
@@ -794,7 +794,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                             ImprintEQ.ImprintEQ_SPEC.FS,
                             COLOR_CURVE,
                             2f);
-            NorbeTra.PXA_H800.Utility.Graph.Plot.normal_Impulse(m_After_Impulse_Bitmap,
+            Utility.Graph.Plot.normal_Impulse(m_After_Impulse_Bitmap,
                             10,
                             10,
                             COLOR_GRAPH,

@@ -27,15 +27,15 @@ namespace NorbeTra.PXA_H800.SoundManager
 			ST100_D12 frm = new ST100_D12();
 			if(m_SendFilter_Call_Outside_Flag)frm.FileButton_Enable = false;			//SendFilterがSwitch画面から呼ばれた場合
 			frm.ShowDialog(this.MyOwner);
-			if(frm.Result == DialogResult.None){return;}
+			if(frm.Result == RESULT.CANCEL){return;}
 
 			IMPRINTEQ_MODE_IDX _SelectMemory = frm.SelectMemory;			//選択したメモリに書き込む
 
 			switch(_SelectMemory){
-				case ImprintEQ.IMPRINTEQ_MODE_IDX.MEMORY_1:		m_MemoryNo = IMPRINTEQ_MODE_IDX.MEMORY_1;	break;
-				case ImprintEQ.IMPRINTEQ_MODE_IDX.MEMORY_2:		m_MemoryNo = IMPRINTEQ_MODE_IDX.MEMORY_2;	break;
-				case ImprintEQ.IMPRINTEQ_MODE_IDX.FILE:			m_MemoryNo = IMPRINTEQ_MODE_IDX.FILE;		break;
-				case ImprintEQ.IMPRINTEQ_MODE_IDX.MAX:			return;
+				case IMPRINTEQ_MODE_IDX.MEMORY_1:		m_MemoryNo = IMPRINTEQ_MODE_IDX.MEMORY_1;	break;
+				case IMPRINTEQ_MODE_IDX.MEMORY_2:		m_MemoryNo = IMPRINTEQ_MODE_IDX.MEMORY_2;	break;
+				case IMPRINTEQ_MODE_IDX.FILE:			m_MemoryNo = IMPRINTEQ_MODE_IDX.FILE;		break;
+				case IMPRINTEQ_MODE_IDX.MAX:			return;
 				default:										return;
 			}
 
@@ -342,7 +342,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 					BaseForm.EQC.EQC_FirFilter_RR
 				);
 				frm1.ShowDialog(this.MyOwner);
-				if(frm1.Result == DialogResult.None){
+				if(frm1.Result == RESULT.CANCEL){
 					sub_ImprintEQ_DataSend_CANCEL();
 					// After a cancel, ImprintEQ is left OFF but still pointing at the chosen
 					// memory, and it is not marked as newly measured.
@@ -374,7 +374,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 					BaseForm.m_DeviceIF.GetErrorStatus(ref errorcode);
 				}
 
-				if(m_MemoryNo == ImprintEQ.IMPRINTEQ_MODE_IDX.MEMORY_1){
+				if(m_MemoryNo == IMPRINTEQ_MODE_IDX.MEMORY_1){
 					m_ApplicationSettings.ImprintEQ_Memory1_OutputSystem = m_ApplicationSettings.OutputSystem;
 					for(int i = 0; i < (int)SPK_CH_EQ_LR.MAX; i ++){
 						// Speaker_ID must hold at least SPK_CH_EQ_LR.MAX bytes, or this loop
@@ -382,7 +382,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						m_ApplicationSettings.ImprintEQ_Memory1_SpeakerSetup[i] = (SPK_SETUP)Speaker_ID[i];
 					}
 					m_ApplicationSettings.ImprintEQ_Memory1_FileID = file_id;
-				}else if(m_MemoryNo == ImprintEQ.IMPRINTEQ_MODE_IDX.MEMORY_2){
+				}else if(m_MemoryNo == IMPRINTEQ_MODE_IDX.MEMORY_2){
 					m_ApplicationSettings.ImprintEQ_Memory2_OutputSystem = m_ApplicationSettings.OutputSystem;
 					for(int i = 0; i < (int)SPK_CH_EQ_LR.MAX; i ++){
 						m_ApplicationSettings.ImprintEQ_Memory2_SpeakerSetup[i] = (SPK_SETUP)Speaker_ID[i];
@@ -394,12 +394,12 @@ namespace NorbeTra.PXA_H800.SoundManager
 				Thread.Sleep((int)Spec_Command.COMMAND_TIMING);
 
 				if(m_SendFilter_Call_Outside_Flag){
-					if(m_MemoryNo == ImprintEQ.IMPRINTEQ_MODE_IDX.MEMORY_1){
+					if(m_MemoryNo == IMPRINTEQ_MODE_IDX.MEMORY_1){
 						// When called from the Switch screen, a memory that is not OK stops the
 						// handler here. The memory stays written, but TCR, Xover and the ImprintEQ
 						// flags are not switched on.
 						if(m_ApplicationSettings.ImprintEQ_Memory1_is_OK == false)					{return;}
-					}else if(m_MemoryNo == ImprintEQ.IMPRINTEQ_MODE_IDX.MEMORY_2){
+					}else if(m_MemoryNo == IMPRINTEQ_MODE_IDX.MEMORY_2){
 						if(m_ApplicationSettings.ImprintEQ_Memory2_is_OK == false)					{return;}
 					}
 				}

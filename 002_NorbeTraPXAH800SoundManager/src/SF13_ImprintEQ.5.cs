@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using NorbeTra.PXA_H800.DANC;
+using static NorbeTra.PXA_H800.DANC;
 using Microsoft.Win32.SafeHandles;
 using Com.ZENVATEC.CustomControl;
 
@@ -548,9 +548,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                 // Alert
                 ST100_D16 ImprintEQ_Alert = new ST100_D16();
                 ImprintEQ_Alert.ShowDialog(this);
-                // A Result of None is taken as the user choosing to stay, so the form is left
+                // A Result of CANCEL (NO) is taken as the user choosing to stay, so the form is left
                 // open; any other result falls through and closes it.
-                if (ImprintEQ_Alert.Result == DialogResult.None)
+                if (ImprintEQ_Alert.Result == RESULT.CANCEL)
                 {
                     Log.Write("[SF13] Close-CANCEL");
                     
@@ -651,7 +651,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // A non-zero return means the status read failed; in that case imprintEQStatus[0]
             // keeps whatever the call left in it, which is zero if the buffer was not touched.
-            int ret = m_DeviceIF.Get_SetupStatus(ref imprintEQStatus);
+            int ret = m_DeviceIF.GetSetupStatus(imprintEQStatus);
             if (ret != 0)//エラー
             {
                 // The error status is fetched after a failed read, but b1 is thrown away, so the

@@ -40,7 +40,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// <summary>
         /// The memory slot defaults to the first one.
         /// </summary>
-        private IMPRINTEQ_MODE_IDX m_MemoryNo = IMPRINTEQ_MODE_IDX.MEMORY1;
+        private IMPRINTEQ_MODE_IDX m_MemoryNo = IMPRINTEQ_MODE_IDX.MEMORY_1;
         /// <summary>
         /// Set when a filter send is started from outside this screen instead of by its own button.
         /// </summary>

@@ -272,16 +272,16 @@ namespace NorbeTra.PXA_H800.SoundManager
                         // match.
                         cTbr_EUPHONY_R_Level.Value = cTbr_EUPHONY_L_Level.Value;
                         cTbr_EUPHONY_Rs_Level.Value = cTbr_EUPHONY_Ls_Level.Value;
-                        Changed_Level_Label_Text((int)SPK_CH_LEVEL.FRONT_R, m_Level_cTrackBar_List[(int)SPK_CH_LEVEL.FRONT_R].Value);
-                        Changed_Level_Label_Text((int)SPK_CH_LEVEL.REAR_R, m_Level_cTrackBar_List[(int)SPK_CH_LEVEL.REAR_R].Value);
+                        Changed_Level_Label_Text((int)OUTPUT_LEVEL_CH.RIGHT, m_Level_cTrackBar_List[(int)OUTPUT_LEVEL_CH.RIGHT].Value);
+                        Changed_Level_Label_Text((int)OUTPUT_LEVEL_CH.RIGHT_SURROUND, m_Level_cTrackBar_List[(int)OUTPUT_LEVEL_CH.RIGHT_SURROUND].Value);
                         break;
                     case LR_GRP.GRP_RtoL:
                         // In R-to-L grouping the right sliders are the master, so the left sliders
                         // are overwritten instead.
                         cTbr_EUPHONY_L_Level.Value = cTbr_EUPHONY_R_Level.Value;
                         cTbr_EUPHONY_Ls_Level.Value = cTbr_EUPHONY_Rs_Level.Value;
-                        Changed_Level_Label_Text((int)SPK_CH_LEVEL.FRONT_L, m_Level_cTrackBar_List[(int)SPK_CH_LEVEL.FRONT_L].Value);
-                        Changed_Level_Label_Text((int)SPK_CH_LEVEL.REAR_L, m_Level_cTrackBar_List[(int)SPK_CH_LEVEL.REAR_L].Value);
+                        Changed_Level_Label_Text((int)OUTPUT_LEVEL_CH.LEFT, m_Level_cTrackBar_List[(int)OUTPUT_LEVEL_CH.LEFT].Value);
+                        Changed_Level_Label_Text((int)OUTPUT_LEVEL_CH.LEFT_SURROUND, m_Level_cTrackBar_List[(int)OUTPUT_LEVEL_CH.LEFT_SURROUND].Value);
                         break;
                     default:
                         break;

@@ -63,26 +63,26 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // Each list holds exactly four items, built by the loop below. The loop reads index 0
             // to 3 of each text and parameter table.
-            NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[] CB1 = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[4];
-            NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[] CB2 = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[4];
-            NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[] CB3 = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[4];
-            NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[] CB4 = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[4];
-            NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[] CB5 = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[4];
-            NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[] CB7 = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[4];
-            NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[] CB8 = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject[4];
+            Utility.ComboBoxItem.ItemObject[] CB1 = new Utility.ComboBoxItem.ItemObject[4];
+            Utility.ComboBoxItem.ItemObject[] CB2 = new Utility.ComboBoxItem.ItemObject[4];
+            Utility.ComboBoxItem.ItemObject[] CB3 = new Utility.ComboBoxItem.ItemObject[4];
+            Utility.ComboBoxItem.ItemObject[] CB4 = new Utility.ComboBoxItem.ItemObject[4];
+            Utility.ComboBoxItem.ItemObject[] CB5 = new Utility.ComboBoxItem.ItemObject[4];
+            Utility.ComboBoxItem.ItemObject[] CB7 = new Utility.ComboBoxItem.ItemObject[4];
+            Utility.ComboBoxItem.ItemObject[] CB8 = new Utility.ComboBoxItem.ItemObject[4];
 
             for (int i = 0; i < 4; ++i)
             {
                 // The item keeps three things: its index, the display text and the device
                 // parameter. Selection matching and the value sent both use that parameter, not
                 // the index.
-                CB1[i] = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_SRC_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_OTHER_PRM[i]);
-                CB2[i] = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_SRC_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_OTHER_PRM[i]);
-                CB3[i] = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_SRC_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_OTHER_PRM[i]);
-                CB4[i] = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_SRC_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_OTHER_PRM[i]);
-                CB5[i] = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_DVD_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_DVD_PRM[i]);
-                CB7[i] = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_AUX_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_AUX_PRM[i]);
-                CB8[i] = new NorbeTra.PXA_H800.Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_OTHER_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_AUX_PRM[i]);
+                CB1[i] = new Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_SRC_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_OTHER_PRM[i]);
+                CB2[i] = new Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_SRC_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_OTHER_PRM[i]);
+                CB3[i] = new Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_SRC_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_OTHER_PRM[i]);
+                CB4[i] = new Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_SRC_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_OTHER_PRM[i]);
+                CB5[i] = new Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_DVD_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_DVD_PRM[i]);
+                CB7[i] = new Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_AUX_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_AUX_PRM[i]);
+                CB8[i] = new Utility.ComboBoxItem.ItemObject(i, Spec_Parameter.MX_PLUS_OTHER_LV_TXT[i], Spec_Parameter.MX_PLUS_SRC_LV_AUX_PRM[i]);
             }
 
             this.cCbx_Source1_Level.ComboBox.Items.AddRange(CB1);
@@ -324,7 +324,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             // データ格納
-            m_ApplicationSettings.MXPlus_Source_Level[(int)Source] = (ApplicationSettings.MX_PLUS_LEVEL_IDX)param;
+            m_ApplicationSettings.MXPlus_Source_Level[(int)Source] = (MX_PLUS_LEVEL_IDX)param;
         }
 
         // 閉じる

@@ -2,7 +2,6 @@ namespace NorbeTra.PXA_H800.SoundManager
 {
     using Com.ZENVATEC.CustomControl;
     using ImprintEQ;
-    using NorbeTra.Utility;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -44,7 +44,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (m_Dialog_Message_Type2 != null)
             {
                 ret = m_Dialog_Message_Type2.ShowDialog(owner);
-                DialogResult r_ = m_Dialog_Message_Type2.Result;
+                RESULT r_ = m_Dialog_Message_Type2.Result;
                 cmd = m_Dialog_Message_Type2.Button_Result;
                 // If the dialog closes without either button, Result is not set here.
                 switch (cmd)

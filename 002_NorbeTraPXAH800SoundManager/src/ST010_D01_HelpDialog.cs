@@ -55,7 +55,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			if (m_DeviceIF.GetSoftVersion(SoftVersion) != 0)
 			{
 				byte Status = 0;
-				m_DeviceIF.GetErrorStatus(out Status);
+				m_DeviceIF.GetErrorStatus(ref Status);
 			}
 			// When both version bytes are 0 or 0xFF, the placeholder "-.---" and "----" are stored
 			// instead of decoding them.

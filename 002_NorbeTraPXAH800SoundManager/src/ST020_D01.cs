@@ -54,7 +54,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (m_Dialog_Message_Type1 != null)
             {
                 ret = m_Dialog_Message_Type1.ShowDialog(owner);
-                DialogResult r_ = m_Dialog_Message_Type1.Result;
+                RESULT r_ = m_Dialog_Message_Type1.Result;
                 cmd = m_Dialog_Message_Type1.Button_Result;
                 switch (cmd)
                 {

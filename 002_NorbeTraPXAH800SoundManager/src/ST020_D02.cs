@@ -44,7 +44,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (m_Dialog_Message_Type2 != null)
             {
                 ret = m_Dialog_Message_Type2.ShowDialog(owner);
-                DialogResult r_ = m_Dialog_Message_Type2.Result;
+                RESULT r_ = m_Dialog_Message_Type2.Result;
                 cmd = m_Dialog_Message_Type2.Button_Result;
                 // Any other button result leaves Result at whatever value it already had.
                 switch (cmd)

@@ -37,8 +37,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (m_Dialog_Message_Type1 != null)
             {
                 returnValue = m_Dialog_Message_Type1.ShowDialog(owner);
-                DialogBase.RESULT result = m_Dialog_Message_Type1.Result;
-                DialogBase_Message_Type1.BUTTON_RESULT iD = m_Dialog_Message_Type1.Button_Result;
+                RESULT result = m_Dialog_Message_Type1.Result;
+                BUTTON_RESULT iD = m_Dialog_Message_Type1.Button_Result;
 
                 switch (iD)
                 {

@@ -48,7 +48,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 ret_Val = m_Dialog_Message_Type2.ShowDialog(owner);
                 // isNotCancel is read but not used in choosing Result.
-                isNotCancel = m_Dialog_Message_Type2.Result;
+                isNotCancel = m_Dialog_Message_Type2.Result != RESULT.CANCEL;
                 result = m_Dialog_Message_Type2.Button_Result;
 
                 switch (result)

@@ -30,7 +30,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         public DialogResult ShowDialog(IWin32Window owner)
         {
             DialogResult dialogresult = DialogResult.None;
-            DialogBase_Message_Type1.BUTTON_RESULT result = DialogBase_Message_Type1.BUTTON_RESULT.MAX;
+            BUTTON_RESULT result = BUTTON_RESULT.MAX;
             m_Owner = owner;
 
             if (m_Dialog_Message_Type1 != null)
@@ -42,13 +42,13 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 switch (result)
                 {
-                    case DialogBase_Message_Type1.BUTTON_RESULT.CENTER:
+                    case BUTTON_RESULT.CENTER:
                         {
-                            Result = ST090_D10.RESULT.OK;
+                            Result = RESULT.OK;
                             break;
                         }
-                    case DialogBase_Message_Type1.BUTTON_RESULT.LEFT:
-                    case DialogBase_Message_Type1.BUTTON_RESULT.RIGHT:
+                    case BUTTON_RESULT.LEFT:
+                    case BUTTON_RESULT.RIGHT:
                     // Any other button leaves Result unchanged.
                     default:
                         {

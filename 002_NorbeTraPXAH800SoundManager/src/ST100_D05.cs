@@ -32,26 +32,26 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             DialogResult dialogResult = DialogResult.None;
 
-            DialogBase_Message_Type1.BUTTON_RESULT displayResult = DialogBase_Message_Type1.BUTTON_RESULT.MAX;
+            BUTTON_RESULT displayResult = BUTTON_RESULT.MAX;
 
             m_Owner = owner;
 
             if (m_Dialog_Message_Type1 != null)
             {
                 dialogResult = m_Dialog_Message_Type1.ShowDialog(owner);
-                DialogResult result = m_Dialog_Message_Type1.Result;
+                RESULT result = m_Dialog_Message_Type1.Result;
                 displayResult = m_Dialog_Message_Type1.Button_Result;
 
                 // Only the center button is shown, so CENTER is the only case that sets Result to
                 // OK; any other close leaves Result as it was.
                 switch (displayResult)
                 {
-                    case DialogBase_Message_Type1.BUTTON_RESULT.LEFT:
+                    case BUTTON_RESULT.LEFT:
                         break;
-                    case DialogBase_Message_Type1.BUTTON_RESULT.CENTER:
+                    case BUTTON_RESULT.CENTER:
                         Result = RESULT.OK;
                         break; 
-                    case DialogBase_Message_Type1.BUTTON_RESULT.RIGHT:
+                    case BUTTON_RESULT.RIGHT:
                         break;
                     default:
                         break;

@@ -38,23 +38,23 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             DialogResult dialogResult = DialogResult.None;
 
-            DialogBase_Message_Type2.BUTTON_RESULT displayResult = DialogBase_Message_Type2.BUTTON_RESULT.MAX;
+            BUTTON_RESULT displayResult = BUTTON_RESULT.MAX;
 
             m_Owner = owner;
 
             if (m_Dialog_Message_Type2 != null)
             {
                 dialogResult = m_Dialog_Message_Type2.ShowDialog(owner);
-                DialogResult result = m_Dialog_Message_Type2.Result;
+                RESULT result = m_Dialog_Message_Type2.Result;
                 displayResult = m_Dialog_Message_Type2.Button_Result;
 
                 switch (displayResult)
                 {
                     // OK does not set Result itself; mic_Check decides between OK and CANCEL.
-                    case DialogBase_Message_Type2.BUTTON_RESULT.LEFT:
+                    case BUTTON_RESULT.LEFT:
                         mic_Check();
                         break;
-                    case DialogBase_Message_Type2.BUTTON_RESULT.RIGHT:
+                    case BUTTON_RESULT.RIGHT:
                         Result = RESULT.CANCEL;
                         break;
                     default:
@@ -77,7 +77,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 ST110_D07 dlg = new ST110_D07();
                 dlg.ShowDialog(m_Owner);
-                if (dlg.Result == ST110_D07.RESULT.OK)
+                if (dlg.Result == RESULT.OK)
                 {
                     break;
                 }

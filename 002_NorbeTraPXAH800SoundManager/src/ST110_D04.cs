@@ -58,7 +58,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (Ret != 0)
             {
                 byte ErrorStatus = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(out ErrorStatus);
+                BaseForm.m_DeviceIF.GetErrorStatus(ref ErrorStatus);
             }
 
         }
@@ -258,7 +258,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (Ret != 0)
             {//なにかエラーにゃぁ
                 byte ErrorStatus = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(out ErrorStatus);
+                BaseForm.m_DeviceIF.GetErrorStatus(ref ErrorStatus);
             }
 
             // 処理完了までWait
@@ -357,7 +357,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (Ret != 0)
             {//なにかエラーにゃぁ
                 byte ErrorStatus = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(out ErrorStatus);
+                BaseForm.m_DeviceIF.GetErrorStatus(ref ErrorStatus);
             }
 
             string Message = "";
@@ -461,7 +461,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (Ret != 0)
             {//なにかエラーにゃぁ
                 byte ErrorStatus = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(out ErrorStatus);
+                BaseForm.m_DeviceIF.GetErrorStatus(ref ErrorStatus);
             }
 
             return SetupStatus[0];

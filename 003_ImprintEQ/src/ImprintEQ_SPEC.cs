@@ -59,7 +59,11 @@ namespace ImprintEQ
             FullRange,
             Satelite,
             SubWoofer,
-            Unknown
+            Unknown,
+            MID,
+            FRONTAL,
+            NONE = None,
+            OUT = None
         }
         // ターゲットカーブの名前
         public enum TARGETCURVE_NAME
@@ -71,7 +75,10 @@ namespace ImprintEQ
             /// <summary>
             /// MAX is a count marker (4), not a curve; keep it last when adding names.
             /// </summary>
-            MAX
+            MAX,
+            REF = REFERENCE,
+            RWMC = REFERENCE_WMC,
+            USER = USERS
         }
         #endregion
 

@@ -648,6 +648,7 @@ namespace ImprintEQ
         public void Calc_Filter()
         {
             CalculatingEnd_Flag = false;
+            mCancel = false;
             m_CalculatingThread
                 = new System.Threading.Thread(Calc_Filter_Start);
 
@@ -761,15 +762,18 @@ namespace ImprintEQ
             //各スピーカーごとに計算
             for (int spk = 0; spk < 7; spk++)
             {
-                // Speakers with an Unknown type at the default position are skipped, so their dr
-                // and cr entries stay as zero-initialised Complex values.
-                if (measureDefaultSpeakers[spk].SpeakerType != ImprintEQ_SPEC.SPEAKER_TYPE.Unknown)
+                // Cancel stops the calculation; CalculatingEnd_Flag then stays false.
+                if (mCancel) return;
+                // Speakers with a None (not measured) or Unknown type at the default position are
+                // skipped, so their dr and cr entries stay as zero-initialised Complex values.
+                if (measureDefaultSpeakers[spk].SpeakerType != ImprintEQ_SPEC.SPEAKER_TYPE.Unknown
+                    && measureDefaultSpeakers[spk].SpeakerType != ImprintEQ_SPEC.SPEAKER_TYPE.None)
                 {
                     double[] meas_imp;
                     double[] shiftD_i;
                     double[] shiftD_r;
                     //何番目のスピーカーか？
-                    if (spk == (int)ImprintEQ_SPEC.SPK_IDX.SW1 || spk == (int)ImprintEQ_SPEC.SPK_IDX.SW2)
+                    if (spk == (int)ImprintEQ_SPEC.SPK_IDX.SUBWOOFER1 || spk == (int)ImprintEQ_SPEC.SPK_IDX.SUBWOOFER2)
                     {
                         //サブウーファー用処理
                         meas_imp = targetSW;

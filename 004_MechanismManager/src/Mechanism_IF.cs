@@ -319,7 +319,7 @@ namespace Mechanism_Manager
                         else if ((syncStatus[(int)Spec_Command.STATUS_INDEX.SWDL] & ((byte)Spec_Command.STATUS_CODE.SWDL_REQ_LOOP) << (int)Spec_Command.STATUS_RIGHT_SHIFT.SWDL) == ((byte)Spec_Command.STATUS_CODE.SWDL_REQ_LOOP) << (int)Spec_Command.STATUS_RIGHT_SHIFT.SWDL)
                         {
                             //0x04（エラー要求）の場合
-                            return ret;
+                            return -1;
                         }
 
                     } while (true);

@@ -1,9 +1,18 @@
-// Stand-in for the USB unit and its driver layer (the sound processor on USB is not part of this repo).
+// STAND-IN for the USB unit (the sound processor) and its WinDriver layer, which are not in this
+// repo. No hardware is used: Device_Manager_IF simulates one unit in memory so that
+// Mechanism_Manager.Mechanism_IF and the program run. Set requests (0x40) change its memory and the
+// matching Get requests (0xC0) read it back; only the unit's identity (versions, map version, power
+// status, sensors) is preset.
+// Environment variable H800_SIM_UNIT picks the unit's state at start:
+//   unset  a unit that is set up;   "none"  no unit connected;   "new"  a new unit, systems unset.
 using System;
+using System.Threading;
+
 namespace Device_Manager_forWinDriver
 {
     public delegate void D_EXTERN_ATTACH_EVENT_CALLBACK();
     public delegate void D_EXTERN_DETACH_EVENT_CALLBACK();
+
     public interface I_Device_Manager : IDisposable
     {
         int Control(int deviceID, byte[] setupPacket, byte[] ioData, ref int successLength);
@@ -12,14 +21,262 @@ namespace Device_Manager_forWinDriver
         int ReadInterrupt(int deviceID, byte[] ioData, ref int successLength);
         int GetDeviceCount();
     }
+
     public class Device_Manager_IF : I_Device_Manager
     {
-        public Device_Manager_IF(D_EXTERN_ATTACH_EVENT_CALLBACK attach, D_EXTERN_DETACH_EVENT_CALLBACK detach) { }
-        public int Control(int deviceID, byte[] setupPacket, byte[] ioData, ref int successLength) { return 0; }
-        public int ReadBulk(int deviceID, byte[] ioData, ref int successLength) { return 0; }
-        public int WriteBulk(int deviceID, byte[] ioData, ref int successLength) { return 0; }
-        public int ReadInterrupt(int deviceID, byte[] ioData, ref int successLength) { return 0; }
-        public int GetDeviceCount() { return 1; }
+        const int SUCCESS = 0;
+        const int STALL = unchecked((int)0xC0000004);   // USBD_STATUS_STALL_PID
+        const int NOT_FOUND = 0x2000000F;               // WD_DEVICE_NOT_FOUND
+        const int CHECK_BYTES = 4;                      // CRC after each OUT link
+        const int SAMPLES = 8192, FS = 48000;
+
+        readonly D_EXTERN_ATTACH_EVENT_CALLBACK attach;
+        readonly D_EXTERN_DETACH_EVENT_CALLBACK detach;
+        readonly object sync = new object();
+        bool connected;
+        readonly byte[][] reply = new byte[256][];      // Get reply by bRequest
+        readonly byte[] allFunc = new byte[1046];
+        readonly byte[][] preset = new byte[7][];
+        byte[] euphony = new byte[66];
+        readonly byte[][] euphonySlot = new byte[4][];
+        readonly byte[] interrupt = new byte[5];
+        readonly byte[,] tcr = new byte[11, 2];         // delay high/low per SPEAKER_LR_CODE
+        readonly byte[] auxLevel = new byte[7];
+        byte dlState = 1, dlArea, frontState;
+        byte setupStatus, statusAfter;
+        int busyPolls;
+        float[] capture = new float[SAMPLES];
+        static float[] tsp;
+
+        public Device_Manager_IF(D_EXTERN_ATTACH_EVENT_CALLBACK attachCallback, D_EXTERN_DETACH_EVENT_CALLBACK detachCallback)
+        {
+            attach = attachCallback;
+            detach = detachCallback;
+            for (int i = 0; i < reply.Length; i++) reply[i] = new byte[24];
+            string state = Environment.GetEnvironmentVariable("H800_SIM_UNIT");
+            connected = state != "none";
+            if (state == "new") allFunc[0] = allFunc[1] = 0xFF;
+            // Identity: main 1.100, front unit 1.000, map 1100/1000, power OK, 25.3 C, 13.8 V,
+            // front unit (commander) connected, media code 0x0A.
+            reply[0x09][0] = 0x11; reply[0x09][4] = 0x10;
+            reply[0x0A][0] = 0x01;
+            reply[0x0C][0] = 0x25; reply[0x0C][1] = 0x30;
+            reply[0x0D][0] = 0x13; reply[0x0D][1] = 0x80;
+            reply[0x0E][0] = 0x11; reply[0x0E][2] = 0x10;
+            reply[0x10][0] = 0x01;
+            reply[0x50][0] = 0x0A;
+        }
+
+        public int GetDeviceCount() { lock (sync) return connected ? 1 : 0; }
+        public int ReadBulk(int deviceID, byte[] ioData, ref int successLength) { successLength = 0; return SUCCESS; }
+        public int WriteBulk(int deviceID, byte[] ioData, ref int successLength) { successLength = ioData.Length; return SUCCESS; }
         public void Dispose() { }
+
+        public int ReadInterrupt(int deviceID, byte[] ioData, ref int successLength)
+        {
+            lock (sync)
+            {
+                if (!connected) return NOT_FOUND;
+                successLength = Math.Min(ioData.Length, interrupt.Length);
+                Array.Copy(interrupt, ioData, successLength);
+                Array.Clear(interrupt, 0, interrupt.Length);
+                return SUCCESS;
+            }
+        }
+
+        public int Control(int deviceID, byte[] setupPacket, byte[] ioData, ref int successLength)
+        {
+            lock (sync)
+            {
+                if (!connected) return NOT_FOUND;
+                byte req = setupPacket[1], vL = setupPacket[2], vH = setupPacket[3], iH = setupPacket[5];
+                int wIndex = setupPacket[4] | (iH << 8), wLength = setupPacket[6] | (setupPacket[7] << 8);
+                if (setupPacket[0] == 0x40)
+                {
+                    byte[] data = new byte[ioData == null ? 0 : Math.Max(0, ioData.Length - CHECK_BYTES)];
+                    if (data.Length > 0) Array.Copy(ioData, data, data.Length);
+                    successLength = ioData == null ? 0 : ioData.Length;
+                    Set(req, vH, vL, iH, data);
+                    return SUCCESS;
+                }
+                if (setupPacket[0] != 0xC0) return STALL;
+                byte[] src = Get(req, vH, wIndex);
+                int n = Math.Min(ioData.Length, wLength);
+                for (int i = 0; i < n; i++) ioData[i] = i < src.Length ? src[i] : (byte)0;
+                successLength = n;
+                return SUCCESS;
+            }
+        }
+
+        // A Set that changes a value the unit reports raises that value's interrupt bit.
+        void Store(int get, byte value, int bit)
+        {
+            if (reply[get][0] != value) interrupt[2] |= (byte)bit;
+            reply[get][0] = value;
+        }
+
+        void Status(byte during, int polls, byte after)
+        {
+            setupStatus = during; busyPolls = polls; statusAfter = after;
+        }
+
+        void Set(byte req, byte vH, byte vL, byte iH, byte[] data)
+        {
+            switch (req)
+            {
+                case 0x10: allFunc[0] = vH; break;
+                case 0x20: allFunc[1] = vH; break;
+                case 0x12: Store(0x20, vH, 0x80); break;
+                case 0x15: if (vH < auxLevel.Length) auxLevel[vH] = vL; break;
+                case 0x30: Store(0x30, vL, 0x40); break;
+                case 0x31: Store(0x31, vH, 0x20); break;
+                case 0x32: Store(0x32, vH, 0x10); break;
+                case 0x33: Store(0x33, vL, 0x08); break;
+                case 0x34: Store(0x34, vH, 0x04); break;
+                case 0x37:  // preset: vH 0 = CALL, 1 = WRITE; vL = number
+                    if (vL >= preset.Length) break;
+                    if (vH == 1) { preset[vL] = new byte[980]; Array.Copy(allFunc, preset[vL], 980); }
+                    else if (preset[vL] != null) Array.Copy(preset[vL], 2, allFunc, 2, Math.Min(978, preset[vL].Length - 2));
+                    Store(0x35, vL, 0x01);
+                    break;
+                case 0x5C: if (vH < 11) { tcr[vH, 0] = vL; tcr[vH, 1] = iH; } break;
+                case 0x5B: Array.Clear(tcr, 0, tcr.Length); break;
+                case 0x8D: if (data.Length > 0) euphony = data; break;
+                case 0x92: if (vH < euphonySlot.Length) euphonySlot[vH] = (byte[])euphony.Clone(); break;
+                case 0xB0: Array.Copy(data, 0, allFunc, 2, Math.Min(data.Length, allFunc.Length - 2)); break;
+                case 0xB1: if (vH < preset.Length) preset[vH] = data; break;
+                case 0xD0: Download(vH, vL); break;
+                case 0xD1: interrupt[0] |= 0x02; break;             // link taken: SWDL_REQ_READ
+                case 0xD2: frontState = (byte)(vH == 1 ? 2 : 0); break;
+                case 0xD3: interrupt[3] |= 0x02; break;
+                case 0xD4: interrupt[3] |= 0x20; break;             // checksum done: SWDL_CRC_READ
+                case 0xE0: case 0xE2: case 0xEC: case 0xF1:          // setup start/end
+                    Status(2, 1, (byte)(vH == 1 ? 1 : 0)); break;
+                case 0xE1: case 0xE3: case 0xE4: case 0xE5: case 0xED: case 0xEE: case 0xF2:
+                    if (vH == 1) { Measure(req, vL, iH); Status(3, 3, 1); } else Status(1, 0, 1);
+                    break;
+                case 0xE6:  // ImprintEQ save mode; the end payload is the memory's block of the image
+                    if (data.Length == 16 && (vL == 1 || vL == 2)) Array.Copy(data, 0, allFunc, vL == 1 ? 1006 : 1022, 16);
+                    Status(2, 1, 1);
+                    break;
+            }
+        }
+
+        // Firmware download phase: 1 application, 2 loader, 3 download, 4 finished, 5 reboot.
+        // Rebooting (to the loader, or to the application from the loader) detaches and attaches
+        // the unit once Control has returned.
+        void Download(byte phase, byte area)
+        {
+            if (phase == 3) dlArea = area;
+            if (phase == 5 || (phase == 1 && dlState != 1))
+            {
+                dlState = (byte)(phase == 5 ? 2 : 1);
+                new Thread(Reboot) { IsBackground = true }.Start();
+            }
+            else dlState = phase;
+        }
+
+        void Reboot()
+        {
+            Thread.Sleep(500);
+            lock (sync) connected = false;
+            if (detach != null) detach();
+            Thread.Sleep(1000);
+            lock (sync) connected = true;
+            if (attach != null) attach();
+        }
+
+        // A measurement captures the test sweep through the car: for a speaker, delayed by its
+        // time correction and scaled by the level sent (or the volume); for antEQ, scaled by the
+        // selected input's level.
+        void Measure(byte req, byte speaker, byte level)
+        {
+            int[] toTcr = { 0, 1, 6, 7, 8, 9, 10 };
+            int delay = 0;
+            byte code = req == 0xE5 ? level : reply[0x30][0];
+            if (req >= 0xEC) code = auxLevel[reply[0x20][0] % auxLevel.Length];
+            if ((req == 0xE4 || req == 0xE5) && speaker < toTcr.Length)
+                delay = (int)((tcr[toTcr[speaker], 0] + tcr[toTcr[speaker], 1] * 0.05) * FS / 1000);
+            double dB = code / 2.0 - 99.5;
+            float gain = (float)Math.Pow(10, dB / 20);
+            float[] s = Sweep();
+            for (int i = 0; i < SAMPLES; i++) capture[(i + delay) % SAMPLES] = gain * s[i];
+            reply[0xE3][0] = 0;                               // quiet room: lowest level code
+            reply[0xE4][0] = code;
+            reply[0xE5][0] = 1; reply[0xE5][1] = 0;           // signal present, no overflow
+            Array.Copy(BigEndian((float)dB), 0, reply[0xE5], 2, 4);
+        }
+
+        byte[] Get(byte req, byte vH, int wIndex)
+        {
+            switch (req)
+            {
+                case 0x71: return vH < euphonySlot.Length && euphonySlot[vH] != null ? euphonySlot[vH] : new byte[0];
+                case 0xB0: return allFunc;
+                case 0xB1: return vH < preset.Length && preset[vH] != null ? preset[vH] : new byte[0];
+                case 0xD0: return new byte[] { dlState, dlArea };
+                case 0xD1: case 0xD3: case 0xD4: return new byte[] { 0x00 };   // OK
+                case 0xD2: return new byte[] { frontState };
+                case 0xE0: case 0xE1:
+                    byte[] block = new byte[1024];
+                    for (int i = 0; i < 256 && wIndex * 256 + i < SAMPLES; i++)
+                        Array.Copy(BigEndian(capture[wIndex * 256 + i]), 0, block, i * 4, 4);
+                    return block;
+                case 0xE2:
+                    byte s = setupStatus;
+                    if (busyPolls > 0 && --busyPolls == 0) setupStatus = statusAfter;
+                    return new byte[] { s };
+                case 0xE6:
+                    byte[] d = new byte[22];
+                    for (int i = 0; i < 11; i++) { d[2 * i] = tcr[i, 0]; d[2 * i + 1] = tcr[i, 1]; }
+                    if (vH == 0xF0) return d;
+                    return vH < 11 ? new byte[] { tcr[vH, 0], tcr[vH, 1] } : new byte[0];
+            }
+            return reply[req];
+        }
+
+        static byte[] BigEndian(float f)
+        {
+            byte[] b = BitConverter.GetBytes(f);
+            if (BitConverter.IsLittleEndian) Array.Reverse(b);
+            return b;
+        }
+
+        // The unit's test sweep: the TSP H(k) = exp(-j 4 pi m k^2 / N^2), m = N / 4, shifted by
+        // N / 2 - m and scaled to a 0.5 peak.
+        static float[] Sweep()
+        {
+            if (tsp != null) return tsp;
+            int n = SAMPLES, m = n / 4;
+            double[] re = new double[n], im = new double[n];
+            for (int k = 0; k <= n / 2; k++)
+            {
+                double ph = -4.0 * Math.PI * m * ((double)k * k) / ((double)n * n);
+                re[k] = Math.Cos(ph); im[k] = Math.Sin(ph);
+                re[(n - k) % n] = re[k]; im[(n - k) % n] = -im[k];
+            }
+            // Inverse FFT (radix 2): bit reversal, then butterflies with e^{+j 2 pi / len}.
+            for (int i = 1, j = 0; i < n; i++)
+            {
+                int bit = n >> 1;
+                for (; (j & bit) != 0; bit >>= 1) j ^= bit;
+                j ^= bit;
+                if (i < j) { double t = re[i]; re[i] = re[j]; re[j] = t; t = im[i]; im[i] = im[j]; im[j] = t; }
+            }
+            for (int len = 2; len <= n; len <<= 1)
+                for (int i = 0; i < n; i += len)
+                    for (int k = 0; k < len / 2; k++)
+                    {
+                        double a = 2 * Math.PI * k / len, wr = Math.Cos(a), wi = Math.Sin(a);
+                        int p = i + k, q = p + len / 2;
+                        double xr = re[q] * wr - im[q] * wi, xi = re[q] * wi + im[q] * wr;
+                        re[q] = re[p] - xr; im[q] = im[p] - xi; re[p] += xr; im[p] += xi;
+                    }
+            double max = 0;
+            for (int i = 0; i < n; i++) max = Math.Max(max, Math.Abs(re[i]));
+            float[] data = new float[n];
+            for (int i = 0; i < n; i++) data[(i + n / 2 - m) % n] = (float)(0.5 * re[i] / max);
+            return tsp = data;
+        }
     }
 }

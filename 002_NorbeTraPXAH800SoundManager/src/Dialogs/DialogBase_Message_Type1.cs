@@ -26,7 +26,7 @@ namespace NorbeTra.PXA_H800.SoundManager.Dialogs
         /// </summary>
         private void cBtn_Center_Click(object sender, EventArgs e)
         {
-            base.Button_Result = DialogBase.BUTTON_RESULT.CENTER;
+            base.Button_Result = BUTTON_RESULT.CENTER;
             base.DialogResult = System.Windows.Forms.DialogResult.OK;
             base.Close();
         }
