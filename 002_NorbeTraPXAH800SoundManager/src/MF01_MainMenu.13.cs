@@ -1,7 +1,7 @@
 namespace NorbeTra.PXA_H800.SoundManager
 {
     using Mechanism_Manager;
-    using OWL_CONTROL_LIBRARY;
+    using System;
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Threading;

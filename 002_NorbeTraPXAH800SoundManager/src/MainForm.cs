@@ -423,7 +423,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_SETUP.OFF)
             {
                 #region SW1
-                if (m_ApplicationSettings.SubwooferSetup == SUBWOOFER_SETUP.SPLIT)
+                if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                 {
                     // With SPLIT and SYSTEM_4, the first subwoofer is labelled without a number.
                     if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_4)
@@ -462,7 +462,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) != SPK_SETUP.OFF)
             {
                 #region SW2
-                if (m_ApplicationSettings.SubwooferSetup == SUBWOOFER_SETUP.SPLIT)
+                if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                 {
                     s_Ch = "Subwoofer 2";
                 }

@@ -971,12 +971,12 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 //アプリケーション終了ダイアログ表示
                 ST001_D01 Application_Terminate_D01 = new ST001_D01();
-                FORM_RESULT Result_D01;
+                RESULT Result_D01;
 
                 // Shown without an owner.
                 Application_Terminate_D01.ShowDialog(null);
                 Result_D01 = Application_Terminate_D01.Result;
-                if (Result_D01 == FORM_RESULT.OK)
+                if (Result_D01 == RESULT.OK)
                 {
                     // Abort tells the caller that the user chose to quit during first-time setup.
                     // This form still closes below.

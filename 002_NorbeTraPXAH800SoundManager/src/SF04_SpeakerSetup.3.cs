@@ -107,12 +107,14 @@ namespace NorbeTra.PXA_H800.SoundManager
                 label_System.Text = "System4 ( 5.1ch )";
             }
 
-            pnl_Front1.Visible = m_ApplicationSettings.Get_SpeakerChEnable(SPK_SETUP_CH.FRONT_1);
-            pnl_Front2.Visible = m_ApplicationSettings.Get_SpeakerChEnable(SPK_SETUP_CH.FRONT_2);
-            pnl_Front3.Visible = m_ApplicationSettings.Get_SpeakerChEnable(SPK_SETUP_CH.FRONT_3);
-            pnl_Rear.Visible = m_ApplicationSettings.Get_SpeakerChEnable(SPK_SETUP_CH.REAR);
-            pnl_Center.Visible = m_ApplicationSettings.Get_SpeakerChEnable(SPK_SETUP_CH.CENTER);
-            pnl_SubW.Visible = m_ApplicationSettings.Get_SpeakerChEnable(SPK_SETUP_CH.SUBWOOFER1);
+            // The channels of each system, as on the X-Over screen: system 2 has no rear, system 3
+            // no subwoofer, and only system 4 a center.
+            pnl_Front1.Visible = true;
+            pnl_Front2.Visible = front3way;
+            pnl_Front3.Visible = true;
+            pnl_Rear.Visible = (system != OUTPUT_SYS.SYSTEM_2);
+            pnl_Center.Visible = (system == OUTPUT_SYS.SYSTEM_4);
+            pnl_SubW.Visible = (system != OUTPUT_SYS.SYSTEM_3);
 
             pbx_FL_Low.Visible = front3way;
             pbx_FR_Low.Visible = front3way;
@@ -177,7 +179,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             bool stereo = (m_ApplicationSettings.SubwooferSetup == SUBW_CH.STEREO);
 
             pnl_SubW_Output.Visible = twoOutputs;
-            pnl_SubW_SubW2.Visible = twoOutputs && m_ApplicationSettings.Get_SpeakerChEnable(SPK_SETUP_CH.SUBWOOFER2);
+            pnl_SubW_SubW2.Visible = twoOutputs;
             pnl_SubW_SubW2.Enabled = !stereo;
             cBtn_SubW_Output_Mono.PressHold = !stereo;
             cBtn_SubW_Output_Stereo.PressHold = stereo;

@@ -574,7 +574,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].HpfFc = setFreq;
                         m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].HpfFc_index = ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID;
 
-                        if (GroupInfo == LR_GRP.GRP_LorR || GroupInfo == LR_GRP.GRP_LtoR)
+                        if (GroupInfo == LR_GRP.GRP_RtoL || GroupInfo == LR_GRP.GRP_LtoR)
                         {
                             CopyData();
                         }
@@ -611,7 +611,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].LpfFc = setFreq;
                         m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].LpfFc_index = ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID;
 
-                        if (GroupInfo == LR_GRP.GRP_LorR || GroupInfo == LR_GRP.GRP_LtoR)
+                        if (GroupInfo == LR_GRP.GRP_RtoL || GroupInfo == LR_GRP.GRP_LtoR)
                         {
                             CopyData();
                         }
@@ -733,7 +733,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].HpfSlope = setSlope;
                     m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].HpfSlope_index = ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID;
 
-                    if (GroupInfo == LR_GRP.GRP_LorR || GroupInfo == LR_GRP.GRP_LtoR)
+                    if (GroupInfo == LR_GRP.GRP_RtoL || GroupInfo == LR_GRP.GRP_LtoR)
                     {
                         CopyData();
                     }
@@ -758,7 +758,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].LpfSlope = setSlope;
                     m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].LpfSlope_index = ((ComboBoxItem.ItemObject)comboBox.SelectedItem).ID;
 
-                    if (GroupInfo == LR_GRP.GRP_LorR || GroupInfo == LR_GRP.GRP_LtoR)
+                    if (GroupInfo == LR_GRP.GRP_RtoL || GroupInfo == LR_GRP.GRP_LtoR)
                     {
                         CopyData();
                     }
@@ -866,7 +866,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 }
                 m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].Gain_index = num;
 
-                if (GroupInfo == LR_GRP.GRP_LorR || GroupInfo == LR_GRP.GRP_LtoR)
+                if (GroupInfo == LR_GRP.GRP_RtoL || GroupInfo == LR_GRP.GRP_LtoR)
                 {
                     CopyData();
                 }

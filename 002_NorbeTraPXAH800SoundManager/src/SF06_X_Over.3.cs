@@ -46,7 +46,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (sender.Equals(cBtn_L_Phase_0))
             {
                 cBtn_L_Phase_180.PressHold = false;
-                if (GroupInfo == LR_GRP.ON)
+                if (GroupInfo != LR_GRP.UNG_LorR)
                 {	// LRグループ設定時は右側も同期させて変更する
                     cBtn_R_Phase_0.PressHold = true;
                     cBtn_R_Phase_180.PressHold = false;
@@ -57,7 +57,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             else if (sender.Equals(cBtn_L_Phase_180))
             {
                 cBtn_L_Phase_0.PressHold = false;
-                if (GroupInfo == LR_GRP.ON)
+                if (GroupInfo != LR_GRP.UNG_LorR)
                 {	// LRグループ設定時は右側も同期させて変更する
                     cBtn_R_Phase_0.PressHold = false;
                     cBtn_R_Phase_180.PressHold = true;
@@ -68,7 +68,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             else if (sender.Equals(cBtn_R_Phase_0))
             {
                 cBtn_R_Phase_180.PressHold = false;
-                if (GroupInfo == LR_GRP.ON)
+                if (GroupInfo != LR_GRP.UNG_LorR)
                 {	// LRグループ設定時は左側も同期させて変更する
                     cBtn_L_Phase_0.PressHold = true;
                     cBtn_L_Phase_180.PressHold = false;
@@ -79,7 +79,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             else if (sender.Equals(cBtn_R_Phase_180))
             {
                 cBtn_R_Phase_0.PressHold = false;
-                if (GroupInfo == LR_GRP.ON)
+                if (GroupInfo != LR_GRP.UNG_LorR)
                 {	// LRグループ設定時は左側も同期させて変更する
                     cBtn_L_Phase_0.PressHold = false;
                     cBtn_L_Phase_180.PressHold = true;
@@ -93,7 +93,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // ===================================================================//
             // 単体調整の場合のみ、ローカル変数のChLRInfoを直接書き換え			  //
             // ===================================================================//
-            if (GroupInfo == LR_GRP.OFF)
+            if (GroupInfo == LR_GRP.UNG_LorR)
             {
                 // Ch can only be L or R at this point, because any other sender has already
                 // returned. The default branch therefore never changes the result.
@@ -123,7 +123,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             (sender as CustomizedButton).PressHold = true;
 
             // LRグループモードで右を選択すると何もしない
-            if (GroupInfo == LR_GRP.ON && Ch == LR_CH.R)
+            if (GroupInfo != LR_GRP.UNG_LorR && Ch == LR_CH.R)
                 return;
 
             // Ch is always L here, because group mode with R has returned above. The speaker/side
@@ -143,7 +143,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)Ch].Phase = xoPhase;
             // The group keeps the R and combined LR slots in step with L, so switching group mode
             // off later shows the same phase on both sides.
-            if (GroupInfo == LR_GRP.ON)
+            if (GroupInfo != LR_GRP.UNG_LorR)
             {
                 m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)LR_CH.R].Phase = xoPhase;
                 m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)LR_CH.LR].Phase = xoPhase;
@@ -195,7 +195,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
 
                 // What to be objective LR by LR_GRP
-                if (GroupInfo == LR_GRP.OFF)
+                if (GroupInfo == LR_GRP.UNG_LorR)
                 {
                     if (ChangeDomain == DOMAIN_XO_GRAPH.R)
                     {
@@ -648,7 +648,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             int backupLr = (int)ChLRInfo;
 
             // 単体モード
-            if (GroupInfo == LR_GRP.OFF)
+            if (GroupInfo == LR_GRP.UNG_LorR)
             {
                 // The right side is drawn first and the left second, so left curves lie on top.
                 // Each loop runs from the last layer entry to the first, so earlier entries in
@@ -731,11 +731,11 @@ namespace NorbeTra.PXA_H800.SoundManager
                 for (int i = m_xoCurveLayer.Count - 1; i >= 0; i--)
                 {
                     int SPK = (int)m_xoCurveLayer[i];
-                    // In a 2WAY or SYSTEM_2 output with the subwoofer in 1WAY mode, the subwoofer
+                    // In a SYSTEM_1 or SYSTEM_2 output with the subwoofer in 1WAY mode, the subwoofer
                     // curve is drawn from its L data rather than the combined LR data.
                     if (SPK == (int)SPK_CH.SUBWOOFER &&
-                        (m_ApplicationSettings.OutputSystem == OUTPUT_SYS._2WAY || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
-                        && (m_ApplicationSettings.SubwooferSetup == SW_MODE.MODE_1WAY))
+                        (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
+                        && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO))
                         ChLRInfo = LR_CH.L;
                     else
                         ChLRInfo = LR_CH.LR;

@@ -195,7 +195,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // While grouped, the L and R entries for the current speaker mirror the LR entry, so
             // either side reads the same parameters afterwards.
-            if (GroupInfo != LR_GRP.UNGROUP)
+            if (GroupInfo != LR_GRP.UNG_LorR)
             {
                 m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)LR_CH.L] = m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)LR_CH.LR];
                 m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)LR_CH.R] = m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)LR_CH.LR];
@@ -451,7 +451,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     {
                         // With output SYSTEM_1 or SYSTEM_2 and SUB_MONO_1, the subwoofer keeps
                         // separate L and R settings, so grouping doesn't copy them.
-                        if (i == (int)SPK_CH.SUBWOOFER && ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) && m_ApplicationSettings.SubwooferSetup == SUB_MONO.SUB_MONO_1 ))
+                        if (i == (int)SPK_CH.SUBWOOFER && ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO ))
                         {
                             continue;
                         }
@@ -471,7 +471,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 case LR_GRP.GRP_RtoL:
                     for (int i = 0; i < (int)SPK_CH.MAX; ++i)
                     {
-                        if (i == (int)SPK_CH.SUBWOOFER && ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) && m_ApplicationSettings.SubwooferSetup == SUB_MONO.SUB_MONO_1))
+                        if (i == (int)SPK_CH.SUBWOOFER && ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO))
                         {
                             continue;
                         }
@@ -871,7 +871,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                 {
-                    if (m_ApplicationSettings.SubwooferSetup == SUB_MONO.SUB_MONO_1)
+                    if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                     {
                         if (ch_lr == LR_CH.L)
                         {

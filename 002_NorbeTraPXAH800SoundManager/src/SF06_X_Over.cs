@@ -21,7 +21,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 if (m_chSPK == SPK_CH.SUBWOOFER && 
                     (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 | m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) &&
-                    m_ApplicationSettings.SubwooferSetup == SUBWOOFER_SETUP.MONAURAL)
+                    m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                 {
                     return m_SWchLR;
                 }
@@ -36,7 +36,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 // field would be read back from the other.
                 if (m_chSPK == SPK_CH.SUBWOOFER &&
                       (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 | m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) &&
-                      m_ApplicationSettings.SubwooferSetup == SUBWOOFER_SETUP.MONAURAL)
+                      m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                 { m_SWchLR = value; }
                 else { m_chLR = value; }
             }
@@ -52,7 +52,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 // subwoofer outputs separately.
                 if (m_chSPK == SPK_CH.SUBWOOFER &&
                       (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 | m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) &&
-                      m_ApplicationSettings.SubwooferSetup == SUBWOOFER_SETUP.MONAURAL)
+                      m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                 {
                     return LR_GRP.UNG_LorR;
                 }
@@ -84,9 +84,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             XO_CURSOR_SUBW_BITMAP = Resources.XOver_Cursor_SubW;
 
             // The cursor, selection and curve arrays are indexed by the enum ordinals directly, so
-            // SPK_CH and SPK_SETUP_CH must keep their order and Max as the count.
+            // SPK_CH, LR_CH and XO_CURSOR_IDX must keep their order and MAX as the count.
             m_xoCursor = new XO_CURSOR[(int)SPK_CH.MAX, (int)LR_CH.MAX, (int)XO_CURSOR_IDX.MAX];
-            // Initial selection for each channel row: the first setup column is OFF and the rest
+            // Initial selection for each channel row: the LR column is OFF and L and R are
             // ON, except the fifth row (CENTER by the panel order below), which turns its third
             // column off. Initial_Panel later rewrites the subwoofer row from the speaker
             // settings.
@@ -160,7 +160,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // the size of the lowest level. For example, a span of 160 px and a minimum of -20 dB
             // gives 8 px per dB; integer division drops any remainder.
             HEIGHT_P_DB = (ConvHeight((40 + 45 + 160))
-                        - ConvHeight(40)) / (int)Math.Abs(Spec_Parameter.XO_LV_PRM[(int)XO_LV_IDX.MIN]);
+                        - ConvHeight(40)) / (int)Math.Abs(Spec_Parameter.XO_LV_PRM[(int)XO_LV_IDX.MIN_LV]);
             //Link Group Bitmap
             m_GroupBitmap = new Bitmap(pbx_Group.Width, pbx_Group.Height);
             pbx_Group.Image = m_GroupBitmap;
@@ -351,12 +351,12 @@ namespace NorbeTra.PXA_H800.SoundManager
                 m_RadioButton_List[(int)ch].Checked = false;
                 enable = m_ApplicationSettings.Get_SpeakerChEnable(ch);
                 setup = m_ApplicationSettings.Get_SpeakerSetup(ch);
-                ProjectData.SpeakerType po_type = m_ApplicationSettings.Get_SpeakerType(ch);
+                SPK_TYPE po_type = m_ApplicationSettings.Get_SpeakerType(ch);
 
                 if (ch == SPK_CH.SUBWOOFER) {
                     // Stereo subwoofer setups use the L/R button images; mono setups use the
                     // numbered 1/2 images.
-                    if (m_ApplicationSettings.SubwooferSetup != SUBWOOFER_SETUP.MONAURAL) {
+                    if (m_ApplicationSettings.SubwooferSetup != SUBW_CH.MONO) {
                         cBtn_Ch_SubW_Mute_L.Image_Disable = Resources.Button_E6m_Disable;
                         cBtn_Ch_SubW_Mute_L.Image_Hover = Resources.Button_E6m_Hover;
                         cBtn_Ch_SubW_Mute_L.Image_Normal = Resources.Button_E6m_Normal;
@@ -471,13 +471,13 @@ namespace NorbeTra.PXA_H800.SoundManager
                 case SPK_CH.FRONT_1:
                     // A tweeter on FRONT_1 gets the tweeter frequency ranges, and its high-pass
                     // slope list starts at SLP_06, leaving out SLP_00. Any other FRONT_1 setup
-                    // uses the SMALL ranges.
+                    // uses the full-range front ranges.
                     if (m_ApplicationSettings.Get_SpeakerSetup(m_chSPK) == SPK_SETUP.TWEETER)
                     {
-                        m_hpf_start = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)SPK_SETUP.TWEETER, 0];
-                        m_hpf_end = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)SPK_SETUP.TWEETER, 1];
-                        m_lpf_start = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)SPK_SETUP.TWEETER, 0];
-                        m_lpf_end = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)SPK_SETUP.TWEETER, 1];
+                        m_hpf_start = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)SPK_TYPE.FRONT_H, 0];
+                        m_hpf_end = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)SPK_TYPE.FRONT_H, 1];
+                        m_lpf_start = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)SPK_TYPE.FRONT_H, 0];
+                        m_lpf_end = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)SPK_TYPE.FRONT_H, 1];
                         m_hpfslp_start = XO_SLP_IDX.SLP_06;
                         m_hpfslp_end = XO_SLP_IDX.MAX;
                         m_lpfslp_start = XO_SLP_IDX.SLP_00;
@@ -485,10 +485,10 @@ namespace NorbeTra.PXA_H800.SoundManager
                     }
                     else
                     {
-                        m_hpf_start = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)SPK_SETUP.SMALL, 0];
-                        m_hpf_end = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)SPK_SETUP.SMALL, 1];
-                        m_lpf_start = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)SPK_SETUP.SMALL, 0];
-                        m_lpf_end = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)SPK_SETUP.SMALL, 1];
+                        m_hpf_start = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)SPK_TYPE.FRONT, 0];
+                        m_hpf_end = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)SPK_TYPE.FRONT, 1];
+                        m_lpf_start = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)SPK_TYPE.FRONT, 0];
+                        m_lpf_end = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)SPK_TYPE.FRONT, 1];
                         m_hpfslp_start = XO_SLP_IDX.SLP_00;
                         m_hpfslp_end = XO_SLP_IDX.MAX;
                         m_lpfslp_start = XO_SLP_IDX.SLP_00;
@@ -510,11 +510,11 @@ namespace NorbeTra.PXA_H800.SoundManager
                     break;
 
                 default:
-                    // Every other channel uses the BLANK row of the range tables.
-                    m_hpf_start = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)SPK_SETUP.BLANK, 0];
-                    m_hpf_end = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)SPK_SETUP.BLANK, 1];
-                    m_lpf_start = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)SPK_SETUP.BLANK, 0];
-                    m_lpf_end = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)SPK_SETUP.BLANK, 1];
+                    // Every other channel uses the row of its speaker type in the range tables.
+                    m_hpf_start = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)m_ApplicationSettings.Get_SpeakerType(m_chSPK), 0];
+                    m_hpf_end = Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)m_ApplicationSettings.Get_SpeakerType(m_chSPK), 1];
+                    m_lpf_start = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)m_ApplicationSettings.Get_SpeakerType(m_chSPK), 0];
+                    m_lpf_end = Spec_Parameter.XO_LPF_FC_RANGE_IDX[(int)m_ApplicationSettings.Get_SpeakerType(m_chSPK), 1];
                     m_hpfslp_start = XO_SLP_IDX.SLP_00;
                     m_hpfslp_end = XO_SLP_IDX.MAX;
                     m_lpfslp_start = XO_SLP_IDX.SLP_00;

@@ -21,7 +21,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // When left and right are linked, both columns read the parameter slot of ChLRInfo, so
             // the two sides always show the same stored values. When unlinked, the left column
             // reads L and the right column reads R.
-            if (GroupInfo != GROUP_STATE.UNGROUP)
+            if (GroupInfo != LR_GRP.UNG_LorR)
             {
                 leftCh = this.ChLRInfo;
                 rightCh = this.ChLRInfo;
@@ -105,7 +105,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // bitmap and the selected side alone.
             if (this.LastGroupInfo != GroupInfo)
             {
-                if (GroupInfo != GROUP_STATE.UNGROUP)
+                if (GroupInfo != LR_GRP.UNG_LorR)
                 {
                     this.pbx_GRAPH_R.Enabled = false;
                     this.pnl_Rch_Control.Enabled = false;
@@ -172,9 +172,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
             else if ((this.m_chSPK == SPK_CH.SUBWOOFER) && ((this.m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (this.m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)))
             {
-                if (this.m_ApplicationSettings.SubwooferSetup == SUBWOOFER_SETUP.OFF)
+                if (this.m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                 {
-                    if (this.m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPEAKER_SETUP.OFF)
+                    if (this.m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SETUP.OFF)
                     {
                         this.pnl_Lch_Control.Enabled = false;
                         this.pbx_GRAPH_L.Enabled = false;
@@ -184,7 +184,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         this.pnl_Lch_Control.Enabled = true;
                         this.pbx_GRAPH_L.Enabled = true;
                     }
-                    if (this.m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPEAKER_SETUP.OFF)
+                    if (this.m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPK_SETUP.OFF)
                     {
                         this.pnl_Rch_Control.Enabled = false;
                         this.pbx_GRAPH_R.Enabled = false;
@@ -196,7 +196,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     }
                 }
             }
-            else if (GroupInfo == GROUP_STATE.UNGROUP)
+            else if (GroupInfo == LR_GRP.UNG_LorR)
             {
                 this.pbx_GRAPH_R.Enabled = true;
                 this.pnl_Rch_Control.Enabled = true;
@@ -757,7 +757,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 // one channel, laid out like Center. With setup OFF under other systems the two
                 // columns are labelled 1ch/2ch instead of L/R and cannot be linked. Otherwise the
                 // normal L/R pair with linking is shown.
-                if (this.m_ApplicationSettings.SubwooferSetup == SUBWOOFER_SETUP.OFF)
+                if (this.m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                 {
                     if (this.m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_4)
                     {

@@ -119,7 +119,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             pbx_Group.Image = m_GroupBitmap;
             // A linked group draws the side lines solid in the brighter colour; no group draws
             // them dotted in the darker colour.
-            if (m_ApplicationSettings.TCRGroup != TCR_GRP.NONE)
+            if (m_ApplicationSettings.TCRGroup != LR_GRP.UNG_LorR)
             {
                 cBtn_Link.PressHold = true;
                 GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Group_Color, LineWidth, System.Drawing.Drawing2D.DashStyle.Solid, GroupLine_LEFT_Points);
@@ -262,11 +262,11 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // TCR off always disables the page. With TCR on, the page is enabled only while Defeat
             // is off; with Defeat on, Enabled is left as it was.
-            if (m_ApplicationSettings.TCR_OnOff == TCROnOff.Off)
+            if (m_ApplicationSettings.TCR_OnOff == SW.OFF)
                 pnl_Back.Enabled = false;
             else 
             {
-                if(m_ApplicationSettings.Defeat == Defeat.Off)
+                if(m_ApplicationSettings.Defeat == SW.OFF)
                     pnl_Back.Enabled = true;
             }
 
@@ -275,6 +275,91 @@ namespace NorbeTra.PXA_H800.SoundManager
             Initial_TCR();
 
             Initialize = false;
+        }
+
+        /// <summary>
+        /// Initial_Panel: shows the channel panels, lines and speaker pictures of the output
+        /// system (as on the X-Over screen: system 2 has no rear, system 3 no subwoofer, only
+        /// system 4 a center and a single center subwoofer) and enables the panels of the
+        /// channels that are not OFF.
+        /// </summary>
+        private void Initial_Panel()
+        {
+            OUTPUT_SYS system = m_ApplicationSettings.OutputSystem;
+            // Systems 2 and 3 have a 3-way front. In systems 1 and 4 FRONT_3 is the mid/low unit:
+            // it is drawn at the mid position and the woofer lines are moved up to it.
+            bool front3way = (system == OUTPUT_SYS.SYSTEM_2 || system == OUTPUT_SYS.SYSTEM_3);
+            bool rear = (system != OUTPUT_SYS.SYSTEM_2);
+            bool center = (system == OUTPUT_SYS.SYSTEM_4);
+            bool subwLR = (system == OUTPUT_SYS.SYSTEM_1 || system == OUTPUT_SYS.SYSTEM_2);
+
+            Initial_ChannelPanel(SPK_SETUP_CH.FRONT_1, true, pnl_FrontLeftTweeter, pnl_FrontRightTweeter, cPbx_FL_High_Line, cPbx_FR_High_Line);
+            bool on2 = Initial_ChannelPanel(SPK_SETUP_CH.FRONT_2, front3way, pnl_FrontLeftMidRange, pnl_FrontRightMidRange, cPbx_FL_Mid_Line, cPbx_FR_Mid_Line);
+            bool on3 = Initial_ChannelPanel(SPK_SETUP_CH.FRONT_3, true, pnl_FrontLeftWoofer, pnl_FrontRightWoofer, cPbx_FL_Low_Line, cPbx_FR_Low_Line);
+            bool onRear = Initial_ChannelPanel(SPK_SETUP_CH.REAR, rear, pnl_RearLeftFullRange, pnl_RearRightFullRange, cPbx_RL_Line, cPbx_RR_Line);
+            bool onCenter = Initial_ChannelPanel(SPK_SETUP_CH.CENTER, center, pnl_Center, null, cPbx_Center_Line, null);
+            bool onSubW1 = Initial_ChannelPanel(SPK_SETUP_CH.SUBWOOFER1, subwLR, pnl_LeftSubwoofer, null, cPbx_SubWL_Line, null);
+            bool onSubW2 = Initial_ChannelPanel(SPK_SETUP_CH.SUBWOOFER2, subwLR, pnl_RightSubwoofer, null, cPbx_SubWR_Line, null);
+            Initial_ChannelPanel(SPK_SETUP_CH.SUBWOOFER1, center, pnl_CenterSubwoofer, null, cPbx_SubWC_Line, null);
+            cPbx_FL_Low_Line.Location = front3way ? FL_LOW_LINE_BASE_Point : FL_LOW_LINE_DOWN_Point;
+            cPbx_FR_Low_Line.Location = front3way ? FR_LOW_LINE_BASE_Point : FR_LOW_LINE_DOWN_Point;
+
+            //画像
+            pbx_FL_Low.Visible = front3way;
+            pbx_FR_Low.Visible = front3way;
+            pbx_RL.Visible = rear;
+            pbx_RR.Visible = rear;
+            pbx_Center.Visible = center;
+            pbx_SubW_Center.Visible = center;
+            pbx_SubW_L.Visible = subwLR;
+            pbx_SubW_R.Visible = subwLR;
+
+            SPK_SETUP setup = m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1);
+            if (setup == SPK_SETUP.OFF)
+            {
+                pbx_FL_High.BackgroundImage = H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_FL_High_TW;
+                pbx_FR_High.BackgroundImage = H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_FR_High_TW;
+            }
+            else if (setup == SPK_SETUP.TWEETER)
+            {
+                pbx_FL_High.BackgroundImage = H800_PC_Application.Properties.Resources.Small_Speaker2_ON_FL_High_TW;
+                pbx_FR_High.BackgroundImage = H800_PC_Application.Properties.Resources.Small_Speaker2_ON_FR_High_TW;
+            }
+            else
+            {
+                pbx_FL_High.BackgroundImage = H800_PC_Application.Properties.Resources.Small_Speaker2_ON_FL_High_Full;
+                pbx_FR_High.BackgroundImage = H800_PC_Application.Properties.Resources.Small_Speaker2_ON_FR_High_Full;
+            }
+            bool onMid = front3way ? on2 : on3;
+            pbx_FL_Mid.BackgroundImage = onMid ? H800_PC_Application.Properties.Resources.Small_Speaker2_ON_FL_Mid : H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_FL_Mid;
+            pbx_FR_Mid.BackgroundImage = onMid ? H800_PC_Application.Properties.Resources.Small_Speaker2_ON_FR_Mid : H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_FR_Mid;
+            pbx_FL_Low.BackgroundImage = on3 ? H800_PC_Application.Properties.Resources.Small_Speaker2_ON_FL_Low : H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_FL_Low;
+            pbx_FR_Low.BackgroundImage = on3 ? H800_PC_Application.Properties.Resources.Small_Speaker2_ON_FR_Low : H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_FR_Low;
+            pbx_RL.BackgroundImage = onRear ? H800_PC_Application.Properties.Resources.Small_Speaker2_ON_RL : H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_RL;
+            pbx_RR.BackgroundImage = onRear ? H800_PC_Application.Properties.Resources.Small_Speaker2_ON_RR : H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_RR;
+            pbx_Center.BackgroundImage = onCenter ? H800_PC_Application.Properties.Resources.Small_Speaker2_ON_Center : H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_Center;
+            pbx_SubW_L.BackgroundImage = onSubW1 ? H800_PC_Application.Properties.Resources.Small_Speaker2_ON_SubWL : H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_SubWL;
+            pbx_SubW_R.BackgroundImage = onSubW2 ? H800_PC_Application.Properties.Resources.Small_Speaker2_ON_SubWR : H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_SubWR;
+            pbx_SubW_Center.BackgroundImage = onSubW1 ? H800_PC_Application.Properties.Resources.Small_Speaker2_ON_SubWC : H800_PC_Application.Properties.Resources.Small_Speaker2_OFF_SubWC;
+        }
+
+        /// <summary>
+        /// Shows or hides the panels and lines of one channel (the right ones may be null) and
+        /// enables them when the channel is not OFF; returns true when it is not OFF.
+        /// </summary>
+        private bool Initial_ChannelPanel(SPK_SETUP_CH ch, bool visible, Panel left, Panel right, CustomizedPictureBox leftLine, CustomizedPictureBox rightLine)
+        {
+            bool on = (m_ApplicationSettings.Get_SpeakerSetup(ch) != SPK_SETUP.OFF);
+            left.Visible = visible;
+            left.Enabled = on;
+            leftLine.Visible = visible;
+            if (right != null)
+            {
+                right.Visible = visible;
+                right.Enabled = on;
+                rightLine.Visible = visible;
+            }
+            return on;
         }
         #endregion
     }

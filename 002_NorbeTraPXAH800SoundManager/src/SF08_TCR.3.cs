@@ -14,7 +14,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             //Mute
             if (m_ApplicationSettings.TCR_OnOff == SW.ON)
             {
-                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1) != SPK_SETUP.NOT_USE)
+                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1) != SPK_SETUP.OFF)
                 {
                     if (mute_info[(int)SPK_CH_MUTE.FRONT_HIGH_L] == SW.ON)
                         cBtn_Ch_Front1_Mute_L.PressHold = true;
@@ -25,7 +25,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     else
                         cBtn_Ch_Front1_Mute_R.PressHold = false;
                 }
-                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_2) != SPK_SETUP.NOT_USE)
+                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_2) != SPK_SETUP.OFF)
                 {
                     if (mute_info[(int)SPK_CH_MUTE.FRONT_MID_L] == SW.ON)
                         cBtn_Ch_Front2_Mute_L.PressHold = true;
@@ -36,7 +36,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     else
                         cBtn_Ch_Front2_Mute_R.PressHold = false;
                 }
-                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3) != SPK_SETUP.NOT_USE)
+                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3) != SPK_SETUP.OFF)
                 {
                     if (mute_info[(int)SPK_CH_MUTE.FRONT_LOW_L] == SW.ON)
                         cBtn_Ch_Front3_Mute_L.PressHold = true;
@@ -47,7 +47,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     else
                         cBtn_Ch_Front3_Mute_R.PressHold = false;
                 }
-                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.REAR) != SPK_SETUP.NOT_USE)
+                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.REAR) != SPK_SETUP.OFF)
                 {
                     if (mute_info[(int)SPK_CH_MUTE.REAR_L] == SW.ON)
                         cBtn_Ch_Rear_Mute_L.PressHold = true;
@@ -58,14 +58,14 @@ namespace NorbeTra.PXA_H800.SoundManager
                     else
                         cBtn_Ch_Rear_Mute_R.PressHold = false;
                 }
-                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) != SPK_SETUP.NOT_USE)
+                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) != SPK_SETUP.OFF)
                 {
                     if (mute_info[(int)SPK_CH_MUTE.CENTER] == SW.ON)
                         cBtn_Ch_Center_Mute.PressHold = true;
                     else
                         cBtn_Ch_Center_Mute.PressHold = false;
                 }
-                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_SETUP.NOT_USE)
+                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_SETUP.OFF)
                 {
                     if (mute_info[(int)SPK_CH_MUTE.SUBWOOFER_L] == SW.ON)
                     {
@@ -78,7 +78,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         cBtn_Ch_SubW_Mute_C.PressHold = false;
                     }
                 }
-                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) != SPK_SETUP.NOT_USE)
+                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) != SPK_SETUP.OFF)
                 {
                     if (mute_info[(int)SPK_CH_MUTE.SUBWOOFER_R] == SW.ON)
                         cBtn_Ch_SubW_Mute_R.PressHold = true;
@@ -146,8 +146,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // The solid lines are drawn into the picture box image itself, and Refresh
                     // then shows them. The dotted ungroup lines later overwrite them in the same
                     // image.
-                    Utility.GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Group_Color, LineWidth, DashStyle.Solid, GroupLine_LEFT_Points);
-                    Utility.GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Group_Color, LineWidth, DashStyle.Solid, GroupLine_RIGHT_Points);
+                    GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Group_Color, LineWidth, DashStyle.Solid, GroupLine_LEFT_Points);
+                    GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Group_Color, LineWidth, DashStyle.Solid, GroupLine_RIGHT_Points);
                     pbx_Group.Refresh();
                 }
                 else
@@ -190,8 +190,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                     }
                     BaseForm.Log.Write("[SF08] TCR_CH_MODE *Ungroup*");
                     this.cBtn_Link.PressHold = false;
-                    Utility.GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Ungroup_Color, LineWidth, DashStyle.Dot, GroupLine_LEFT_Points);
-                    Utility.GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Ungroup_Color, LineWidth, DashStyle.Dot, GroupLine_RIGHT_Points);
+                    GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Ungroup_Color, LineWidth, DashStyle.Dot, GroupLine_LEFT_Points);
+                    GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Ungroup_Color, LineWidth, DashStyle.Dot, GroupLine_RIGHT_Points);
                     pbx_Group.Refresh();
                 }
             }
@@ -371,7 +371,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // If the device reports an error, only the error status is read. The settings below
             // are still updated, so the stored mute can differ from the device.
             int Delay_Result = BaseForm.m_DeviceIF.ChannelMute((int)channel, (int)mute);
-            if (Delay_Result != (int)DIF_RESULT.CMD_NORMAL_END)
+            if (Delay_Result != (int)GeneralDefineManager.NormalEnd)
             {
                 byte[] Error_Code = new byte[1];
                 BaseForm.m_DeviceIF.GetErrorStatus(ref Error_Code[0]);
@@ -397,7 +397,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             BaseForm.Log.Write("[SF08] TCR_CM");
             // The device takes 0 for cm and 1 for inch; cBtn_inch_Click sends 1.
             int Delay_Result = BaseForm.m_DeviceIF.TCRDistance(0);
-            if (Delay_Result != (int)DIF_RESULT.CMD_NORMAL_END)
+            if (Delay_Result != (int)GeneralDefineManager.NormalEnd)
             {
                 byte[] Error_Code = new byte[1];
                 BaseForm.m_DeviceIF.GetErrorStatus(ref Error_Code[0]);
@@ -417,7 +417,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 Changed_Label_Text(i, i, m_cTrackBar_List[i].Value);
             BaseForm.Log.Write("[SF08] TCR_INCH");
             int Delay_Result = BaseForm.m_DeviceIF.TCRDistance(1);
-            if (Delay_Result != (int)DIF_RESULT.CMD_NORMAL_END)
+            if (Delay_Result != (int)GeneralDefineManager.NormalEnd)
             {
                 byte[] Error_Code = new byte[1];
                 BaseForm.m_DeviceIF.GetErrorStatus(ref Error_Code[0]);
@@ -611,7 +611,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (outputCh_idx != groupOutputCh_idx)
             {
                 int Delay_Result = BaseForm.m_DeviceIF.TCRDelay(outputCh_idx, Spec_Parameter.TCR_DELAY_PRM[iTrkBarVal]);
-                if (Delay_Result != (int)DIF_RESULT.CMD_NORMAL_END)
+                if (Delay_Result != (int)GeneralDefineManager.NormalEnd)
                 {
                     byte[] Error_Code = new byte[1];
                     BaseForm.m_DeviceIF.GetErrorStatus(ref Error_Code[0]);
@@ -653,12 +653,12 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 BaseForm.Log.Write("[SF08] TCR_CH_MODE *Group* " + D01.LrGrp);
                 this.cBtn_Link.PressHold = true;
-                Utility.GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Group_Color, LineWidth, DashStyle.Solid, GroupLine_LEFT_Points);
-                Utility.GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Group_Color, LineWidth, DashStyle.Solid, GroupLine_RIGHT_Points);
+                GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Group_Color, LineWidth, DashStyle.Solid, GroupLine_LEFT_Points);
+                GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Group_Color, LineWidth, DashStyle.Solid, GroupLine_RIGHT_Points);
                 pbx_Group.Refresh();
 
                 int Delay_Result = BaseForm.m_DeviceIF.TCRChannelMode((int)D01.LrGrp);
-                if (Delay_Result != (int)DIF_RESULT.CMD_NORMAL_END)
+                if (Delay_Result != (int)GeneralDefineManager.NormalEnd)
                 {
                     byte[] Error_Code = new byte[1];
                     BaseForm.m_DeviceIF.GetErrorStatus(ref Error_Code[0]);
@@ -680,12 +680,12 @@ namespace NorbeTra.PXA_H800.SoundManager
                 /// -> Ungroup
                 BaseForm.Log.Write("[SF08] TCR_CH_MODE *Ungroup*");
                 this.cBtn_Link.PressHold = false;
-                Utility.GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Ungroup_Color, LineWidth, DashStyle.Dot, GroupLine_LEFT_Points);
-                Utility.GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Ungroup_Color, LineWidth, DashStyle.Dot, GroupLine_RIGHT_Points);
+                GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Ungroup_Color, LineWidth, DashStyle.Dot, GroupLine_LEFT_Points);
+                GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Ungroup_Color, LineWidth, DashStyle.Dot, GroupLine_RIGHT_Points);
                 pbx_Group.Refresh();
 
                 int Delay_Result = BaseForm.m_DeviceIF.TCRChannelMode((int)LR_GRP.UNG_LorR);
-                if (Delay_Result != (int)DIF_RESULT.CMD_NORMAL_END)
+                if (Delay_Result != (int)GeneralDefineManager.NormalEnd)
                 {
                     byte[] Error_Code = new byte[1];
                     BaseForm.m_DeviceIF.GetErrorStatus(ref Error_Code[0]);
@@ -719,7 +719,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 int Delay_Result = BaseForm.m_DeviceIF.TCRClear();
 
-                if (Delay_Result != (int)DIF_RESULT.CMD_NORMAL_END)
+                if (Delay_Result != (int)GeneralDefineManager.NormalEnd)
                 {
                     byte[] Error_Code = new byte[1];
                     BaseForm.m_DeviceIF.GetErrorStatus(ref Error_Code[0]);

@@ -65,20 +65,20 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 //　最大値の取得
                 float dsMax = float.MinValue;
-                // Only channels that are not SPK_SETUP_NW take part. If every channel is NW, dsMax
+                // Only channels that are not OFF take part. If every channel is OFF, dsMax
                 // stays float.MinValue and the second loop sends nothing.
-                for (int i = (int)SPK_CH_LR.CH_L; i < iArrayMax; i++)
+                for (int i = (int)SPK_CH_LR.FRONT_HIGH_L; i < iArrayMax; i++)
                 {
-                    if (m_ApplicationSettings.Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.SPK_SETUP_NW)
+                    if (m_ApplicationSettings.Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.OFF)
                     {
                         dsMax = Math.Max(dsMax, form.TCR_Data[i]);
                     }
                 }
 
                 //　最大値を基準に遅延値を計算
-                for (int i = (int)SPK_CH_LR.CH_L; i < iArrayMax; i++)
+                for (int i = (int)SPK_CH_LR.FRONT_HIGH_L; i < iArrayMax; i++)
                 {
-                    if (m_ApplicationSettings.Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.SPK_SETUP_NW)
+                    if (m_ApplicationSettings.Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.OFF)
                     {
 
                         // Every delay is measured against the farthest connected speaker, so that
@@ -112,7 +112,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                             BaseForm.m_DeviceIF.GetErrorStatus(ref status);
                         }
 
-                        // For skipped NW channels the stored delay is left unchanged.
+                        // For skipped OFF channels the stored delay is left unchanged.
                         m_ApplicationSettings.TCR_Delay[i] = (TCR_DELAY_IDX)ldelay;
 
                         //　コマンド遅延回収
@@ -123,7 +123,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 }
 
                 // Link ?
-                if (m_ApplicationSettings.TCRGroup != LR_GRP.GRP_OFF)
+                if (m_ApplicationSettings.TCRGroup != LR_GRP.UNG_LorR)
                 {
                     //　Link　有効にする場合は、再度ボタン処理する
                     cBtn_Link.PerformClick();
@@ -144,39 +144,39 @@ namespace NorbeTra.PXA_H800.SoundManager
             switch (m_ApplicationSettings.TCRGroup)
             {
                 case LR_GRP.GRP_LtoR:
-                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_R] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_L];
-                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_HR] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_HL];
-                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_MR] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_ML];
-                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_RR] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_RL];
+                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_LOW_R] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_LOW_L];
+                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_HIGH_R] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_HIGH_L];
+                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_MID_R] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_MID_L];
+                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.REAR_R] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.REAR_L];
 
                     // In SYSTEM_1 and SYSTEM_2 the subwoofer pair is copied only when a subwoofer
                     // is set up. Every other system copies LFE to LFE2.
                     if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2))
                     {
-                        if (m_ApplicationSettings.SubwooferSetup != SPK_SETUP.SPK_SETUP_NW)
+                        if (m_ApplicationSettings.SubwooferSetup != SUBW_CH.MONO)
                         {
-                            m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_SWR] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_SWL];
+                            m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.SUBWOOFER2] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.SUBWOOFER1];
                         }
                     }
                     else
                     {
-                        m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_LFE2] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_LFE];
+                        m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.SUBWOOFER2] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.SUBWOOFER1];
                     }
                     break;
 
                 case LR_GRP.GRP_RtoL:
-                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_L] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_R];
-                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_HL] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_HR];
-                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_ML] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_MR];
-                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_RL] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_RR];
+                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_LOW_L] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_LOW_R];
+                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_HIGH_L] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_HIGH_R];
+                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_MID_L] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.FRONT_MID_R];
+                    m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.REAR_L] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.REAR_R];
 
                     // For RtoL, SYSTEM_4 leaves the subwoofer and LFE channels alone. The LtoR
                     // branch has no such case, so SYSTEM_4 there copies LFE.
                     if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2))
                     {
-                        if (m_ApplicationSettings.SubwooferSetup != SPK_SETUP.SPK_SETUP_NW)
+                        if (m_ApplicationSettings.SubwooferSetup != SUBW_CH.MONO)
                         {
-                            m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_SWL] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_SWR];
+                            m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.SUBWOOFER1] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.SUBWOOFER2];
                         }
                     }
                     else if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_4)
@@ -185,7 +185,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     }
                     else
                     {
-                        m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_LFE] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.CH_LFE2];
+                        m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.SUBWOOFER1] = m_ApplicationSettings.TCR_Delay[(int)SPK_CH_LR.SUBWOOFER2];
                     }
                     break;
 

@@ -30,7 +30,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     if( ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1)
                             || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                             )
-                        && (m_ApplicationSettings.SubwooferSetup == SUB_SETUP.UNGROUP))
+                        && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO))
                     {
                         return m_SWchLR;
                     }
@@ -47,7 +47,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     if( ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1)
                             || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                             )
-                        && (m_ApplicationSettings.SubwooferSetup == SUB_SETUP.UNGROUP))
+                        && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO))
                     {
                         m_SWchLR = value;
                         return;
@@ -71,7 +71,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     if( (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1)
                             || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                             )
-                        && (m_ApplicationSettings.SubwooferSetup == SUB_SETUP.UNGROUP)) )
+                        && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)) )
                     {
                         return LR_GRP.UNG_LorR;
                     }
@@ -101,7 +101,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     if( ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1)
                             || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                             )
-                        && (m_ApplicationSettings.SubwooferSetup == SUB_SETUP.UNGROUP) )
+                        && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO) )
                     {
                         return LR_GRP.UNG_LorR;
                     }
@@ -122,7 +122,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // The level values and the texts in EQ_LV_TXT are picked under the same Imprint EQ
             // condition, so a combo box index stays in step with its value only while both lists
             // are used together.
-            get { return ((m_ApplicationSettings.ImprintEQ_OnOff == ON_OFF.OFF) ? Spec_Parameter.EQ_LV_PRM : Spec_Parameter.EQ_IMPRINTEQ_ON_LV_PRM); }
+            get { return ((m_ApplicationSettings.ImprintEQ_OnOff == SW.OFF) ? Spec_Parameter.EQ_LV_PRM : Spec_Parameter.EQ_IMPRINTEQ_ON_LV_PRM); }
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// </summary>
         private String[] EQ_LV_TXT
         {
-            get { return ((m_ApplicationSettings.ImprintEQ_OnOff == ON_OFF.OFF) ? Spec_Parameter.EQ_LV_TXT : Spec_Parameter.EQ_IMPRINTEQ_ON_LV_TXT); }
+            get { return ((m_ApplicationSettings.ImprintEQ_OnOff == SW.OFF) ? Spec_Parameter.EQ_LV_TXT : Spec_Parameter.EQ_IMPRINTEQ_ON_LV_TXT); }
         }
 
         #endregion
@@ -452,7 +452,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // 各カーブ、幅調節用レイヤーインデックスリストをEQ_Layerクラスで包みレイヤーリストで管理
             m_peqCurveLayer.Clear();
             //有効なChを先に入れる
-            for( SPK_CH_EQ ch = SPK_CH_EQ.FRONT; ch < SPK_CH_EQ.AMP; ch++ )
+            for( SPK_CH_EQ ch = SPK_CH_EQ.FRONT; ch < SPK_CH_EQ.MAX; ch++ )
             {
                 chenable = m_ApplicationSettings.Get_SpeakerChEnable(ch);
                 chSetup = m_ApplicationSettings.Get_SpeakerSetup(ch);
@@ -466,7 +466,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 }
             }
             //無効なChを後に入れる
-            for( SPK_CH_EQ ch = SPK_CH_EQ.FRONT; ch < SPK_CH_EQ.AMP; ch++ )
+            for( SPK_CH_EQ ch = SPK_CH_EQ.FRONT; ch < SPK_CH_EQ.MAX; ch++ )
             {
                 chenable = m_ApplicationSettings.Get_SpeakerChEnable(ch);
                 chSetup = m_ApplicationSettings.Get_SpeakerSetup(ch);
@@ -486,7 +486,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // 各カーブEQ_Layerクラスで包みレイヤーリストで管理
             m_geqCurveLayer.Clear();
             //-- SP Select：有効なチャンネルだけ入れる
-            for (SPK_CH_EQ ch = SPK_CH_EQ.FRONT; ch < SPK_CH_EQ.AMP; ch++)
+            for (SPK_CH_EQ ch = SPK_CH_EQ.FRONT; ch < SPK_CH_EQ.MAX; ch++)
             {
                 chenable = m_ApplicationSettings.Get_SpeakerChEnable(ch);
                 chSetup = m_ApplicationSettings.Get_SpeakerSetup(ch);
@@ -500,7 +500,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             //-- 無効なSPチャンネルを後ろに入れる
-            for (SPK_CH_EQ ch = SPK_CH_EQ.FRONT; ch < SPK_CH_EQ.AMP; ch++)
+            for (SPK_CH_EQ ch = SPK_CH_EQ.FRONT; ch < SPK_CH_EQ.MAX; ch++)
             {
                 chenable = m_ApplicationSettings.Get_SpeakerChEnable(ch);
                 chSetup = m_ApplicationSettings.Get_SpeakerSetup(ch);
@@ -620,7 +620,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (ch == SPK_CH.SUBWOOFER)
                 {
                     //--１台はLs固定
-                    if (m_ApplicationSettings.SubwooferSetup != SUB_SETUP.UNGROUP)
+                    if (m_ApplicationSettings.SubwooferSetup != SUBW_CH.MONO)
                     {
                          cBtn_Ch_SubW_Mute_L.Image_Disable = Resources.Button_E6m_Disable;
                         cBtn_Ch_SubW_Mute_L.Image_Hover = Resources.Button_E6m_Hover;

@@ -34,7 +34,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             //ƒOƒ‹پ[ƒvƒ‚پ[ƒh‚ھLR or RL‚جڈêچ‡‚ح‚èپALR CH_EQ[0] ‚ج•û‚ة‚
-            if (setParamGroup != LR_GRP.Ungroup)
+            if (setParamGroup != LR_GRP.UNG_LorR)
             {
                 // In a linked state both sides read the array slot selected by ChLRInfo. When
                 // ChLRInfo is LR, that is the LR slot rather than L or R.
@@ -49,7 +49,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // Mute buttons are synced only while an EQ mode is active and the back panel is
             // enabled. Speakers whose setup is NONE keep whatever button state they already had.
-            if (m_ApplicationSettings.EQ_Mode != EQ_MODE.OFF && pnl_Back.Enabled)
+            if (m_ApplicationSettings.EQ_Mode != EQ_MODE_IDX.OFF && pnl_Back.Enabled)
             {
                 if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1) != SPK_SETUP.NONE)
                 {
@@ -193,7 +193,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // block, at line 251, or the redraw would be skipped or repeated.
             if (LastGroupInfo != setParamGroup)
             {
-                if (setParamGroup != LR_GRP.Ungroup)
+                if (setParamGroup != LR_GRP.UNG_LorR)
                 {
                     pbx_GRAPH_R.Enabled = false;
                     pnl_Rch_Control.Enabled = false;
@@ -278,7 +278,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.GEN ||
                      m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2))
                 {
-                    if (m_ApplicationSettings.SubwooferSetup == SUBWOOFER_SETUP.SINGLE)
+                    if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                     {
                         if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SETUP.NONE)
                         {
@@ -307,7 +307,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 {
                     // The R side is re-enabled only when ungrouped. A grouped state keeps the R
                     // side disabled as set above.
-                    if (setParamGroup == LR_GRP.Ungroup)
+                    if (setParamGroup == LR_GRP.UNG_LorR)
                     {
                         pbx_GRAPH_R.Enabled = true;
                         pnl_Rch_Control.Enabled = true;
@@ -714,7 +714,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             pbx_Group.Image = m_GroupBitmap;
             // GEQ and PEQ each keep their own grouping, so the link state shown follows the mode
             // just selected.
-            if (GEQ_GroupInfo != LR_GRP.Ungroup)
+            if (GEQ_GroupInfo != LR_GRP.UNG_LorR)
             {
                 // When grouped, ChLRInfo becomes LR so that later edits target both channels.
                 ChLRInfo = LR_CH.LR;
@@ -760,7 +760,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             pbx_Group.Image = m_GroupBitmap;
             // The PEQ grouping is kept separately from the GEQ grouping and decides the link
             // display for this mode.
-            if (PEQ_GroupInfo != LR_GRP.Ungroup)
+            if (PEQ_GroupInfo != LR_GRP.UNG_LorR)
             {
                 ChLRInfo = LR_CH.LR;
                 cBtn_Link.PressHold = true;

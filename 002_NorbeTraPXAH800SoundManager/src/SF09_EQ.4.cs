@@ -143,7 +143,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 // The subwoofer layout depends on the speaker settings. With no subwoofer setup,
                 // SYSTEM_4 shows a single panel, and the other output systems show both panels
                 // labelled 1ch/2ch.
-                if (m_ApplicationSettings.SubwooferSetup == SUBWOOFER_SYS.OFF)
+                if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                 {
                     if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_4)
                     {
@@ -271,12 +271,12 @@ namespace NorbeTra.PXA_H800.SoundManager
                     m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2))
                 {
 
-                    if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SET.SML)
+                    if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SETUP.OFF)
                     { ChLRInfo = LR_CH.R; }
                     else { ChLRInfo = LR_CH.L; }
                     // The SUBWOOFER2 check runs after SUBWOOFER1 and overrides it. If both are
                     // SML, the result is L.
-                    if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPK_SET.SML)
+                    if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPK_SETUP.OFF)
                     { ChLRInfo = LR_CH.L; }
                 }
                 else { ChLRInfo = LR_CH.L; }

@@ -81,14 +81,14 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 // When L and R are grouped, a change from the R box sends no command; only the L
                 // side, or either side when ungrouped, talks to the device.
-                if ((grp == LR_GRP.UNGRP) || (channel != LR_CH.R))
+                if ((grp == LR_GRP.UNG_LorR) || (channel != LR_CH.R))
                 {
                     //コマンド送信
                     SPK_CH_EQ_LR _channel = Spec_Parameter.Change_To_SPK_CH_EQ_LR(m_chSPK, channel);
                     // PEQLevel always takes the full band state, so the current Q and frequency
                     // indexes of the same side are sent with the new gain.
                     int ret = BaseForm.m_DeviceIF.PEQLevel((int)_channel, m_peqBandIdx[(int)m_chSPK, (int)channel], qIndex, freqIndex, value);
-                    if (ret != (int)DeviceIF.CommunicationStatus.COMMUNICATION_NORMAL)
+                    if (ret != (int)GeneralDefineManager.NormalEnd)
                     {
                         // The error status is read after a failed send, but the value is not used,
                         // and the settings below are still updated.
@@ -115,14 +115,14 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 // Same rule as for PEQ: in a group only the L side sends, and the GEQ branch has
                 // no separate Q or frequency to send.
-                if ((grp == LR_GRP.UNGRP) || (channel != LR_CH.R))
+                if ((grp == LR_GRP.UNG_LorR) || (channel != LR_CH.R))
                 {
                     //コマンド送信
                     if (!m_geqMouseTracing) // マウストレース中は連続で変更指示が入るのでコマンド送信しない。
                     {
                         SPK_CH_EQ_LR _channel = Spec_Parameter.Change_To_SPK_CH_EQ_LR(m_chSPK, channel);
                         int ret = BaseForm.m_DeviceIF.GEQLevel((int)_channel, m_geqBandIdx[(int)m_chSPK, (int)channel], value);
-                        if (ret != (int)DeviceIF.CommunicationStatus.COMMUNICATION_NORMAL)
+                        if (ret != (int)GeneralDefineManager.NormalEnd)
                         {
                             byte status = 0;
                             BaseForm.m_DeviceIF.GetErrorStatus(ref status);
@@ -141,7 +141,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
             // In a group the selected side is kept, so editing R does not move the selection away
             // from it.
-            if (grp == LR_GRP.UNGRP)
+            if (grp == LR_GRP.UNG_LorR)
                 this.ChLRInfo = channel;
             // LR and any unknown value are shown as L, so after this ChLRInfo is only ever L or R.
             switch (ChLRInfo)
@@ -158,7 +158,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     break;
             }
             // A grouped state always shows "Group" and replaces the side text set just above.
-            if (grp != LR_GRP.UNGRP)
+            if (grp != LR_GRP.UNG_LorR)
             { 
                 this.label_SelectLR.Text = "Group";
             }
@@ -238,14 +238,14 @@ namespace NorbeTra.PXA_H800.SoundManager
                     levelIndex = cCbx_R_Level.ComboBox.SelectedIndex;
                 }
 
-                if ((grp == LR_GRP.UNGRP) || (channel != LR_CH.R))
+                if ((grp == LR_GRP.UNG_LorR) || (channel != LR_CH.R))
                 {
                     //コマンド送信
                     SPK_CH_EQ_LR _channel = Spec_Parameter.Change_To_SPK_CH_EQ_LR(m_chSPK, channel);
                     // The Q is sent as the combo box index and the level as its table value, the
                     // same form PEQLevel gets from the Level handler.
                     int ret = BaseForm.m_DeviceIF.PEQLevel((int)_channel, m_peqBandIdx[(int)m_chSPK, (int)channel], cmbBox.SelectedIndex, freqIndex, this.EQ_LV_PRM[levelIndex]);
-                    if (ret != (int)DeviceIF.CommunicationStatus.COMMUNICATION_NORMAL)
+                    if (ret != (int)GeneralDefineManager.NormalEnd)
                     {
                         byte status = 0;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref status);
@@ -263,7 +263,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 // graphs are refreshed.
                 grp = GEQ_GroupInfo;
             }
-            if (grp == LR_GRP.UNGRP)
+            if (grp == LR_GRP.UNG_LorR)
                 this.ChLRInfo = channel;
             switch (ChLRInfo)
             {
@@ -278,7 +278,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     this.label_SelectLR.Text = Get_Ungroup_Text(this.ChLRInfo);
                     break;
             }
-            if (grp != LR_GRP.UNGRP)
+            if (grp != LR_GRP.UNG_LorR)
             {
                 this.label_SelectLR.Text = "Group";
             }
@@ -338,7 +338,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     // When ungrouped, a click on a graph selects that graph's side before the hit
                     // tests, so they run against the clicked side.
-                    if (PEQ_GroupInfo == LR_GRP.UNGRP)
+                    if (PEQ_GroupInfo == LR_GRP.UNG_LorR)
                     {
                         if (graph == DOMAIN_EQ_GRAPH.R)
                         {
@@ -498,7 +498,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     bool curveOnMouse = false;
                     int bandIdx = m_geqBandIdx[(int)m_chSPK, (int)this.ChLRInfo];
 
-                    if (GEQ_GroupInfo == LR_GRP.UNGRP)
+                    if (GEQ_GroupInfo == LR_GRP.UNG_LorR)
                     {
                         if (graph == DOMAIN_EQ_GRAPH.R)
                         {

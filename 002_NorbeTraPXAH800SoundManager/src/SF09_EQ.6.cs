@@ -68,7 +68,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // When the channels are grouped, edits target LR no matter which graph is under the
             // pointer.
-            if (eLRGrp == LR_GRP.GROUP)
+            if (eLRGrp != LR_GRP.UNG_LorR)
             {
                 eLRCh = LR_CH.LR;
             }

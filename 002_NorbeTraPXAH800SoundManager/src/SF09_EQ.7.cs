@@ -94,7 +94,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         }
 
                         // LR統合グループ以外 又は LRグループのRch 以外の場合
-                        if ((GEQ_GroupInfo != GEQ_GROUP.LR_GROUP) || (lrCh != LR_CH.R))
+                        if ((GEQ_GroupInfo == LR_GRP.UNG_LorR) || (lrCh != LR_CH.R))
                         {
                             // CH、SPKの設定
                             SPK_CH_EQ_LR changeChLr = Spec_Parameter.Change_To_SPK_CH_EQ_LR(m_chSPK, ChLRInfo);
@@ -138,7 +138,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     // After the settings are reloaded, grouped modes copy the left data to the
                     // right, so both graphs show the same curve.
-                    if (GEQ_GroupInfo != GEQ_GROUP.N_GROUP)
+                    if (GEQ_GroupInfo != LR_GRP.UNG_LorR)
                     {
                         CopyLtoRData();
                     }
@@ -526,8 +526,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             DrawEqGrid();
 
             // OFFの場合
-            if (m_ApplicationSettings.EQ_Mode == DEF.EQ_MODE_OFF &&
-                m_ApplicationSettings.EQ_Request_Mode == DEF.EQ_MODE_OFF)
+            if (m_ApplicationSettings.EQ_Mode == EQ_MODE_IDX.OFF &&
+                m_ApplicationSettings.EQ_Request_Mode == EQ_MODE_IDX.OFF)
             {
                 // The grid is drawn before this check, so with EQ off both graphs show an empty
                 // grid. ChLRInfo has not been touched yet at this point.
@@ -536,11 +536,11 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             ch = ChLRInfo;
 
-            if (ch == LR_CH.L || ch == LR_CH.N) first = true;
+            if (ch == LR_CH.L || ch == LR_CH.LR) first = true;
             else first = false;
 
             // N グループ
-            if (PEQ_GroupInfo == PEQ_GROUP.N_GROUP)
+            if (PEQ_GroupInfo == LR_GRP.UNG_LorR)
             {
                 // SPK S/Wが有効の場合
                 // 全スピーカがONか判定
@@ -632,8 +632,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             DrawGeqGrid();
 
             // OFFの場合
-            if (m_ApplicationSettings.EQ_Mode == DEF.EQ_MODE_OFF &&
-                m_ApplicationSettings.EQ_Request_Mode == DEF.EQ_MODE_OFF)
+            if (m_ApplicationSettings.EQ_Mode == EQ_MODE_IDX.OFF &&
+                m_ApplicationSettings.EQ_Request_Mode == EQ_MODE_IDX.OFF)
             {
                 return;
             }
@@ -641,11 +641,11 @@ namespace NorbeTra.PXA_H800.SoundManager
             // As in the PEQ graph, the selection is saved only after the EQ-off return, and it is
             // restored at the end.
             ch = ChLRInfo;
-            if (ch == LR_CH.L || ch == LR_CH.N) first = true;
+            if (ch == LR_CH.L || ch == LR_CH.LR) first = true;
             else first = false;
 
             // N グループの場合
-            if (GEQ_GroupInfo == GEQ_GROUP.N_GROUP)
+            if (GEQ_GroupInfo == LR_GRP.UNG_LorR)
             {
                 // SPK S/Wが有効の場合
                 // 全スピーカがONか判定

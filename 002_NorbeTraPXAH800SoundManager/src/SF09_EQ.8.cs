@@ -559,7 +559,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
 			// Index 0 is the highest gain. With ImprintEQ on, the lower limit is taken from index
 			// 24 instead of 48, which narrows the range; EQ_LV_PRM must hold at least 49 entries.
-			if (m_ApplicationSettings.ImprintEQ_OnOff == ImprintEQ_SW.Off) {
+			if (m_ApplicationSettings.ImprintEQ_OnOff == SW.OFF) {
 				/* ImprintEQ下限上限値となるアレイ要素を取得 */
 				gain_max = EQ_LV_PRM[0];
 				gain_min = EQ_LV_PRM[48];
@@ -914,7 +914,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						{
                         	if(num_SPK != (int)SPK_CH_EQ.SUBWOOFER 
                                 || !((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
-                                && m_ApplicationSettings.SubwooferSetup == SWOOFER_SETUP.MONO))
+                                && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO))
                        		{
 								for (int num_Peq=0; num_Peq < 10; num_Peq++)
 								{									
@@ -934,7 +934,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						{
 			                if(num_SPK != (int)SPK_CH_EQ.SUBWOOFER 
                                 || !((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
-                                && m_ApplicationSettings.SubwooferSetup == SWOOFER_SETUP.MONO))
+                                && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO))
                             {
 								// In SYSTEM_4 an R-to-L copy leaves the subwoofer alone; L-to-R
 								// still copies it.
@@ -965,7 +965,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						{
                         	if(num_SPK != (int)SPK_CH_EQ.SUBWOOFER 
                                 || !((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
-                                && m_ApplicationSettings.SubwooferSetup == SWOOFER_SETUP.MONO))
+                                && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO))
                         	{
 								for (int num_Geq=0; num_Geq < 31; num_Geq++)
 								{									
@@ -983,7 +983,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						{
 			                if(num_SPK != (int)SPK_CH_EQ.SUBWOOFER 
                                 || !((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
-                                && m_ApplicationSettings.SubwooferSetup == SWOOFER_SETUP.MONO))
+                                && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO))
 			                {
 								if(num_SPK != (int)SPK_CH_EQ.SUBWOOFER 
 				                || m_ApplicationSettings.OutputSystem != OUTPUT_SYS.SYSTEM_4)
@@ -1014,7 +1014,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				{
                    	if(num_SPK != (int)SPK_CH_EQ.SUBWOOFER
                         || !((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
-                        && m_ApplicationSettings.SubwooferSetup == SWOOFER_SETUP.MONO))
+                        && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO))
                    	{
                     	for (int num_Peq=0; num_Peq < 10; num_Peq++)
 						{
@@ -1032,7 +1032,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				{
                    	if(num_SPK != (int)SPK_CH_EQ.SUBWOOFER 
                         || !((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
-                        && m_ApplicationSettings.SubwooferSetup == SWOOFER_SETUP.MONO))
+                        && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO))
                     {
 						for (int num_Geq=0; num_Geq < 31; num_Geq++)
 						{
@@ -1050,7 +1050,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
 			if (m_chSPK == SPK_CH_EQ.SUBWOOFER) {
 				if(m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) {
-					if(m_ApplicationSettings.SubwooferSetup == SWOOFER_SETUP.MONO) {
+					if(m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO) {
 						if(ch_lr == LR_CH.L) {
 							str_ret = "MONO 1";
 						} else {

@@ -527,7 +527,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // measured it is given 3.
             dialog2.ShowDialog(MyOwner);
             // OK以外が返ってきたときは処理終了
-            if (dialog2.Result == DialogReturn.CANCEL)
+            if (dialog2.Result == RESULT.CANCEL)
             {
                 return;
             }
@@ -552,7 +552,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             imprinteq_Measure.ShowDialog(this);
 
             //OKボタン以外が押されたらFormを閉じる
-            if (imprinteq_Measure.Result == DialogReturn.CANCEL)
+            if (imprinteq_Measure.Result == RESULT.CANCEL)
             {
                 // Cancelling during measurement closes the whole form, not only the dialog.
                 Close();
@@ -576,8 +576,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                     {
                         // The position data is 0-based while m_Position is 1-based, hence the -1.
                         // For example, the first measurement is read from index 0.
-                        if(BaseForm.ImprintEQ_Manager.PositionDatas[this.m_Position - 1].Speakers[tempCnt].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.MID ||
-                           BaseForm.ImprintEQ_Manager.PositionDatas[this.m_Position - 1].Speakers[tempCnt].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.FRONTAL )
+                        if(BaseForm.ImprintEQ_Manager.PositionDatas[this.m_Position - 1].Speakers[tempCnt].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.Satelite ||
+                           BaseForm.ImprintEQ_Manager.PositionDatas[this.m_Position - 1].Speakers[tempCnt].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.FullRange )
                         {
                             //Jammer発生時エラーペインに反応したスピーカーを格納
                             errCh.Add(Spec_Parameter.SPK_CH_EQ_LR_TXT[tempCnt]);
@@ -660,7 +660,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // 確認ダイアログ表示
             ST100_D09 dialog = new ST100_D09(m_Prev_Position);
             dialog.ShowDialog(this);
-            if (dialog.Result == DialogReturn.CANCEL)
+            if (dialog.Result == RESULT.CANCEL)
             {
                 return;
             }
@@ -881,7 +881,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // ターゲットカーブ選択
             ST100_D10 imprinteq_Target = new ST100_D10();
             imprinteq_Target.ShowDialog(MyOwner);
-            if (imprinteq_Target.Result == DialogReturn.CANCEL)
+            if (imprinteq_Target.Result == RESULT.CANCEL)
             {
                 return;
             }
@@ -890,30 +890,30 @@ namespace NorbeTra.PXA_H800.SoundManager
             // the message text becomes empty.
             switch (imprinteq_Target.SelectTarget)
             {
-                case IMPRINTEQ_TARGET_IDX.REFERENCE:
+                case ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.REFERENCE:
                     BaseForm.Log.Write("[SF13] TARGET_CURVE_SELECT is REFERENCE");
 
                     targetCurveName = "REFERENCE";
 
-                    BaseForm.ImprintEQ_Manager.TargetCurve.Change_TargetCurve(ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.REF);
+                    BaseForm.ImprintEQ_Manager.TargetCurve.Change_TargetCurve(ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.REFERENCE);
 
                     pbx_ImprintEQ_TargetCurveName.BackgroundImage
                         = H800_PC_Application.Properties.Resources.ImprintEQ_TargetCurve_Name_REF;
 
                     break;
 
-                case IMPRINTEQ_TARGET_IDX.REFERENCE_WMC:
+                case ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.REFERENCE_WMC:
                     BaseForm.Log.Write("[SF13] TARGET_CURVE_SELECT is REFERENCE with Mid-range Comp");
 
                     targetCurveName = "REFERENCE with Mid-range Comp.";
 
-                    BaseForm.ImprintEQ_Manager.TargetCurve.Change_TargetCurve(ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.RWMC);
+                    BaseForm.ImprintEQ_Manager.TargetCurve.Change_TargetCurve(ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.REFERENCE_WMC);
 
                     pbx_ImprintEQ_TargetCurveName.BackgroundImage
                         = H800_PC_Application.Properties.Resources.ImprintEQ_TargetCurve_Name_RWMC;
                     break;
 
-                case IMPRINTEQ_TARGET_IDX.LINEAR:
+                case ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.LINEAR:
                     BaseForm.Log.Write("[SF13] TARGET_CURVE_SELECT is LINEAR");
 
                     targetCurveName = "LINEAR";
@@ -925,7 +925,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     break;
 
-                case IMPRINTEQ_TARGET_IDX.USERS:
+                case ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.USERS:
                     BaseForm.Log.Write("[SF13] TARGET_CURVE_SELECT is USERS");
 
                     targetCurveName = "USER'S";
@@ -938,7 +938,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         return;
                     }
 
-                    BaseForm.ImprintEQ_Manager.TargetCurve.Change_TargetCurve(ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.USER);
+                    BaseForm.ImprintEQ_Manager.TargetCurve.Change_TargetCurve(ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.USERS);
                     // The user curve data is loaded after switching to USER, so the recalculation
                     // below uses both the main and subwoofer curves.
                     BaseForm.ImprintEQ_Manager.TargetCurve.Set_Data(m_ApplicationSettings.TargetCurve_Filter);
@@ -984,7 +984,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             ST100_D11 dialog = new ST100_D11();
             dialog.ShowDialog(MyOwner);
             // 何も選択していなかったら処理終了
-            if (dialog.Result == DialogReturn.CANCEL)
+            if (dialog.Result == RESULT.CANCEL)
             {
                 return;
             }

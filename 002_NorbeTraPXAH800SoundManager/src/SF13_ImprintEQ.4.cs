@@ -112,7 +112,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			int devide = 0;
 			for(int i = 0; i < (int)SPK_CH_EQ_LR.MAX; i ++){
 				//Subカット(SW_L)とLFE(SW_R)は除外して演算
-				if(BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.NONE){continue;}
+				if(BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.None){continue;}
 				if(i == (int)SPK_CH_EQ_LR.SW_L || i == (int)SPK_CH_EQ_LR.SW_R){continue;}
 				GroupLvlAve += m_SpeakerInputLevel_dB[i];
 				devide++;
@@ -130,7 +130,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			for(int i = 0; i < (int)SPK_CH_EQ_LR.MAX; i ++){
 				//実際に測定したレベル
 				MainBandLvl[i] = BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].MainBandLvl;
-				if(BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.NONE){continue;}
+				if(BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.None){continue;}
 				if(i == (int)SPK_CH_EQ_LR.SW_L || i == (int)SPK_CH_EQ_LR.SW_R){continue;}
 				_Correct1 += BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].MainBandLvl;
 				devide++;
@@ -140,7 +140,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			_Correct1 /= devide;
 
 			for(int i = 0; i < (int)SPK_CH_EQ_LR.MAX; i ++){
-				if(BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.NONE){continue;}
+				if(BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.None){continue;}
 				if(i == (int)SPK_CH_EQ_LR.SW_L || i == (int)SPK_CH_EQ_LR.SW_R){continue;}
 				//計測前に入力したスピーカの測定レベル差を把握
 				Compare[i] = m_SpeakerInputLevel_dB[i] - GroupLvlAve;

@@ -347,7 +347,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             // m_Position must lie within the IMPRINTEQ_POSITON_IDX values; any other value matches
             // no case and leaves the highlight and marker unchanged.
-            switch ((IMPRINTEQ_POSITON_IDX)m_Position)
+            switch ((DANC.IMPRINTEQ_POSITON_IDX)m_Position)
             {
                 case DANC.IMPRINTEQ_POSITON_IDX.MICPOS1:
                     // The current position's label is drawn in Cyan with the others in LightGray,
@@ -461,7 +461,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // Showing a marker never hides the others, so markers build up across calls until
             // Initial_MeasuredPanel or Reset_MeasuredPanel clears them; an out-of-range index does
             // nothing.
-            switch ((IMPRINTEQ_POSITON_IDX)measured_pos)
+            switch ((DANC.IMPRINTEQ_POSITON_IDX)measured_pos)
             {
                 case DANC.IMPRINTEQ_POSITON_IDX.MICPOS1:
                     pbx_ImprintEQ_Position1_Progress.Visible = true;
@@ -490,7 +490,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             // This clears only the one marker named, leaving the other measured positions shown;
             // an index outside the enum is ignored.
-            switch ((IMPRINTEQ_POSITON_IDX)measured_pos)
+            switch ((DANC.IMPRINTEQ_POSITON_IDX)measured_pos)
             {
                 case DANC.IMPRINTEQ_POSITON_IDX.MICPOS1:
                     pbx_ImprintEQ_Position1_Progress.Visible = false;

@@ -321,7 +321,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (spk == SPK_CH_EQ.SUBWOOFER)
                 {
                     // Mono and non-mono layouts use different mute button images.
-                    if (m_ApplicationSettings.SubwooferSetup == SPK_SUBWOOFER_SETUP.MONO)
+                    if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                     {
                         cBtn_Ch_SubW_Mute_L.Image_Disable = H800_PC_Application.Properties.Resources.Button_E6m_1_Disable;
                         cBtn_Ch_SubW_Mute_L.Image_Hover = H800_PC_Application.Properties.Resources.Button_E6m_1_Hover;
@@ -474,7 +474,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // Subwooferはモノのときは片側のみ表示
                     if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_0) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                     {
-                        if (m_ApplicationSettings.SubwooferSetup == SPK_SUBWOOFER_SETUP.MONO)
+                        if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                         {
                             return m_SWchLR;
                         }
@@ -490,7 +490,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // Subwooferはモノのときは片側のみ表示
                     if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_0) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                     {
-                        if (m_ApplicationSettings.SubwooferSetup == SPK_SUBWOOFER_SETUP.MONO)
+                        if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                         {
                             m_SWchLR = value;
                         }
@@ -526,7 +526,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // Subwooferはモノのときは片側のみ表示
                     if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_0) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                     {
-                        if (m_ApplicationSettings.SubwooferSetup == SPK_SUBWOOFER_SETUP.MONO)
+                        if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                         {
                             return LR_GRP.UNG_LorR;
                         }
@@ -553,7 +553,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // Subwooferはモノのときは片側のみ表示
                     if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_0) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                     {
-                        if (m_ApplicationSettings.SubwooferSetup == SPK_SUBWOOFER_SETUP.MONO)
+                        if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                         {
                             return LR_GRP.UNG_LorR;
                         }

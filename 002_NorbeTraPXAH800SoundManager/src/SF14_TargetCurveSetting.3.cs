@@ -22,7 +22,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			{
 				groupInfo = PEQ_GroupInfo;
 			}
-			if (groupInfo != LR_GRP.UNGROUP)
+			if (groupInfo != LR_GRP.UNG_LorR)
 			{
 				// When grouped, both sides read and show the one channel named by ChLRInfo, so the
 				// L and R controls always show the same band data.
@@ -34,9 +34,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			mute_info = m_ApplicationSettings.Mute_info;
 			// Mute buttons are synced only in multi-channel mode, and only for speakers not set to
 			// NC. Buttons of NC speakers keep their previous state.
-			if (m_ApplicationSettings.TargetCurve_EQ_Mode == CM_Mode.MULTI_CH)
+			if (m_ApplicationSettings.TargetCurve_EQ_Mode != EQ_MODE_IDX.OFF)
 			{
-				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1) != SPK_EQ.NC)
+				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1) != SPK_SETUP.OFF)
 				{
 					if (mute_info[4] == SW.ON)
 					{
@@ -55,7 +55,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						cBtn_Ch_Front1_Mute_R.PressHold = false;
 					}
 				}
-				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_2) != SPK_EQ.NC)
+				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_2) != SPK_SETUP.OFF)
 				{
 					if (mute_info[7] == SW.ON)
 					{
@@ -74,7 +74,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						cBtn_Ch_Front2_Mute_R.PressHold = false;
 					}
 				}
-				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3) != SPK_EQ.NC)
+				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3) != SPK_SETUP.OFF)
 				{
 					if (mute_info[10] == SW.ON)
 					{
@@ -93,7 +93,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						cBtn_Ch_Front3_Mute_R.PressHold = false;
 					}
 				}
-				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.REAR) != SPK_EQ.NC)
+				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.REAR) != SPK_SETUP.OFF)
 				{
 					if (mute_info[13] == SW.ON)
 					{
@@ -112,7 +112,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						cBtn_Ch_Rear_Mute_R.PressHold = false;
 					}
 				}
-				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) != SPK_EQ.NC)
+				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) != SPK_SETUP.OFF)
 				{
 					if (mute_info[15] == SW.ON)
 					{
@@ -123,7 +123,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						cBtn_Ch_Center_Mute.PressHold = false;
 					}
 				}
-				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_EQ.NC)
+				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_SETUP.OFF)
 				{
 					if (mute_info[17] == SW.ON)
 					{
@@ -147,7 +147,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						cBtn_Ch_SubW_Mute_L.PressHold = false;
 					}
 				}
-				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) != SPK_EQ.NC)
+				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) != SPK_SETUP.OFF)
 				{
 					if (mute_info[18] == SW.ON)
 					{
@@ -164,7 +164,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			// redraw.
 			if (LastGroupInfo != groupInfo)
 			{
-				if (groupInfo != LR_GRP.UNGROUP)
+				if (groupInfo != LR_GRP.UNG_LorR)
 				{
 					pbx_GRAPH_R.Enabled = false;
 					pnl_Rch_Control.Enabled = false;
@@ -221,9 +221,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 				pnl_Rch_Control.Visible = false;
 				pbx_GRAPH_R.Enabled = false;
 			}
-			else if (m_chSPK == SPK_CH_EQ.SUBWOOFER && (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_NC || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) && m_ApplicationSettings.SubwooferSetup == SubwooferSetupType.SEPARATE)
+			else if (m_chSPK == SPK_CH_EQ.SUBWOOFER && (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_NC || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
 			{
-				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_EQ.NC)
+				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SETUP.OFF)
 				{
 					pnl_Lch_Control.Enabled = false;
 					pbx_GRAPH_L.Enabled = false;
@@ -233,7 +233,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 					pnl_Lch_Control.Enabled = true;
 					pbx_GRAPH_L.Enabled = true;
 				}
-				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPK_EQ.NC)
+				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPK_SETUP.OFF)
 				{
 					pnl_Rch_Control.Enabled = false;
 					pbx_GRAPH_R.Enabled = false;
@@ -552,7 +552,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			m_GroupBitmap = new Bitmap(pbx_Group.Width, pbx_Group.Height);
 			pbx_Group.Image = m_GroupBitmap;
 			LR_GRP targetCurve_GEQ_Group = m_ApplicationSettings.TargetCurve_GEQ_Group;
-			if (targetCurve_GEQ_Group != LR_GRP.UNGROUP)
+			if (targetCurve_GEQ_Group != LR_GRP.UNG_LorR)
 			{
 				ChLRInfo = LR_CH.LR;
 				cBtn_Link.PressHold = true;
@@ -587,7 +587,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			m_GroupBitmap = new Bitmap(pbx_Group.Width, pbx_Group.Height);
 			pbx_Group.Image = m_GroupBitmap;
 			LR_GRP targetCurve_PEQ_Group = m_ApplicationSettings.TargetCurve_PEQ_Group;
-			if (targetCurve_PEQ_Group != LR_GRP.UNGROUP)
+			if (targetCurve_PEQ_Group != LR_GRP.UNG_LorR)
 			{
 				ChLRInfo = LR_CH.LR;
 				cBtn_Link.PressHold = true;
@@ -687,7 +687,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				cBtn_Ch_Center.PressHold = false;
 				// A separate subwoofer on non-SYSTEM_4 shows two independent channels labelled
 				// 1ch/2ch with no group panel. SYSTEM_4 shows one channel.
-				if (m_ApplicationSettings.SubwooferSetup == SubwooferSetupType.SEPARATE)
+				if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
 				{
 					if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_4)
 					{

@@ -46,7 +46,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     // Only in ungrouped mode does a click choose the channel. In group mode
                     // ChLRInfo keeps its current value and both graphs edit it.
-                    if (PEQ_GroupInfo == LR_GRP.UNGROUP)
+                    if (PEQ_GroupInfo == LR_GRP.UNG_LorR)
                     {
                         if (graphDomain == DOMAIN_EQ_GRAPH.R)
                         {
@@ -234,7 +234,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // As in PEQ, this is read before the channel switch below.
                     int geqBandIdx = m_geqBandIdx[(int)m_chSPK, (int)ChLRInfo];
 
-                    if (GEQ_GroupInfo == LR_GRP.UNGROUP)
+                    if (GEQ_GroupInfo == LR_GRP.UNG_LorR)
                     {
                         if (graphDomain == DOMAIN_EQ_GRAPH.R)
                         {

@@ -35,7 +35,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			// When the active EQ mode groups left and right, the edit targets the shared LR
 			// channel no matter which graph was used. Only a SEPARATE group maps the graph side to
 			// its own channel.
-			if (group == LR_GRP.SEPARATE)
+			if (group == LR_GRP.UNG_LorR)
 			{
 				if (graphDomain == SF14_TargetCurveSetting.DOMAIN_EQ_GRAPH.L)
 				{

@@ -357,7 +357,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             DrawEqGrid();
 
             // In bypass mode only the empty grid is shown.
-            if ((Int32)m_ApplicationSettings.TargetCurve_EQ_Mode == (Int32)EQ_MODE.BYPASS)
+            if ((Int32)m_ApplicationSettings.TargetCurve_EQ_Mode == (Int32)EQ_MODE_IDX.OFF)
                 return;
 
 
@@ -436,7 +436,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             DrawGeqGrid();
 
-            if ((Int32)m_ApplicationSettings.TargetCurve_EQ_Mode == (Int32)EQ_MODE.BYPASS)
+            if ((Int32)m_ApplicationSettings.TargetCurve_EQ_Mode == (Int32)EQ_MODE_IDX.OFF)
                 return;
 
 

@@ -966,7 +966,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                             // Index 3 is skipped in System 1 or 2 with a single subwoofer, where
                             // the two sides are separate mono outputs, as the MONO 1/MONO 2 labels
                             // show. Its sides are never overwritten from each other.
-                            if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == MODE_CTRL_SET.SINGLE)))
+                            if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)))
                             {
                                 // ストラクチャS.W設定がSingleの場合は右側をコピーしない
                             }
@@ -989,7 +989,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                         for (int i = 0; i < 4; i++)
                         {
-                            if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == MODE_CTRL_SET.SINGLE)))
+                            if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)))
                             {
                                 // ストラクチャS.W設定がSingleの場合は右側をコピーしない
                             }
@@ -1031,7 +1031,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                         for (int i = 0; i < 4; i++)
                         {
-                            if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == MODE_CTRL_SET.SINGLE)))
+                            if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)))
                             {
                                 // ストラクチャS.W設定がSingleの場合は右側をコピーしない
                             }
@@ -1054,7 +1054,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                         for (int i = 0; i < 4; i++)
                         {
-                            if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == MODE_CTRL_SET.SINGLE)))
+                            if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)))
                             {
                                 // ストラクチャS.W設定がSingleの場合は右側をコピーしない
                             }
@@ -1095,7 +1095,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == MODE_CTRL_SET.SINGLE)))
+                    if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)))
                     {
                         // ストラクチャS.W設定がSingleの場合は右側をコピーしない
                     }
@@ -1116,7 +1116,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 for (int i = 0; i < 4; i++)
                 {
-                    if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == MODE_CTRL_SET.SINGLE)))
+                    if ((i == 3) && (((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)))
                     {
                         // ストラクチャS.W設定がSingleの場合は右側をコピーしない
                     }
@@ -1143,7 +1143,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // A single subwoofer in System 1 or 2 shows its sides as MONO 1 and MONO 2. The System
             // 4 subwoofer and the centre channel get no label.
-            if ((m_chSPK == SPK_CH_EQ.SUBWOOFER) && ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == MODE_CTRL_SET.SINGLE))
+            if ((m_chSPK == SPK_CH_EQ.SUBWOOFER) && ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)) && (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO))
             {
                 if (ch_lr == LR_CH.L) { result = "MONO 1"; }
                 else { result = "MONO 2"; }
@@ -1181,7 +1181,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 // ユーザに確認（Yes/Noのみ許可）
                 frm.ShowDialog(this);
 
-                if (frm.Result == DG_RESULT.CANCEL)
+                if (frm.Result == RESULT.CANCEL)
                 {
                     // Debug Log
                     BaseForm.Log.Write("[SF14] Close-CANCEL");

@@ -109,7 +109,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         private SPK_CH_EQ m_chSPK = SPK_CH_EQ.F1;
         private LR_CH m_chLR = LR_CH.L;
         private LR_CH m_SWchLR = LR_CH.L;
-        private LR_GRP LastGroupInfo = LR_GRP.UnGroup;
+        private LR_GRP LastGroupInfo = LR_GRP.UNG_LorR;
         /// <summary>
         /// This flag is static, so every instance of this screen shares one value.
         /// </summary>

@@ -1175,7 +1175,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             for (int src = 0; src < 7; src++)
             {
                 // 入力切替情報に存在なし
-                if (m_ApplicationSettings.Get_AuxInSwInfo(src) == AUX_IN_SW.OFF)
+                if (m_ApplicationSettings.Get_AuxInSwInfo(src) == SW.OFF)
                 {
                     // Panel Disableする
                     m_Panel_List[src].Enabled = false;
@@ -1371,7 +1371,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // MX_PLUS Level設定要求
             int retc = BaseForm.m_DeviceIF.MXPlusLevel((int)src, Value);
             // エラーチェック
-            if (retc != BaseForm.m_DeviceIF.ERROR_OK)
+            if (retc != GeneralDefineManager.NormalEnd)
             {
                 // The error status is fetched but the setting is still saved below, so the stored
                 // level can differ from the device after a failed send.

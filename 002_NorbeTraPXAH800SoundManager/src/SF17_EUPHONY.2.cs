@@ -173,7 +173,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             //グループ化
-            if (SPK_SETUP_GROUP_STS.PAIR == m_ApplicationSettings.EUPHONY_Group)
+            if (LR_GRP.UNG_LorR != m_ApplicationSettings.EUPHONY_Group)
             {
                 cBtn_Link.PressHold = true;
             }
@@ -729,7 +729,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 ch = OUTPUT_LEVEL_CH.LEFT;
 
-                if (SPK_SETUP_GROUP_STS.PAIR == m_ApplicationSettings.EUPHONY_Group)
+                if (LR_GRP.UNG_LorR != m_ApplicationSettings.EUPHONY_Group)
                 {
                     // With L and R linked, R is moved under the Initialize guard so that its own
                     // ValueChanged returns early. R's label and device send are then done
@@ -743,7 +743,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             else if (sender.Equals(cTbr_EUPHONY_R_Level))
             {
                 ch = OUTPUT_LEVEL_CH.RIGHT;
-                if (SPK_SETUP_GROUP_STS.PAIR == m_ApplicationSettings.EUPHONY_Group)
+                if (LR_GRP.UNG_LorR != m_ApplicationSettings.EUPHONY_Group)
                 {
                     cTbr_EUPHONY_L_Level.Value = cTbr_EUPHONY_R_Level.Value;
                     Changed_Level_Label_Text((int)OUTPUT_LEVEL_CH.LEFT, m_Level_cTrackBar_List[(int)OUTPUT_LEVEL_CH.LEFT].Value);
@@ -752,7 +752,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             else if (sender.Equals(cTbr_EUPHONY_Ls_Level))
             {
                 ch = OUTPUT_LEVEL_CH.LEFT_SURROUND;
-                if (SPK_SETUP_GROUP_STS.PAIR == m_ApplicationSettings.EUPHONY_Group)
+                if (LR_GRP.UNG_LorR != m_ApplicationSettings.EUPHONY_Group)
                 {
                     // Same pairing for Ls and Rs. Rs is moved silently, then labelled and sent
                     // through Changed_Level_Label_Text.
@@ -765,7 +765,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             else if (sender.Equals(cTbr_EUPHONY_Rs_Level))
             {
                 ch = OUTPUT_LEVEL_CH.RIGHT_SURROUND;
-                if (SPK_SETUP_GROUP_STS.PAIR == m_ApplicationSettings.EUPHONY_Group)
+                if (LR_GRP.UNG_LorR != m_ApplicationSettings.EUPHONY_Group)
                 {
                     cTbr_EUPHONY_Ls_Level.Value = cTbr_EUPHONY_Rs_Level.Value;
                     Changed_Level_Label_Text((int)OUTPUT_LEVEL_CH.LEFT_SURROUND, m_Level_cTrackBar_List[(int)OUTPUT_LEVEL_CH.LEFT_SURROUND].Value);

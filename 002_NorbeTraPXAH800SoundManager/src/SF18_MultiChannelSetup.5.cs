@@ -179,7 +179,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             for (int numb = 0; numb < m_Panel_List.Length; numb++)
             {
                 //SpeakerSetupなしはOFFのまま
-                if (m_ApplicationSettings.Get_SpeakerSetup((OUTPUT_LEVEL_CH)numb) != SPEAKER_SETUP.NONE)
+                if (m_ApplicationSettings.Get_SpeakerSetup((OUTPUT_LEVEL_CH)numb) != SPK_SETUP.OFF)
                 {
                     // Channels whose speaker setup is NONE keep their panel and radio button
                     // disabled while the tone plays.
@@ -210,7 +210,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // A failed command only reads the error status; m_TestSignalStarted is set to true
             // anyway.
-            if (ret != (int)CmdResponse.RESPONSE_OK)
+            if (ret != (int)GeneralDefineManager.NormalEnd)
             {
                 byte err = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -265,7 +265,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             int ret = BaseForm.m_DeviceIF.OutputLevelTone(0);//OFF
 
-            if (ret != (int)CmdResponse.RESPONSE_OK)
+            if (ret != (int)GeneralDefineManager.NormalEnd)
             {
                 byte err = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -467,7 +467,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // The level goes to the device with no channel number; the channel is the one set
             // earlier by OutputLevelChannelChange.
             int ret = BaseForm.m_DeviceIF.OutputLevelLevelChange((float)Spec_Parameter.OUTPUT_LEVEL_LV_PRM[iTrkBarVal]);
-            if (ret != (int)CmdResponse.RESPONSE_OK)
+            if (ret != (int)GeneralDefineManager.NormalEnd)
             {
                 byte err = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -579,7 +579,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 BaseForm.Log.Write("[SF18] CH_SEL " + outputCh);
 
                 int ret = BaseForm.m_DeviceIF.OutputLevelChannelChange((int)outputCh);
-                if (ret != (int)CmdResponse.RESPONSE_OK)
+                if (ret != (int)GeneralDefineManager.NormalEnd)
                 {
                     byte err = 0;
                     BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -636,7 +636,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 // The command is sent only when the stored mode differs from the new one, but the
                 // UI is always updated.
                 int ret = BaseForm.m_DeviceIF.BI_PHANTOMMode((int)SW.ON);
-                if (ret != (int)CmdResponse.RESPONSE_OK)
+                if (ret != (int)GeneralDefineManager.NormalEnd)
                 {
                     byte err = 0;
                     BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -663,7 +663,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (m_ApplicationSettings.BI_PHANTOM_Mode != SW.OFF)
             {
                 int ret = BaseForm.m_DeviceIF.BI_PHANTOMMode((int)SW.OFF);
-                if (ret != (int)CmdResponse.RESPONSE_OK)
+                if (ret != (int)GeneralDefineManager.NormalEnd)
                 {
                     byte err = 0;
                     BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -689,7 +689,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             BaseForm.Log.Write("[SF18] BI-PHANTOM_LV " + (Spec_Parameter.BI_PHANTOM_LV_PRM[iLvIdx]).ToString());
 
             int ret = BaseForm.m_DeviceIF.BI_PHANTOMLevel(Spec_Parameter.BI_PHANTOM_LV_PRM[iLvIdx]);
-            if (ret != (int)CmdResponse.RESPONSE_OK)
+            if (ret != (int)GeneralDefineManager.NormalEnd)
             {
                 byte err = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -715,7 +715,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (m_ApplicationSettings.RearMix_Mode != SW.ON)
             {
                 int ret = BaseForm.m_DeviceIF.RearMix((int)SW.ON);
-                if (ret != (int)CmdResponse.RESPONSE_OK)
+                if (ret != (int)GeneralDefineManager.NormalEnd)
                 {
                     byte err = 0;
                     BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -742,7 +742,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (m_ApplicationSettings.RearMix_Mode != SW.OFF)
             {
                 int ret = BaseForm.m_DeviceIF.RearMix((int)SW.OFF);
-                if (ret != (int)CmdResponse.RESPONSE_OK)
+                if (ret != (int)GeneralDefineManager.NormalEnd)
                 {
                     byte err = 0;
                     BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -768,7 +768,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             BaseForm.Log.Write("[SF18] REAR-MIX_LV " + (Spec_Parameter.REAR_MIX_LV_PRM[iLvIdx]).ToString());
 
             int ret = BaseForm.m_DeviceIF.RearMixLevel(Spec_Parameter.REAR_MIX_LV_PRM[iLvIdx]);
-            if (ret != (int)CmdResponse.RESPONSE_OK)
+            if (ret != (int)GeneralDefineManager.NormalEnd)
             {
                 byte err = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -794,7 +794,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (m_ApplicationSettings.CenterBassSplit_Mode != SW.ON)
             {
                 int ret = BaseForm.m_DeviceIF.CenterBassSplitMode((int)SW.ON);
-                if (ret != (int)CmdResponse.RESPONSE_OK)
+                if (ret != (int)GeneralDefineManager.NormalEnd)
                 {
                     byte err = 0;
                     BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -821,7 +821,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (m_ApplicationSettings.CenterBassSplit_Mode != SW.OFF)
             {
                 int ret = BaseForm.m_DeviceIF.CenterBassSplitMode((int)SW.OFF);
-                if (ret != (int)CmdResponse.RESPONSE_OK)
+                if (ret != (int)GeneralDefineManager.NormalEnd)
                 {
                     byte err = 0;
                     BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -848,7 +848,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // The raw index is sent to the device here, unlike the level combos, which send the
             // value from the PRM table.
             int ret = BaseForm.m_DeviceIF.CenterBassSplitFc(iFc);
-            if (ret != (int)CmdResponse.RESPONSE_OK)
+            if (ret != (int)GeneralDefineManager.NormalEnd)
             {
                 byte err = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -872,7 +872,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             BaseForm.Log.Write("[SF18] PCM_MODE " + (PCM_MODE_IDX)iPCMmode);
             // The combo index is sent to the device as the mode value.
             int ret = BaseForm.m_DeviceIF.PCMMode(iPCMmode);
-            if (ret != (int)CmdResponse.RESPONSE_OK)
+            if (ret != (int)GeneralDefineManager.NormalEnd)
             {
                 byte err = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -895,7 +895,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             int iListeningmode = cbx.SelectedIndex;
             BaseForm.Log.Write("[SF18] LISTENING_MODE " + (LISTENING_MODE)iListeningmode);
             int ret = BaseForm.m_DeviceIF.ListeningMode(iListeningmode);
-            if (ret != (int)CmdResponse.RESPONSE_OK)
+            if (ret != (int)GeneralDefineManager.NormalEnd)
             {
                 byte err = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref err);
@@ -951,7 +951,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             BaseForm.Log.Write("[SF18] DVD_LV " + (Spec_Parameter.DVD_LEVEL_LV_PRM[iLvIdx]).ToString());
 
             int ret = BaseForm.m_DeviceIF.DVD_Level((int)dvdFormat, Spec_Parameter.DVD_LEVEL_LV_PRM[iLvIdx]);
-            if (ret != (int)CmdResponse.RESPONSE_OK)
+            if (ret != (int)GeneralDefineManager.NormalEnd)
             {
                 byte err = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref err);

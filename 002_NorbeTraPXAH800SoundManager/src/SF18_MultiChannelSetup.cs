@@ -155,7 +155,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// The channel the test tone is currently routed to. It starts at FL so that a tone started
         /// before any channel radio button is chosen still has a defined target.
         /// </summary>
-        private OUTPUT_LEVEL_CH m_TestSignalOutputCh = OUTPUT_LEVEL_CH.FL;
+        private OUTPUT_LEVEL_CH m_TestSignalOutputCh = OUTPUT_LEVEL_CH.LEFT;
         /// <summary>
         /// True while a test tone is running. Check this before starting or stopping a tone so that
         /// a stop is not sent when nothing is playing.

@@ -134,7 +134,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.Initialize = true;
 
             // MX Plus ON / OFF
-            if (m_ApplicationSettings.MXPlus_OnOff == ApplicationSettings.MX_PLUS_OnOffMode.OFF)
+            if (m_ApplicationSettings.MXPlus_OnOff == SW.OFF)
             {
                 // The panel is disabled while the feature is off. Disabled child controls cannot
                 // raise user selection changes.
@@ -142,14 +142,14 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             // MX Plus Auto ON / OFF
-            else if (m_ApplicationSettings.MXPlus_AutoOnOff == ApplicationSettings.MX_PLUS_Auto_OnOffMode.OFF)
+            else if (m_ApplicationSettings.MXPlus_AutoOnOff == SW.OFF)
             {
                 // Auto off also disables the panel, even if the feature itself is on.
                 this.pnl_Back.Enabled = false;
             }
 
             // Defeat : OFF
-            else if (m_ApplicationSettings.Defeat == Defeat_OnOffMode.OFF)
+            else if (m_ApplicationSettings.Defeat == SW.OFF)
             {
                 // The panel is enabled only on this path. If Defeat is on, Enabled keeps whatever
                 // state it already had.
@@ -258,44 +258,44 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             // ソース設定
-            SoundManager.MX_PLUS_SRC_IDX Source;
+            MX_PLUS_SRC_IDX Source;
             // 表示文字表
             string[] txtArray;
 
             //　リストBOX抽出分岐
             if (sender.Equals(this.cCbx_Source1_Level.ComboBox))
             {
-                Source = SoundManager.MX_PLUS_SRC_IDX.CD ;
+                Source = MX_PLUS_SRC_IDX.CD ;
                 txtArray = Spec_Parameter.MX_PLUS_SRC_LV_TXT;
             }
             else if (sender.Equals(this.cCbx_Source2_Level.ComboBox))
             {
-                Source = SoundManager.MX_PLUS_SRC_IDX.COMPRESS_DATA ;
+                Source = MX_PLUS_SRC_IDX.COMPRESS_DATA ;
                 txtArray = Spec_Parameter.MX_PLUS_SRC_LV_TXT;
             }
             else if (sender.Equals(this.cCbx_Source3_Level.ComboBox))
             {
-                Source = SoundManager.MX_PLUS_SRC_IDX.XM ;
+                Source = MX_PLUS_SRC_IDX.XM ;
                 txtArray = Spec_Parameter.MX_PLUS_SRC_LV_TXT;
             }
             else if (sender.Equals(this.cCbx_Source4_Level.ComboBox))
             {
-                Source = SoundManager.MX_PLUS_SRC_IDX.FM ;
+                Source = MX_PLUS_SRC_IDX.FM ;
                 txtArray = Spec_Parameter.MX_PLUS_SRC_LV_TXT;
             }
             else if (sender.Equals(this.cCbx_Source5_Level.ComboBox))
             {
-                Source = SoundManager.MX_PLUS_SRC_IDX.DVD;
+                Source = MX_PLUS_SRC_IDX.DVD;
                 txtArray = Spec_Parameter.MX_PLUS_DVD_LV_TXT;
             }
             else if (sender.Equals(this.cCbx_Source7_Level.ComboBox))
             {
-                Source = SoundManager.MX_PLUS_SRC_IDX.AUX ;
+                Source = MX_PLUS_SRC_IDX.AUX ;
                 txtArray = Spec_Parameter.MX_PLUS_AUX_LV_TXT;
             }
             else if (sender.Equals(this.cCbx_Source8_Level.ComboBox))
             {
-                Source = SoundManager.MX_PLUS_SRC_IDX.OTHER ;
+                Source = MX_PLUS_SRC_IDX.OTHER ;
                 txtArray = Spec_Parameter.MX_PLUS_OTHER_LV_TXT;
             }
 

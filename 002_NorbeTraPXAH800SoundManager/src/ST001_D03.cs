@@ -161,11 +161,11 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // match what the device expects.
                     igain = BaseForm.m_DeviceIF.AuxInGain(1, (int)m_AUX1_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != SessionManager.API_OK)
+                    if (igain != GeneralDefineManager.NormalEnd)
                     {
                         // The error status is read into a local after a failed send and not used
                         // further. The setting below is written whether or not the send succeeded.
-                        byte bErrStat = SessionManager.API_OK;
+                        byte bErrStat = GeneralDefineManager.NormalEnd;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bErrStat);
                     }
 
@@ -174,9 +174,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                 case AUX_INPUT_SYS.SYSTEM_2:
                     igain = BaseForm.m_DeviceIF.AuxInGain(1, (int)m_AUX1_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != SessionManager.API_OK)
+                    if (igain != GeneralDefineManager.NormalEnd)
                     {
-                        byte bErrStat = SessionManager.API_OK;
+                        byte bErrStat = GeneralDefineManager.NormalEnd;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bErrStat);
                     }
                     m_ApplicationSettings.AuxIn_Gain[0] = m_AUX1_Gain;
@@ -186,9 +186,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     igain = BaseForm.m_DeviceIF.AuxInGain(2, (int)m_AUX2_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != SessionManager.API_OK)
+                    if (igain != GeneralDefineManager.NormalEnd)
                     {
-                        byte bErrStat = SessionManager.API_OK;
+                        byte bErrStat = GeneralDefineManager.NormalEnd;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bErrStat);
                     }
                     m_ApplicationSettings.AuxIn_Gain[1] = m_AUX2_Gain;
@@ -196,9 +196,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                 case AUX_INPUT_SYS.SYSTEM_3:
                     igain = BaseForm.m_DeviceIF.AuxInGain(1, (int)m_AUX1_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != SessionManager.API_OK)
+                    if (igain != GeneralDefineManager.NormalEnd)
                     {
-                        byte bErrStat = SessionManager.API_OK;
+                        byte bErrStat = GeneralDefineManager.NormalEnd;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bErrStat);
                     }
                     m_ApplicationSettings.AuxIn_Gain[0] = m_AUX1_Gain;
@@ -208,9 +208,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     igain = BaseForm.m_DeviceIF.AuxInGain(2, (int)m_AUX2_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != SessionManager.API_OK)
+                    if (igain != GeneralDefineManager.NormalEnd)
                     {
-                        byte bErrStat = SessionManager.API_OK;
+                        byte bErrStat = GeneralDefineManager.NormalEnd;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bErrStat);
                     }
                     m_ApplicationSettings.AuxIn_Gain[1] = m_AUX2_Gain;
@@ -220,9 +220,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     igain = BaseForm.m_DeviceIF.AuxInGain(3, (int)m_AUX3_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != SessionManager.API_OK)
+                    if (igain != GeneralDefineManager.NormalEnd)
                     {
-                        byte bErrStat = SessionManager.API_OK;
+                        byte bErrStat = GeneralDefineManager.NormalEnd;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bErrStat);
                     }
                     m_ApplicationSettings.AuxIn_Gain[2] = m_AUX3_Gain;

@@ -228,8 +228,8 @@ namespace NorbeTra.PXA_H800.SoundManager {
             }
 
             //OK/NG表示
-            if ((m_InputLevel_Avr > ImprintEQ.Spec_Parameter.ANTEQ_GOOD_MIN_LEVEL) &&
-                (m_InputLevel_Avr < ImprintEQ.Spec_Parameter.ANTEQ_GOOD_MAX_LEVEL))
+            if ((m_InputLevel_Avr > Spec_Parameter.ANTEQ_GOOD_MIN_LEVEL) &&
+                (m_InputLevel_Avr < Spec_Parameter.ANTEQ_GOOD_MAX_LEVEL))
             {
                 label_OK.Text = "OK";
                 cBtn_Left.Enabled = true;

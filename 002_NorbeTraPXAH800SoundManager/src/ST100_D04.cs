@@ -593,13 +593,13 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // Waits until the manager reports 100% for this speaker. There is no timeout,
                     // so the dialog stays in this state until the calculation finishes or the user
                     // cancels.
-                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ.FRONT_L].Measure_Percent == 100)
+                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ_LR.FRONT_L].Measure_Percent == 100)
                     {
                         m_MeasuredSpeakerCount++;
                         // Only Front L checks the detected speaker type. On the first position
                         // (PositionNo 0), a speaker detected as OUT stops the sequence. On later
                         // positions it is accepted.
-                        if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ.FRONT_L].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.OUT)
+                        if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ_LR.FRONT_L].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.None)
                         {
                             if (BaseForm.ImprintEQ_Manager.NowPositionData.PositionNo == 0)
                             {
@@ -728,7 +728,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     m_Mode = IMPRINTEQ_MODE.FR_CALC_WAIT;
                     break;
                 case IMPRINTEQ_MODE.FR_CALC_WAIT:
-                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ.FRONT_R].Measure_Percent == 100)
+                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ_LR.FRONT_R].Measure_Percent == 100)
                     {
                         m_MeasuredSpeakerCount++;
                         m_Mode = IMPRINTEQ_MODE.RL_START;
@@ -842,7 +842,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     m_Mode = IMPRINTEQ_MODE.RL_CALC_WAIT;
                     break;
                 case IMPRINTEQ_MODE.RL_CALC_WAIT:
-                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ.REAR_L].Measure_Percent == 100)
+                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ_LR.REAR_L].Measure_Percent == 100)
                     {
                         m_MeasuredSpeakerCount++;
                         m_Mode = IMPRINTEQ_MODE.RR_START;
@@ -956,7 +956,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     m_Mode = IMPRINTEQ_MODE.RR_CALC_WAIT;
                     break;
                 case IMPRINTEQ_MODE.RR_CALC_WAIT:
-                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ.REAR_R].Measure_Percent == 100)
+                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ_LR.REAR_R].Measure_Percent == 100)
                     {
                         m_MeasuredSpeakerCount++;
                         m_Mode = IMPRINTEQ_MODE.C_START;
@@ -1184,7 +1184,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     m_Mode = IMPRINTEQ_MODE.SUBW1_CALC_WAIT;
                     break;
                 case IMPRINTEQ_MODE.SUBW1_CALC_WAIT:
-                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ.SUBWOOFER1].Measure_Percent == 100)
+                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ_LR.SUBWOOFER1].Measure_Percent == 100)
                     {
                         m_MeasuredSpeakerCount++;
                         m_Mode = IMPRINTEQ_MODE.SUBW2_START;
@@ -1302,7 +1302,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     m_Mode = IMPRINTEQ_MODE.SUBW2_CALC_WAIT;
                     break;
                 case IMPRINTEQ_MODE.SUBW2_CALC_WAIT:
-                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ.SUBWOOFER2].Measure_Percent == 100)
+                    if (BaseForm.ImprintEQ_Manager.NowPositionData.Speakers[(int)SPK_CH_EQ_LR.SUBWOOFER2].Measure_Percent == 100)
                     {
                         m_MeasuredSpeakerCount++;
                         m_Mode = IMPRINTEQ_MODE.END;

@@ -31,7 +31,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         public new DialogResult ShowDialog(IWin32Window owner)
         {
             System.Windows.Forms.DialogResult result = System.Windows.Forms.DialogResult.None;
-            RESULT result1 = RESULT.MAX;
+            RESULT result1 = RESULT.NG;
             BUTTON_RESULT button_result = BUTTON_RESULT.MAX;
 
             m_Owner = owner;

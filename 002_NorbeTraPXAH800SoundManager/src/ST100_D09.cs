@@ -38,7 +38,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			// Returns the inner dialog's DialogResult; callers should read Result to tell YES from
 			// NO.
 			DialogResult ret = DialogResult.None;
-			RESULT       result = RESULT.NONE;
+			RESULT       result = RESULT.NG;
 			BUTTON_RESULT btn_result = BUTTON_RESULT.MAX;
 
 			m_Owner = owner;

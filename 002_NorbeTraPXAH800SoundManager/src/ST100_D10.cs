@@ -13,7 +13,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// <summary>
         /// TargetCurveパターン
         /// </summary>
-        public IMPRINTEQ_TARGET_IDX SelectTarget;
+        public ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME SelectTarget;
 
         /// <summary>
         /// 必要なデザイナ変数です。
@@ -46,7 +46,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             label_Small_Text.Text = TextClass.Get_ST100_D10_Msg(TextClass.TEXT_NUM.TITLE_TEXT);
             // Starts at REFERENCE, but no button is held down yet, so closing with OK before any
             // pick returns REFERENCE with nothing shown as selected.
-            SelectTarget = IMPRINTEQ_TARGET_IDX.REFERENCE;
+            SelectTarget = ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.REFERENCE;
         }
 
         /// <summary>
@@ -566,7 +566,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// </summary>
         private void cBtn_Select1_Click(object sender, EventArgs e)
         {
-            SelectTarget = IMPRINTEQ_TARGET_IDX.REFERENCE;
+            SelectTarget = ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.REFERENCE;
 
             // Only one of the four buttons stays held at a time; each select handler sets its own
             // PressHold true and clears the other three.
@@ -581,7 +581,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// </summary>
         private void cBtn_Select2_Click(object sender, EventArgs e)
         {
-            SelectTarget = IMPRINTEQ_TARGET_IDX.REFERENCE_WMC;
+            SelectTarget = ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.REFERENCE_WMC;
 
             cBtn_Select1.PressHold = false;
             cBtn_Select2.PressHold = true;
@@ -593,7 +593,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// </summary>
         private void cBtn_Select3_Click(object sender, EventArgs e)
         {
-            SelectTarget = IMPRINTEQ_TARGET_IDX.LINEAR;
+            SelectTarget = ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.LINEAR;
 
             cBtn_Select1.PressHold = false;
             cBtn_Select2.PressHold = false;
@@ -608,7 +608,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             // SelectTarget is kept after Close, so the caller can read it after either button; a
             // CANCEL still leaves the last picked curve here.
-            SelectTarget = IMPRINTEQ_TARGET_IDX.USERS;
+            SelectTarget = ImprintEQ.ImprintEQ_SPEC.TARGETCURVE_NAME.USERS;
 
             cBtn_Select1.PressHold = false;
             cBtn_Select2.PressHold = false;

@@ -59,7 +59,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 		/// <summary>設定を格納するByte型配列</summary>
 		private byte[] m_SpeakerSetup;
 		/// <summary>
-		/// Channel cursor for SEND_FILTER. It runs from FRONT_L until it reaches RIGHT.
+		/// Channel cursor for SEND_FILTER. It runs from FRONT_L until it reaches MAX.
 		/// </summary>
 		private SPK_CH_EQ_LR            m_Filter_SpeakerCh_Idx;
 		/// <summary>
@@ -419,14 +419,14 @@ namespace NorbeTra.PXA_H800.SoundManager
 			switch( this.m_Mode )
 			{
 				case IMPRINTEQ_SAVEDATA_MODE.SEND_FILTER:
-					// When the channel index reaches RIGHT, this tick only moves to the next step
+					// When the channel index reaches MAX, this tick only moves to the next step
 					// and sends nothing.
-					if( this.m_Filter_SpeakerCh_Idx >= SPK_CH_EQ_LR.RIGHT ) {
+					if( this.m_Filter_SpeakerCh_Idx >= SPK_CH_EQ_LR.MAX ) {
 						this.m_SpeakerCh_Idx = SPK_CH_LR.FRONT_HIGH_L;
 						m_Mode = m_Mode + 1;
 					}
 					else {
-						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_Filter_SpeakerCh_Idx) != SW.NOT_SET ) {
+						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_Filter_SpeakerCh_Idx) != SPK_SETUP.OFF ) {
 							// スピーカセットアップがONに設定されている場合のみ適用する
                             ret = BaseForm.m_DeviceIF.ImprintEQFilterSave( (int)this.m_MemoryNo, (int)this.m_Filter_SpeakerCh_Idx, this.m_FilterDatas[ (int)this.m_Filter_SpeakerCh_Idx ] );
                             // A nonzero return only triggers a read of the device error status.
@@ -445,12 +445,12 @@ namespace NorbeTra.PXA_H800.SoundManager
 				case IMPRINTEQ_SAVEDATA_MODE.SEND_DELAY:
 					// The same shared cursor was reset to FRONT_HIGH_L when the filter step
 					// finished.
-					if( this.m_SpeakerCh_Idx >= SPK_CH_LR.FRONT_WIDE ) {
+					if( this.m_SpeakerCh_Idx >= SPK_CH_LR.MAX ) {
 						this.m_OutputLevel_SpeakerCh_Idx = OUTPUT_LEVEL_CH.LEFT;
 						m_Mode = m_Mode + 1;
 					}
 					else {
-						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SW.NOT_SET ) {
+						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.OFF ) {
 							// スピーカセットアップがONに設定されている場合のみ適用する
                             ret = BaseForm.m_DeviceIF.ImprintEQDelaySave((int)this.m_MemoryNo, (int)this.m_SpeakerCh_Idx, this.m_DelayDatas_ms[(int)this.m_SpeakerCh_Idx]);
                             if (ret != 0)
@@ -464,14 +464,14 @@ namespace NorbeTra.PXA_H800.SoundManager
 					break;
 			
 				case IMPRINTEQ_SAVEDATA_MODE.SEND_OUTPUT_LV:
-					if( this.m_OutputLevel_SpeakerCh_Idx >= OUTPUT_LEVEL_CH.SW ) {
+					if( this.m_OutputLevel_SpeakerCh_Idx >= OUTPUT_LEVEL_CH.MAX ) {
 						// The shared cursor is reset here because SEND_DELAY left it at
-						// FRONT_WIDE.
+						// MAX.
 						this.m_SpeakerCh_Idx = SPK_CH_LR.FRONT_HIGH_L;
 						m_Mode = m_Mode + 1;
 					}
 					else {
-						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_OutputLevel_SpeakerCh_Idx) != SW.NOT_SET ) {
+						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_OutputLevel_SpeakerCh_Idx) != SPK_SETUP.OFF ) {
 							// スピーカセットアップがONに設定されている場合のみ適用する
                             ret = BaseForm.m_DeviceIF.ImprintEQLevelSave((int)this.m_MemoryNo, (int)this.m_OutputLevel_SpeakerCh_Idx, this.m_OutputLevelDatas[(int)this.m_OutputLevel_SpeakerCh_Idx]);
                             if (ret != 0)
@@ -485,12 +485,12 @@ namespace NorbeTra.PXA_H800.SoundManager
 					break;
 			
 				case IMPRINTEQ_SAVEDATA_MODE.SEND_X_OVER:
-					if( this.m_SpeakerCh_Idx >= SPK_CH_LR.FRONT_WIDE ) {
+					if( this.m_SpeakerCh_Idx >= SPK_CH_LR.MAX ) {
 						this.m_SpeakerCh_Idx = SPK_CH_LR.FRONT_HIGH_L;
 						m_Mode = m_Mode + 1;
 					}
 					else {
-						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SW.NOT_SET ) {
+						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.OFF ) {
 							// スピーカセットアップがONに設定されている場合のみ適用する
                             ret = BaseForm.m_DeviceIF.ImprintEQXOverSave((int)this.m_MemoryNo, (int)this.m_SpeakerCh_Idx, this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][0], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][1], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][2], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][3], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][4]);
                             if (ret != 0)
@@ -504,12 +504,12 @@ namespace NorbeTra.PXA_H800.SoundManager
 					break;
 			
 				case IMPRINTEQ_SAVEDATA_MODE.SEND_PHASE:
-					if( this.m_SpeakerCh_Idx >= SPK_CH_LR.FRONT_WIDE ) {
+					if( this.m_SpeakerCh_Idx >= SPK_CH_LR.MAX ) {
 						// The cursor is not reset here, because none of the EQC steps read it.
 						m_Mode = IMPRINTEQ_SAVEDATA_MODE.EQC_SEND_FL ;
 					}
 					else {
-						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SW.NOT_SET ) {
+						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.OFF ) {
 							// スピーカセットアップがONに設定されている場合のみ適用する
                             ret = BaseForm.m_DeviceIF.ImprintEQPhaseSave((int)this.m_MemoryNo, (int)this.m_SpeakerCh_Idx, this.m_PhaseDatas[(int)this.m_SpeakerCh_Idx]);
                             if (ret != 0)

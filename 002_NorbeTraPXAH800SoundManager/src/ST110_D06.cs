@@ -30,7 +30,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 		public new DialogResult ShowDialog(IWin32Window owner)
 		{
 			DialogResult ret = DialogResult.None;
-			RESULT       result      = RESULT.NONE;
+			RESULT       result      = RESULT.NG;
 			BUTTON_RESULT btn_result = BUTTON_RESULT.MAX;
 
 			m_Owner = owner;

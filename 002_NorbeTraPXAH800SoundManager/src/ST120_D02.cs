@@ -37,7 +37,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			// The value returned is the inner dialog's DialogResult, or None when no inner dialog
 			// exists.
 			DialogResult ret = DialogResult.None;
-			RESULT       result = RESULT.NONE;
+			RESULT       result = RESULT.NG;
 			BUTTON_RESULT btn_result = BUTTON_RESULT.MAX;
 
 			m_Owner = owner;

@@ -59,11 +59,7 @@ namespace ImprintEQ
             FullRange,
             Satelite,
             SubWoofer,
-            Unknown,
-            MID,
-            FRONTAL,
-            NONE = None,
-            OUT = None
+            Unknown
         }
         // ターゲットカーブの名前
         public enum TARGETCURVE_NAME
@@ -75,10 +71,7 @@ namespace ImprintEQ
             /// <summary>
             /// MAX is a count marker (4), not a curve; keep it last when adding names.
             /// </summary>
-            MAX,
-            REF = REFERENCE,
-            RWMC = REFERENCE_WMC,
-            USER = USERS
+            MAX
         }
         #endregion
 

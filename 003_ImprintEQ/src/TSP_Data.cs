@@ -85,8 +85,9 @@ namespace ImprintEQ
     }
 
     /// <summary>
-    /// Spectrum (2 * FIR_TAP_COUNT points) of an impulse delayed by IR512_OFFSET_POINT: the phase
-    /// that puts the corrected response's peak back where the 512-point window holds it.
+    /// Spectrum (2 * FIR_TAP_COUNT points) of an impulse delayed by FIR_TAP_COUNT / 2: the phase
+    /// that puts the corrected response's peak in the middle of the 512-point window (the
+    /// measured peak sits at IR512_OFFSET_POINT to + 7, so the correction stays causal).
     /// </summary>
     public static class ShiftData_r
     {
@@ -99,7 +100,7 @@ namespace ImprintEQ
             double[] d = new double[n];
             for (int k = 0; k < n; k++)
             {
-                double ph = -2.0 * System.Math.PI * k * ImprintEQ_SPEC.IR512_OFFSET_POINT / n;
+                double ph = -2.0 * System.Math.PI * k * (ImprintEQ_SPEC.FIR_TAP_COUNT / 2) / n;
                 d[k] = imaginary ? System.Math.Sin(ph) : System.Math.Cos(ph);
             }
             return d;

@@ -27,7 +27,8 @@ namespace H800.Tests
             }
         }
 
-        // Measures FL and FR at the first position as the ST100 chain does.
+        // Measures FL and FR at the first position as the ST100 chain does. Main-channel peaks are
+        // rounded down to a multiple of 8 (484 -> 480), so the FR impulse sits 4 samples past IR512_OFFSET_POINT.
         private static ImprintEQ_Manager MeasureFrontPair(int delayFL, int delayFR)
         {
             ImprintEQ_Manager mgr = new ImprintEQ_Manager();
@@ -40,7 +41,7 @@ namespace H800.Tests
         [Fact]
         public void DelayedTspGivesAnImpulseAtTheDelayAndTheDelayShift()
         {
-            ImprintEQ_Manager mgr = MeasureFrontPair(400, 480);
+            ImprintEQ_Manager mgr = MeasureFrontPair(400, 484);
             Speaker fl = mgr.NowPositionData.Speakers[0];
             Assert.Equal(400, fl.MaxIRLvPoint);
             Assert.Equal(1.0, fl.IR_Data_Real[400], 3);
@@ -58,7 +59,7 @@ namespace H800.Tests
         [Fact]
         public void CalcFilterAgainstLinearGivesFlatTapsAndFinishes()
         {
-            ImprintEQ_Manager mgr = MeasureFrontPair(400, 480);
+            ImprintEQ_Manager mgr = MeasureFrontPair(400, 484);
             mgr.End_PositionMeasure();
             mgr.TargetCurve.Change_TargetCurve(ImprintEQ_SPEC.TARGETCURVE_NAME.LINEAR);
             mgr.Calc_Filter();
@@ -114,11 +115,11 @@ namespace H800.Tests
             Assert.All(sel.Get_Data(), v => Assert.Equal(1.0, v));
             Assert.NotEqual(reference, sel.Get_Data());
 
-            sel.Change_TargetCurve(ImprintEQ_SPEC.TARGETCURVE_NAME.RWMC);
+            sel.Change_TargetCurve(ImprintEQ_SPEC.TARGETCURVE_NAME.REFERENCE_WMC);
             Assert.Equal(ImprintEQ_SPEC.TARGETCURVE_NAME.REFERENCE_WMC, sel.SelectTargetName);
             Assert.NotEqual(reference, sel.Get_Data());
 
-            sel.Change_TargetCurve(ImprintEQ_SPEC.TARGETCURVE_NAME.USER);
+            sel.Change_TargetCurve(ImprintEQ_SPEC.TARGETCURVE_NAME.USERS);
             double[] user = new double[ImprintEQ_SPEC.FIR_TAP_COUNT];
             user[3] = 2.0;
             sel.Set_Data(user);

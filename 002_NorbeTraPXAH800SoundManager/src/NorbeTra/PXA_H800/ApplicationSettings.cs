@@ -2718,7 +2718,7 @@ namespace NorbeTra.PXA_H800
             {
                 if (OutputSystem == OUTPUT_SYS.SYSTEM_1 || OutputSystem == OUTPUT_SYS.SYSTEM_2)
                 {
-                    if (SubwooferSetup == SUBW_CH._1)
+                    if (SubwooferSetup == SUBW_CH.MONO)
                     {
                         outGrp = LR_GRP.UNG_LorR;
                     }
@@ -2944,7 +2944,7 @@ namespace NorbeTra.PXA_H800
             {
                 if (OutputSystem == OUTPUT_SYS.SYSTEM_1 || OutputSystem == OUTPUT_SYS.SYSTEM_2)
                 {
-                    if (SubwooferSetup == SUBW_CH._1)
+                    if (SubwooferSetup == SUBW_CH.MONO)
                     {
                         thisGrp = LR_GRP.UNG_LorR;
                     }
@@ -3033,7 +3033,7 @@ namespace NorbeTra.PXA_H800
             {
                 if (OutputSystem == OUTPUT_SYS.SYSTEM_1 || OutputSystem == OUTPUT_SYS.SYSTEM_2)
                 {
-                    if (SubwooferSetup == SUBW_CH._1)
+                    if (SubwooferSetup == SUBW_CH.MONO)
                     {
                         thisGrp = LR_GRP.UNG_LorR;
                     }

@@ -436,15 +436,15 @@ namespace NorbeTra.PXA_H800
     }
 
     /// <summary>
-    /// LR link state, also the byte the unit stores (below 3). GRP_LtoR copies left onto right,
-    /// GRP_RtoL right onto left. MAX marks "no state yet" and a cancelled link dialog.
+    /// LR link state, also the channel mode byte the unit stores (below 3). UNG_LorR: left and
+    /// right set apart. GRP_LtoR / GRP_RtoL: linked, after copying left onto right / right onto
+    /// left. MAX marks "no state yet" and a cancelled link dialog.
     /// </summary>
     public enum LR_GRP
     {
         UNG_LorR = 0,
         GRP_LtoR,
         GRP_RtoL,
-        GRP_LorR,
         MAX
     }
 
@@ -642,7 +642,7 @@ namespace NorbeTra.PXA_H800
         CNT_FRONT_R,
     }
 
-    public class DANC
+    public static class DANC
     {
         /// <summary>
         /// Microphone position, counted from 1 as the ImprintEQ screen counts it.
