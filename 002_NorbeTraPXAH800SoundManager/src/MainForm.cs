@@ -419,13 +419,13 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             // Subwoofers 1 and 2 share group 5 and differ only by side index. Their labels depend
-            // on SubwooferSetup: SPLIT gives numbered names, otherwise they are shown as L and R.
+            // on SubwooferSetup: MONO gives numbered names, otherwise they are shown as L and R.
             if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_SETUP.OFF)
             {
                 #region SW1
                 if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                 {
-                    // With SPLIT and SYSTEM_4, the first subwoofer is labelled without a number.
+                    // With MONO and SYSTEM_4, the first subwoofer is labelled without a number.
                     if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_4)
                     {
                         s_Ch = "Subwoofer";

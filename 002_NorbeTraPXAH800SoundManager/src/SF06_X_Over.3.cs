@@ -731,7 +731,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 for (int i = m_xoCurveLayer.Count - 1; i >= 0; i--)
                 {
                     int SPK = (int)m_xoCurveLayer[i];
-                    // In a SYSTEM_1 or SYSTEM_2 output with the subwoofer in 1WAY mode, the subwoofer
+                    // In a SYSTEM_1 or SYSTEM_2 output with the subwoofer in MONO mode, the subwoofer
                     // curve is drawn from its L data rather than the combined LR data.
                     if (SPK == (int)SPK_CH.SUBWOOFER &&
                         (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)

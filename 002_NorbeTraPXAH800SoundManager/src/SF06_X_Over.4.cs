@@ -449,7 +449,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 case LR_GRP.GRP_LtoR:
                     for (int i = 0; i < (int)SPK_CH.MAX; ++i)
                     {
-                        // With output SYSTEM_1 or SYSTEM_2 and SUB_MONO_1, the subwoofer keeps
+                        // With output SYSTEM_1 or SYSTEM_2 and a MONO subwoofer setup, the subwoofer keeps
                         // separate L and R settings, so grouping doesn't copy them.
                         if (i == (int)SPK_CH.SUBWOOFER && ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO ))
                         {
@@ -865,7 +865,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         private string Get_Ungroup_Text(LR_CH ch_lr)
         {
             string text = "";
-            // Under SYSTEM_1 or SYSTEM_2 with SUB_MONO_1 the subwoofer sides are the two mono
+            // Under SYSTEM_1 or SYSTEM_2 with a MONO subwoofer setup the subwoofer sides are the two mono
             // outputs. Under SYSTEM_4 the subwoofer, and the center always, get no side label.
             if (m_chSPK == SPK_CH.SUBWOOFER)
             {

@@ -304,6 +304,15 @@ namespace NorbeTra.PXA_H800.SoundManager
             cPbx_FL_Low_Line.Location = front3way ? FL_LOW_LINE_BASE_Point : FL_LOW_LINE_DOWN_Point;
             cPbx_FR_Low_Line.Location = front3way ? FR_LOW_LINE_BASE_Point : FR_LOW_LINE_DOWN_Point;
 
+            // In system 4 the SUBWOOFER1 entries of the control lists are the center subwoofer
+            // controls, so its slider, labels and buttons work like the others.
+            int subW1 = (int)SPK_CH_LR.SUBWOOFER1;
+            m_cTrackBar_List[subW1] = center ? cTbr_CenterSubwoofer : cTbr_LeftSubwoofer;
+            m_cm_inch_Label_List[subW1] = center ? label_CenterSubwoofer_cm_or_inch : label_LeftSubwoofer_cm_or_inch;
+            m_ms_Label_List[subW1] = center ? label_CenterSubwoofer_ms : label_LeftSubwoofer_ms;
+            m_cBtn_Down_List[subW1] = center ? cBtn_CenterSubwoofer_Down : cBtn_LeftSubwoofer_Down;
+            m_cBtn_Up_List[subW1] = center ? cBtn_CenterSubwoofer_Up : cBtn_LeftSubwoofer_Up;
+
             //画像
             pbx_FL_Low.Visible = front3way;
             pbx_FR_Low.Visible = front3way;

@@ -43,7 +43,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // The stored mute array from the settings replaces this one on the next line, so its
             // length comes from Mute_info.
-            SW[] mute = new SW[(int)Mute_Info.MAX];
+            SW[] mute = new SW[(int)SPK_CH_MUTE.MAX];
 
             mute = m_ApplicationSettings.Mute_info;
 
@@ -53,7 +53,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1) != SPK_SETUP.NONE)
                 {
-                    if (mute[(int)Mute_Info.Front1_L] == SW.ON)
+                    if (mute[(int)SPK_CH_MUTE.FRONT_HIGH_L] == SW.ON)
                     {
                         cBtn_Ch_Front1_Mute_L.PressHold = true;
                     }
@@ -62,7 +62,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         cBtn_Ch_Front1_Mute_L.PressHold = false;
                     }
 
-                    if (mute[(int)Mute_Info.Front1_R] == SW.ON)
+                    if (mute[(int)SPK_CH_MUTE.FRONT_HIGH_R] == SW.ON)
                     {
                         cBtn_Ch_Front1_Mute_R.PressHold = true;
                     }
@@ -73,7 +73,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 }
                 if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_2) != SPK_SETUP.NONE)
                 {
-                    if (mute[(int)Mute_Info.Front2_L] == SW.ON)
+                    if (mute[(int)SPK_CH_MUTE.FRONT_MID_L] == SW.ON)
                     {
                         cBtn_Ch_Front2_Mute_L.PressHold = true;
                     }
@@ -82,7 +82,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         cBtn_Ch_Front2_Mute_L.PressHold = false;
                     }
 
-                    if (mute[(int)Mute_Info.Front2_R] == SW.ON)
+                    if (mute[(int)SPK_CH_MUTE.FRONT_MID_R] == SW.ON)
                     {
                         cBtn_Ch_Front2_Mute_R.PressHold = true;
                     }
@@ -94,7 +94,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3) != SPK_SETUP.NONE)
                 {
-                    if (mute[(int)Mute_Info.Front3_L] == SW.ON)
+                    if (mute[(int)SPK_CH_MUTE.FRONT_LOW_L] == SW.ON)
                     {
                         cBtn_Ch_Front3_Mute_L.PressHold = true;
                     }
@@ -103,7 +103,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         cBtn_Ch_Front3_Mute_L.PressHold = false;
                     }
 
-                    if (mute[(int)Mute_Info.Front3_R] == SW.ON)
+                    if (mute[(int)SPK_CH_MUTE.FRONT_LOW_R] == SW.ON)
                     {
                         cBtn_Ch_Front3_Mute_R.PressHold = true;
                     }
@@ -115,7 +115,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.REAR) != SPK_SETUP.NONE)
                 {
-                    if (mute[(int)Mute_Info.Rear_L] == SW.ON)
+                    if (mute[(int)SPK_CH_MUTE.REAR_L] == SW.ON)
                     {
                         cBtn_Ch_Rear_Mute_L.PressHold = true;
                     }
@@ -124,7 +124,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         cBtn_Ch_Rear_Mute_L.PressHold = false;
                     }
 
-                    if (mute[(int)Mute_Info.Rear_R] == SW.ON)
+                    if (mute[(int)SPK_CH_MUTE.REAR_R] == SW.ON)
                     {
                         cBtn_Ch_Rear_Mute_R.PressHold = true;
                     }
@@ -136,7 +136,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) != SPK_SETUP.NONE)
                 {
-                    if (mute[(int)Mute_Info.Center] == SW.ON)
+                    if (mute[(int)SPK_CH_MUTE.CENTER] == SW.ON)
                     {
                         cBtn_Ch_Center_Mute.PressHold = true;
                     }
@@ -148,7 +148,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_SETUP.NONE)
                 {
-                    if (mute[(int)Mute_Info.SubWoofer1] == SW.ON)
+                    if (mute[(int)SPK_CH_MUTE.SUBWOOFER_L] == SW.ON)
                     {
                         // Under SYSTEM_4 the first subwoofer has a single mute button. In other
                         // output systems it is shown as the left subwoofer button, and the second
@@ -177,7 +177,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) != SPK_SETUP.NONE)
                 {
-                    if (mute[(int)Mute_Info.SubWoofer2] == SW.ON)
+                    if (mute[(int)SPK_CH_MUTE.SUBWOOFER_R] == SW.ON)
                     {
                         cBtn_Ch_SubW_Mute_R.PressHold = true;
                     }
@@ -271,11 +271,11 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
             else
             {
-                // For GEN and SYSTEM_2 with a single subwoofer setup, each side is enabled only
+                // For SYSTEM_1 and SYSTEM_2 with a mono subwoofer setup, each side is enabled only
                 // when its subwoofer (1 for L, 2 for R) is configured. Any other subwoofer setup
                 // leaves both sides' state unchanged here.
                 if (m_chSPK == SPK_CH_EQ.SUBWOOFER &&
-                    (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.GEN ||
+                    (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 ||
                      m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2))
                 {
                     if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
@@ -326,7 +326,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             if (m_eqSetup.eqOnOff == EQ_SW.GEQ)
             {
-                maxBand = (int)GEQ_BAND.MAX;
+                maxBand = Spec_Parameter.GEQ_NUM;
                 bandTxt = Spec_Parameter.GEQ_BAND_TXT;
                 subwBandTxt = Spec_Parameter.GEQ_SUBW_BAND_TXT;
 
@@ -335,7 +335,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
             else
             {
-                maxBand = (int)PEQ_BAND.MAX;
+                maxBand = (int)PEQ_BAND_IDX.MAX;
                 bandTxt = Spec_Parameter.PEQ_BAND_TXT;
                 subwBandTxt = Spec_Parameter.PEQ_SUBW_BAND_TXT;
 

@@ -267,7 +267,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (groupInfo == LR_GRP.UNG_LorR)
             {
                 if (m_chSPK == SPK_CH_EQ.SUBWOOFER && 
-                    (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_0 ||
+                    (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 ||
                     m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2))
                 {
 

@@ -140,9 +140,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 								// is pinned to the maximum band frequency and its X position. This
 								// happens even if the pointer left the graph on the low-frequency
 								// side.
-								m_peqCursor[(int)m_chSPK, (int)this.ChLRInfo, m_peqBandIdx[(int)m_chSPK, (int)this.ChLRInfo]].X = (float)GetMaxPeqCursorX(m_peqBandFreqMax);
+								m_peqCursor[(int)m_chSPK, (int)this.ChLRInfo, m_peqBandIdx[(int)m_chSPK, (int)this.ChLRInfo]].X = GetMaxPeqCursorX(m_peqBandFreqMax);
 								m_peqCursor[(int)m_chSPK, (int)this.ChLRInfo, m_peqBandIdx[(int)m_chSPK, (int)this.ChLRInfo]].Freq = (float)m_peqBandFreqMax;
-								m_peqCursor[(int)m_chSPK, 0, m_peqBandIdx[(int)m_chSPK, 0]].X = (float)GetMaxPeqCursorX(m_peqBandFreqMax);
+								m_peqCursor[(int)m_chSPK, 0, m_peqBandIdx[(int)m_chSPK, 0]].X = GetMaxPeqCursorX(m_peqBandFreqMax);
 								m_peqCursor[(int)m_chSPK, 0, m_peqBandIdx[(int)m_chSPK, 0]].Freq = (float)m_peqBandFreqMax;
 							}
 						}

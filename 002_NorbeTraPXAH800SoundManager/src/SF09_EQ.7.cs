@@ -898,7 +898,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // カーソル設定用の値
             double freq = Spec_Parameter.PEQ_FRQ_PRM[(int)Spec_Parameter.PEQ_FRQ_IDX_DEFAULT[0]];
-            double gain = EQ_LV_PRM[(int)EQ_LEVEL_NO.Para0];
+            double gain = EQ_LV_PRM[0];
 
             // カーブ確定用の値
             double[] outTmp = new double[POINT_CURVE_MAX];
@@ -1082,8 +1082,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             IIR_COEFF coef;
 
             // カーソル設定用の値
-            double freq = Spec_Parameter.GEQ_FRQ_PRM[(int)GEQ_BAND_FRQ.No1];
-            double gain = EQ_LV_PRM[(int)EQ_LEVEL_NO.Para0];
+            double freq = Spec_Parameter.GEQ_FRQ_PRM[0];
+            double gain = EQ_LV_PRM[0];
 
             // カーブ確定用の値
             double[] outTmp = new double[POINT_CURVE_MAX];

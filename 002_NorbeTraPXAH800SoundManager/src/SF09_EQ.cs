@@ -127,21 +127,21 @@ namespace NorbeTra.PXA_H800.SoundManager
         private EQ_SETUP m_eqSetup;
         /// <summary>
         /// The first dimension has exactly two entries, so this index must be 0 or 1. The second
-        /// index is bounded by EQ_CH.MAX.
+        /// index is bounded by SPK_CH_EQ.MAX.
         /// </summary>
-        private int[,] m_peqBandIdx = new int[2, (int)EQ_CH.MAX];
-        private int[,] m_geqBandIdx = new int[2, (int)EQ_CH.MAX];
+        private int[,] m_peqBandIdx = new int[2, (int)SPK_CH_EQ.MAX];
+        private int[,] m_geqBandIdx = new int[2, (int)SPK_CH_EQ.MAX];
         /// <summary>
         /// Starts false.
         /// </summary>
         private bool m_cursorEnabled = false;
         /// <summary>
-        /// Dimensions are two by EQ_CH.MAX by NUM.PEQ_BAND. The GEQ array below uses NUM.GEQ_BAND
+        /// Dimensions are two by SPK_CH_EQ.MAX by PEQ_NUM. The GEQ array below uses GEQ_NUM
         /// instead, so band indexes are not interchangeable between them.
         /// </summary>
-        private EQ_CURSOR[,,] m_peqCursor = new EQ_CURSOR[2, (int)EQ_CH.MAX, NUM.PEQ_BAND];
-        private EQ_CURSOR[,,] m_geqCursor = new EQ_CURSOR[2, (int)EQ_CH.MAX, NUM.GEQ_BAND];
-        private SW[,] m_spkSelect = new SW[2, (int)EQ_CH.MAX];
+        private EQ_CURSOR[,,] m_peqCursor = new EQ_CURSOR[2, (int)SPK_CH_EQ.MAX, Spec_Parameter.PEQ_NUM];
+        private EQ_CURSOR[,,] m_geqCursor = new EQ_CURSOR[2, (int)SPK_CH_EQ.MAX, Spec_Parameter.GEQ_NUM];
+        private SW[,] m_spkSelect = new SW[2, (int)SPK_CH_EQ.MAX];
         /// <summary>
         /// Both moving flags start false.
         /// </summary>
@@ -157,16 +157,16 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// Array elements start as null, so every list slot must be created before points are added
         /// or read. Otherwise that cell throws.
         /// </summary>
-        private List<Point>[,] m_peqCurvePoints = new List<Point>[2, (int)EQ_CH.MAX];
+        private List<Point>[,] m_peqCurvePoints = new List<Point>[2, (int)SPK_CH_EQ.MAX];
         /// <summary>
         /// Same rule as the PEQ curve lists: each cell is null until a List is assigned.
         /// </summary>
-        private List<Point>[,] m_geqCurvePoints = new List<Point>[2, (int)EQ_CH.MAX];
+        private List<Point>[,] m_geqCurvePoints = new List<Point>[2, (int)SPK_CH_EQ.MAX];
         /// <summary>
-        /// The third index runs from 0 to NUM.PEQ_BAND - 1. Every cell starts null and must be
+        /// The third index runs from 0 to PEQ_NUM - 1. Every cell starts null and must be
         /// created before use.
         /// </summary>
-        private List<Point>[,,] m_peqSlopePoints = new List<Point>[2, (int)EQ_CH.MAX, NUM.PEQ_BAND];
+        private List<Point>[,,] m_peqSlopePoints = new List<Point>[2, (int)SPK_CH_EQ.MAX, Spec_Parameter.PEQ_NUM];
         private List<EQ_LAYER> m_peqCurveLayer = new List<EQ_LAYER>();
         private List<EQ_LAYER> m_geqCurveLayer = new List<EQ_LAYER>();
         private double m_peqBandFreqMin;

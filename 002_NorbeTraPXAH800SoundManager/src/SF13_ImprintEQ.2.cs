@@ -785,7 +785,6 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.Controls.Add(this.pbx_Center);
             this.Name = "SF13_ImprintEQ";
             this.Text = "ImprintEQ";
-            this.Load += new System.EventHandler(this.SF13_ImprintEQ_Load);
             this.Controls.SetChildIndex(this.cPbx_TitleBar, 0);
             this.Controls.SetChildIndex(this.cPbx_MinimizeBox, 0);
             this.Controls.SetChildIndex(this.cPbx_CloseBox, 0);

@@ -137,38 +137,38 @@ namespace NorbeTra.PXA_H800.SoundManager
                                 // enabled channel is stored as FRONT; any enabled front channel
                                 // turns on both measurement slots 0 and 1.
                                 m_SpeakerSetup[(int)tempCnt] = (byte)setup;
-                                m_Measure7chSpeakerSetup[0] = (byte)SPK_SETUP.FRONT;
-                                m_Measure7chSpeakerSetup[1] = (byte)SPK_SETUP.FRONT;
+                                m_Measure7chSpeakerSetup[0] = (byte)SPK_SETUP.ON;
+                                m_Measure7chSpeakerSetup[1] = (byte)SPK_SETUP.ON;
                                 continue;
                             case SPK_SETUP_CH.FRONT_2:
-                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.FRONT;
-                                m_Measure7chSpeakerSetup[0] = (byte)SPK_SETUP.FRONT;
-                                m_Measure7chSpeakerSetup[1] = (byte)SPK_SETUP.FRONT;
+                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.ON;
+                                m_Measure7chSpeakerSetup[0] = (byte)SPK_SETUP.ON;
+                                m_Measure7chSpeakerSetup[1] = (byte)SPK_SETUP.ON;
                                 continue;
                             case SPK_SETUP_CH.FRONT_3:
-                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.FRONT;
-                                m_Measure7chSpeakerSetup[0] = (byte)SPK_SETUP.FRONT;
-                                m_Measure7chSpeakerSetup[1] = (byte)SPK_SETUP.FRONT;
+                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.ON;
+                                m_Measure7chSpeakerSetup[0] = (byte)SPK_SETUP.ON;
+                                m_Measure7chSpeakerSetup[1] = (byte)SPK_SETUP.ON;
                                 continue;
                             case SPK_SETUP_CH.CENTER:
-                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.FRONT;
+                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.ON;
                                 // Measurement slots are 0–1 for the front pair, 2–3 for the rear
                                 // pair, 4 for center, and 5 and 6 for the two subwoofers. The
                                 // 7-element arrays depend on this layout.
-                                m_Measure7chSpeakerSetup[4] = (byte)SPK_SETUP.FRONT;
+                                m_Measure7chSpeakerSetup[4] = (byte)SPK_SETUP.ON;
                                 continue;
                             case SPK_SETUP_CH.REAR:
-                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.FRONT;
-                                m_Measure7chSpeakerSetup[2] = (byte)SPK_SETUP.FRONT;
-                                m_Measure7chSpeakerSetup[3] = (byte)SPK_SETUP.FRONT;
+                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.ON;
+                                m_Measure7chSpeakerSetup[2] = (byte)SPK_SETUP.ON;
+                                m_Measure7chSpeakerSetup[3] = (byte)SPK_SETUP.ON;
                                 continue;
                             case SPK_SETUP_CH.SUBWOOFER1:
-                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.FRONT;
-                                m_Measure7chSpeakerSetup[5] = (byte)SPK_SETUP.FRONT;
+                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.ON;
+                                m_Measure7chSpeakerSetup[5] = (byte)SPK_SETUP.ON;
                                 continue;
                             case SPK_SETUP_CH.SUBWOOFER2:
-                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.FRONT;
-                                m_Measure7chSpeakerSetup[6] = (byte)SPK_SETUP.FRONT;
+                                m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.ON;
+                                m_Measure7chSpeakerSetup[6] = (byte)SPK_SETUP.ON;
                                 continue;
                             default:
                                 continue;
@@ -190,7 +190,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         // set slot 0 to FRONT, and this check keeps a later disabled front channel
                         // from clearing it. FRONT_1 is visited first, so it clears both slots
                         // without checking.
-                        if (m_Measure7chSpeakerSetup[0] != (byte)SPK_SETUP.FRONT)
+                        if (m_Measure7chSpeakerSetup[0] != (byte)SPK_SETUP.ON)
                         {
                             m_Measure7chSpeakerSetup[0] = (byte)SPK_SETUP.NONE;
                             m_Measure7chSpeakerSetup[1] = (byte)SPK_SETUP.NONE;
@@ -198,7 +198,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         break;
                     case SPK_SETUP_CH.FRONT_3:
                         m_SpeakerSetup[(int)tempCnt] = (byte)SPK_SETUP.NONE;
-                        if (m_Measure7chSpeakerSetup[0] != (byte)SPK_SETUP.FRONT)
+                        if (m_Measure7chSpeakerSetup[0] != (byte)SPK_SETUP.ON)
                         {
                             m_Measure7chSpeakerSetup[0] = (byte)SPK_SETUP.NONE;
                             m_Measure7chSpeakerSetup[1] = (byte)SPK_SETUP.NONE;

@@ -81,9 +81,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			_Delay[5]		= (float)BaseForm.ImprintEQ_Manager.Delay_ms[(int)SPK_CH_EQ_LR.FRONT_R];
 			_Delay[6]		= (float)BaseForm.ImprintEQ_Manager.Delay_ms[(int)SPK_CH_EQ_LR.REAR_L];			//Rear
 			_Delay[7]		= (float)BaseForm.ImprintEQ_Manager.Delay_ms[(int)SPK_CH_EQ_LR.REAR_R];
-			_Delay[8]		= (float)BaseForm.ImprintEQ_Manager.Delay_ms[(int)SPK_CH_EQ_LR.CNT];			//Center
-			_Delay[9]		= (float)BaseForm.ImprintEQ_Manager.Delay_ms[(int)SPK_CH_EQ_LR.SW_L];			//SW
-			_Delay[10]		= (float)BaseForm.ImprintEQ_Manager.Delay_ms[(int)SPK_CH_EQ_LR.SW_R];
+			_Delay[8]		= (float)BaseForm.ImprintEQ_Manager.Delay_ms[(int)SPK_CH_EQ_LR.CENTER];			//Center
+			_Delay[9]		= (float)BaseForm.ImprintEQ_Manager.Delay_ms[(int)SPK_CH_EQ_LR.SUBWOOFER1];			//SW
+			_Delay[10]		= (float)BaseForm.ImprintEQ_Manager.Delay_ms[(int)SPK_CH_EQ_LR.SUBWOOFER2];
 
 			//Switch画面にセットするDelay(mm単位で小数点3位以下を四捨五入したデータをセットする)
 			for(int i = 0; i < _Delay.Length; i ++){
@@ -113,7 +113,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			for(int i = 0; i < (int)SPK_CH_EQ_LR.MAX; i ++){
 				//Subカット(SW_L)とLFE(SW_R)は除外して演算
 				if(BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.None){continue;}
-				if(i == (int)SPK_CH_EQ_LR.SW_L || i == (int)SPK_CH_EQ_LR.SW_R){continue;}
+				if(i == (int)SPK_CH_EQ_LR.SUBWOOFER1 || i == (int)SPK_CH_EQ_LR.SUBWOOFER2){continue;}
 				GroupLvlAve += m_SpeakerInputLevel_dB[i];
 				devide++;
 			}
@@ -131,7 +131,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				//実際に測定したレベル
 				MainBandLvl[i] = BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].MainBandLvl;
 				if(BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.None){continue;}
-				if(i == (int)SPK_CH_EQ_LR.SW_L || i == (int)SPK_CH_EQ_LR.SW_R){continue;}
+				if(i == (int)SPK_CH_EQ_LR.SUBWOOFER1 || i == (int)SPK_CH_EQ_LR.SUBWOOFER2){continue;}
 				_Correct1 += BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].MainBandLvl;
 				devide++;
 			}
@@ -141,7 +141,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
 			for(int i = 0; i < (int)SPK_CH_EQ_LR.MAX; i ++){
 				if(BaseForm.ImprintEQ_Manager.PositionDatas[0].Speakers[i].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.None){continue;}
-				if(i == (int)SPK_CH_EQ_LR.SW_L || i == (int)SPK_CH_EQ_LR.SW_R){continue;}
+				if(i == (int)SPK_CH_EQ_LR.SUBWOOFER1 || i == (int)SPK_CH_EQ_LR.SUBWOOFER2){continue;}
 				//計測前に入力したスピーカの測定レベル差を把握
 				Compare[i] = m_SpeakerInputLevel_dB[i] - GroupLvlAve;
 
@@ -177,7 +177,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			_OutputLevel[4] = (float)Compare[(int)SPK_CH_EQ_LR.REAR_R];
 			// _OutputLevel follows the Switch screen order: 0 FL, 1 FR, 2 Center, 3 RL, 4 RR.
 			// Center is written last, but its slot is 2.
-			_OutputLevel[2] = (float)Compare[(int)SPK_CH_EQ_LR.CNT];
+			_OutputLevel[2] = (float)Compare[(int)SPK_CH_EQ_LR.CENTER];
 
 			//Switch画面にセットするOutputLevel
 			for(int i = 0; i < 5; i ++){
@@ -204,8 +204,8 @@ namespace NorbeTra.PXA_H800.SoundManager
 
 			//スピーカ毎にPEQ専用のパラメータをセットする
 			//デフォルトIndex
-			int[][] Peq_Param = new int[(int)SPK_CH_LR.MAX_LR][];
-			for(SPK_CH_LR i = 0; i < SPK_CH_LR.MAX_LR; i ++){
+			int[][] Peq_Param = new int[(int)SPK_CH_LR.MAX][];
+			for(SPK_CH_LR i = 0; i < SPK_CH_LR.MAX; i ++){
 				int[] buf = new int[5];
 				Peq_Param[(int)i] = buf;
 			}
@@ -292,7 +292,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			Peq_Param[10][4] = m_ApplicationSettings.Xover_Parameter_ImprintEQ_ON[5, 2].Gain_index;
 
 			//Switch画面で更新されたPhaseをコピー
-			int[] PhaseParam = new int[(int)SPK_CH_LR.MAX_LR];
+			int[] PhaseParam = new int[(int)SPK_CH_LR.MAX];
 			PhaseParam[0] = (int)m_ApplicationSettings.Xover_Parameter_ImprintEQ_ON[0, 1].Phase;
 			PhaseParam[1] = (int)m_ApplicationSettings.Xover_Parameter_ImprintEQ_ON[0, 2].Phase;
 			PhaseParam[2] = (int)m_ApplicationSettings.Xover_Parameter_ImprintEQ_ON[1, 1].Phase;

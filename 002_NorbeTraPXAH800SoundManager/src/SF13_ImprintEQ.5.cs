@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static NorbeTra.PXA_H800.DANC;
 using Microsoft.Win32.SafeHandles;
 using Com.ZENVATEC.CustomControl;
 

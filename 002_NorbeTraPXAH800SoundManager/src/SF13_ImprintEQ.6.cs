@@ -266,7 +266,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.ClientSize = new System.Drawing.Size(704, 566);
             this.Name = "SF13_ImprintEQ";
+            this.Deactivate += new System.EventHandler(this.SF13_ImprintEQ_Deactivate);
             this.Load += new System.EventHandler(this.SF13_ImprintEQ_Load);
+            this.Activated += new System.EventHandler(this.SF13_ImprintEQ_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SF13_ImprintEQ_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.cPbx_MinimizeBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cPbx_CloseBox)).EndInit();

@@ -9,9 +9,9 @@ namespace NorbeTra.PXA_H800.SoundManager
     public partial class SF13_ImprintEQ : SubBase
     {
         /// <summary>
-        /// Starts in automatic mode; the mode value lives in a nested enum declared on this class.
+        /// Starts in area-select mode; the mode value lives in a nested enum declared on this class.
         /// </summary>
-        private SF13_ImprintEQ.IMPRINTEQ_MODE m_ImprintEQ_Mode = SF13_ImprintEQ.IMPRINTEQ_MODE.AUTO;
+        private SF13_ImprintEQ.IMPRINTEQ_MODE m_ImprintEQ_Mode = SF13_ImprintEQ.IMPRINTEQ_MODE.AREA_SELECT_MODE;
         /// <summary>
         /// The listening area defaults to all seats until the user picks another area button.
         /// </summary>

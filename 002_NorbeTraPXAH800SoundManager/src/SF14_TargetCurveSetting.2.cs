@@ -462,7 +462,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
 
         /// <summary>
-        /// For a mono subwoofer under SYSTEM_0 or SYSTEM_2, the side is kept in m_SWchLR, so the
+        /// For a mono subwoofer under SYSTEM_1 or SYSTEM_2, the side is kept in m_SWchLR, so the
         /// main L/R choice is not overwritten. Every other case uses m_chLR.
         /// </summary>
         private LR_CH ChLRInfo
@@ -472,7 +472,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (m_chSPK == SPK_CH_EQ.SUBWOOFER)
                 {
                     // Subwooferはモノのときは片側のみ表示
-                    if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_0) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
+                    if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                     {
                         if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                         {
@@ -488,7 +488,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (m_chSPK == SPK_CH_EQ.SUBWOOFER)
                 {
                     // Subwooferはモノのときは片側のみ表示
-                    if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_0) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
+                    if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                     {
                         if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                         {
@@ -514,7 +514,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
         
         /// <summary>
-        /// For a mono subwoofer under SYSTEM_0 or SYSTEM_2, the getter reports UNG_LorR without
+        /// For a mono subwoofer under SYSTEM_1 or SYSTEM_2, the getter reports UNG_LorR without
         /// changing the stored setting. The setter always writes the stored setting.
         /// </summary>
         private LR_GRP PEQ_GroupInfo
@@ -524,7 +524,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (m_chSPK == SPK_CH_EQ.SUBWOOFER)
                 {
                     // Subwooferはモノのときは片側のみ表示
-                    if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_0) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
+                    if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                     {
                         if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                         {
@@ -551,7 +551,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (m_chSPK == SPK_CH_EQ.SUBWOOFER)
                 {
                     // Subwooferはモノのときは片側のみ表示
-                    if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_0) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
+                    if ((m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1) || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2)
                     {
                         if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
                         {

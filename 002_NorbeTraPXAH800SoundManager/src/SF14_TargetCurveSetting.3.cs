@@ -221,7 +221,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				pnl_Rch_Control.Visible = false;
 				pbx_GRAPH_R.Enabled = false;
 			}
-			else if (m_chSPK == SPK_CH_EQ.SUBWOOFER && (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_NC || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
+			else if (m_chSPK == SPK_CH_EQ.SUBWOOFER && (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2) && m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
 			{
 				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SETUP.OFF)
 				{

@@ -67,12 +67,12 @@ public partial class SF14_TargetCurveSetting : SubBase
 		}
 		else
 		{
-			// Ungrouped subwoofer in SYSTEM_0 or SYSTEM_2: R is chosen only when SUBWOOFER1 is set
-			// to NO and SUBWOOFER2 is not. In every other case L is chosen.
-			if (m_chSPK == SPK_CH_EQ.SUBWOOFER && (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_0 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2))
+			// Ungrouped subwoofer in SYSTEM_1 or SYSTEM_2: R is chosen only when SUBWOOFER1 is set
+			// to OFF and SUBWOOFER2 is not. In every other case L is chosen.
+			if (m_chSPK == SPK_CH_EQ.SUBWOOFER && (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_1 || m_ApplicationSettings.OutputSystem == OUTPUT_SYS.SYSTEM_2))
 			{
-				ChLRInfo = (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SETUP.NO) ? LR_CH.R : LR_CH.L;
-				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPK_SETUP.NO)
+				ChLRInfo = (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SETUP.OFF) ? LR_CH.R : LR_CH.L;
+				if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPK_SETUP.OFF)
 				{
 					ChLRInfo = LR_CH.L;
 				}

@@ -33,7 +33,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				group = this.PEQ_GroupInfo;
 			}
 			// When the active EQ mode groups left and right, the edit targets the shared LR
-			// channel no matter which graph was used. Only a SEPARATE group maps the graph side to
+			// channel no matter which graph was used. Only an ungrouped (UNG_LorR) state maps the graph side to
 			// its own channel.
 			if (group == LR_GRP.UNG_LorR)
 			{

@@ -103,10 +103,10 @@ namespace NorbeTra.PXA_H800.SoundManager
         private bool NoCommandFlag = false;
 
         /// <summary>
-        /// The screen opens with speaker F1 and the left side selected until the user picks another
+        /// The screen opens with the front speaker and the left side selected until the user picks another
         /// channel.
         /// </summary>
-        private SPK_CH_EQ m_chSPK = SPK_CH_EQ.F1;
+        private SPK_CH_EQ m_chSPK = SPK_CH_EQ.FRONT;
         private LR_CH m_chLR = LR_CH.L;
         private LR_CH m_SWchLR = LR_CH.L;
         private LR_GRP LastGroupInfo = LR_GRP.UNG_LorR;

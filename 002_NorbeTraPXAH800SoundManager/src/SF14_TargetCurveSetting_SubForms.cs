@@ -132,7 +132,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (bin.Length < 36)
             {
                 form = new ST000_D01(false, TextClass.Get_FileLoad_Error_Msg(),
-                                            SETUP_ERROR_CODE.NONE, 0); form.ShowDialog();
+                                            SETUP_ERROR_CODE.NONE, 0); form.ShowDialog(owner);
                 return -1;
             }
             byte[] TotalCRC = new byte[4];
@@ -156,7 +156,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (applicationSettings_ins.PC_Application_ProductName != productName)
             {
                 form = new ST000_D01(false, TextClass.Get_FileLoad_Error_Msg(),
-                                            SETUP_ERROR_CODE.NONE, 0); form.ShowDialog();
+                                            SETUP_ERROR_CODE.NONE, 0); form.ShowDialog(owner);
                 return -1;
             }
 
@@ -170,7 +170,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (ChkData[i] != TotalCRC[i])
                 {
                     form = new ST000_D01(false, TextClass.Get_FileLoad_Error_Msg(),
-                                                SETUP_ERROR_CODE.NONE, 0); form.ShowDialog();
+                                                SETUP_ERROR_CODE.NONE, 0); form.ShowDialog(owner);
                     return -1;
                 }
             }
@@ -180,7 +180,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (applicationSettings_ins.PC_Application_TargetCurve_MapVersion != mapVersion)
             {
                 form = new ST000_D01(false, TextClass.Get_FileMapVersion_Error_Msg(),
-                                            SETUP_ERROR_CODE.NONE, 0); form.ShowDialog();
+                                            SETUP_ERROR_CODE.NONE, 0); form.ShowDialog(owner);
                 return -1;
             }
 

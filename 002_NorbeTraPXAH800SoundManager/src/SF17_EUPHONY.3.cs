@@ -132,8 +132,8 @@ namespace NorbeTra.PXA_H800.SoundManager
         public static void AllMix_Calc(ApplicationSettings settings)
         {
             // The flag passed to CenterMix and FrontMix depends on whether the center speaker is
-            // set up as FRONT, which gives 0, or as anything else, which gives 1.
-            if (settings.Get_SpeakerSetup(SPK_CH.CENTER) == SPK_SETUP.FRONT)
+            // set up as OFF (no centre speaker), which gives 0, or as anything else, which gives 1.
+            if (settings.Get_SpeakerSetup(SPK_CH.CENTER) == SPK_SETUP.OFF)
             {
                 CenterMix(Spec_Parameter.EUPHONY_LOC_AMB_ADJ_PRM[settings.EUPHONY_C_Param], 0
                     , ref settings.EUPNOHY_Param_Floats[0], ref settings.EUPNOHY_Param_Floats[4], ref settings.EUPNOHY_Param_Floats[1]);
@@ -382,7 +382,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             temp_ST130_D01.ShowDialog(this);
             if (temp_ST130_D01.Result == RESULT.OK)
             {
-                if (temp_ST130_D01.PresetNum == PRESET.No_1_OFF_Selected)
+                if (temp_ST130_D01.PresetNum == PRESET.NONE)
                 {
                     BaseForm.Log.Write("[SF17] CALL NoSelect");
                 }
@@ -514,7 +514,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     // Mute全落とす
                     m_ApplicationSettings.ChMute_AllOnToOFF_Foucus(BaseForm.m_DeviceIF);
-                    if (m_ApplicationSettings.Get_SpeakerSetup(OUTPUT_LEVEL_CH.CENTER) != SPK_SETUP.FRONT)
+                    if (m_ApplicationSettings.Get_SpeakerSetup(OUTPUT_LEVEL_CH.CENTER) != SPK_SETUP.OFF)
                     {
                         cBtn_C_Mute.PressHold = false;
                     }
@@ -544,7 +544,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             temp_ST130_D01.ShowDialog(this);
             if (temp_ST130_D01.Result == RESULT.OK)
             {
-                if (temp_ST130_D01.PresetNum == PRESET.No_1_OFF_Selected)
+                if (temp_ST130_D01.PresetNum == PRESET.NONE)
                 {
                     BaseForm.Log.Write("[SF17] Store NoSelect");
                 }
@@ -562,7 +562,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     UsersChanged();
                     // Mute全落とす
                     m_ApplicationSettings.ChMute_AllOnToOFF_Foucus(BaseForm.m_DeviceIF);
-                    if (m_ApplicationSettings.Get_SpeakerSetup(OUTPUT_LEVEL_CH.CENTER) != SPK_SETUP.FRONT)
+                    if (m_ApplicationSettings.Get_SpeakerSetup(OUTPUT_LEVEL_CH.CENTER) != SPK_SETUP.OFF)
                     {
                         cBtn_C_Mute.PressHold = false;
                     }
@@ -588,7 +588,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 ST120_D04 st120_d04 = new ST120_D04();
                 st120_d04.ShowDialog(this);
-                if (st120_d04.Result == RESULT.Cancel)
+                if (st120_d04.Result == RESULT.CANCEL)
                 {
                     BaseForm.Log.Write("[MAIN] Close-CANCEL");
                     return;
@@ -654,7 +654,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 // ST12_D05
                 ST120_D05 st120_d05 = new ST120_D05();
                 st120_d05.ShowDialog(this);
-                if (st120_d05.Result == RESULT.Cancel)
+                if (st120_d05.Result == RESULT.CANCEL)
                 {
                     // -->SF17Close
                     Close();

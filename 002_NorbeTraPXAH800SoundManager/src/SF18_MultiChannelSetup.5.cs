@@ -320,8 +320,8 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             BaseForm.Log.Write("[SF18] LevelDN");
 
-            // DEC_12p0 is the lowest trackbar index, so the value never goes below it.
-            if (m_cTrackBar_List[(int)outputCh].Value > (int)OUTPUT_LEVEL_LV_IDX.DEC_12p0)
+            // M_10_DB is the lowest trackbar index, so the value never goes below it.
+            if (m_cTrackBar_List[(int)outputCh].Value > (int)OUTPUT_LEVEL_LV_IDX.M_10_DB)
             {
                 m_cTrackBar_List[(int)outputCh].Value = m_cTrackBar_List[(int)outputCh].Value - 1;
 
@@ -386,9 +386,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             BaseForm.Log.Write("[SF18] LevelUP");
 
-            // INC_12p0 is the highest index, so one press adds at most one step and never goes
+            // P_10_DB is the highest index, so one press adds at most one step and never goes
             // past the top.
-            if (m_cTrackBar_List[(int)outputCh].Value < (int)OUTPUT_LEVEL_LV_IDX.INC_12p0)
+            if (m_cTrackBar_List[(int)outputCh].Value < (int)OUTPUT_LEVEL_LV_IDX.P_10_DB)
             {
                 m_cTrackBar_List[(int)outputCh].Value = m_cTrackBar_List[(int)outputCh].Value + 1;
                 //タイマー開始

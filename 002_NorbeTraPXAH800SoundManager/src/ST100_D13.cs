@@ -63,7 +63,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 		/// </summary>
 		private SPK_CH_EQ_LR            m_Filter_SpeakerCh_Idx;
 		/// <summary>
-		/// Channel cursor for SEND_OUTPUT_LV. It runs from LEFT until it reaches SW.
+		/// Channel cursor for SEND_OUTPUT_LV. It runs from LEFT until it reaches MAX.
 		/// </summary>
 		private OUTPUT_LEVEL_CH			m_OutputLevel_SpeakerCh_Idx;
 		/// <summary>
