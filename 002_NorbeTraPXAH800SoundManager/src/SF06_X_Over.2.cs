@@ -413,7 +413,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 //もう１枚の画面で書くと矢印のオリジナル画像を崩す為１枚の画面で書く
                 Graphics g = Graphics.FromImage(pbx_Group.Image);
                 GraphicUtility.DrowLine(g, Group_Color, LineWidth, DashStyle.Solid, GroupLine_UP_Points);
-                GraphicUtility.DrowLine(g, Group_Color, LineWidth, DashStyle.Solid, GroupLine_DOWN_Points);
+                GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Group_Color, LineWidth, DashStyle.Solid, GroupLine_DOWN_Points);
                 pbx_Group.Refresh();
 
                 ///////////////////////////////////////////////////////////////////////////////////////////
@@ -459,7 +459,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 cBtn_Link.PressHold = false;
                 Graphics g = Graphics.FromImage(pbx_Group.Image);
                 GraphicUtility.DrowLine(g, Ungroup_Color, LineWidth, DashStyle.Dot, GroupLine_UP_Points);
-                GraphicUtility.DrowLine(g, Ungroup_Color, LineWidth, DashStyle.Dot, GroupLine_DOWN_Points);
+                GraphicUtility.DrowLine(Graphics.FromImage(pbx_Group.Image), Ungroup_Color, LineWidth, DashStyle.Dot, GroupLine_DOWN_Points);
                 pbx_Group.Refresh();
 
                 ///////////////////////////////////////////////////////////////////////////////////////////

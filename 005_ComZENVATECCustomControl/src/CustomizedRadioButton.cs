@@ -185,6 +185,13 @@ namespace Com.ZENVATEC.CustomControl {
         private bool m_isMousePointerOnThisControl; //コントロールの上にカーソルが乗っているかどうか
 
         #region INTERNAL/PROTECTED/PRIVATEメソッド
+        // With AutoCheck off, .NET leaves Checked to the Click handlers, but Mono's
+        // RadioButton.OnClick flips it before raising Click: flip it back first there.
+        protected override void OnClick(EventArgs e) {
+            if (!AutoCheck && Type.GetType("Mono.Runtime") != null) Checked = !Checked;
+            base.OnClick(e);
+        }
+
         private void CustomizedRadioButton_CheckedChanged(object sender, EventArgs e) {
             SetCustomImage();                               //見た目を変更する
         }

@@ -65,6 +65,7 @@ namespace Device_Manager_forWinDriver
             reply[0x0E][0] = 0x11; reply[0x0E][2] = 0x10;
             reply[0x10][0] = 0x01;
             reply[0x50][0] = 0x0A;
+            reply[0x0B][0] = 0x01;                          // measurement microphone plugged in
         }
 
         public int GetDeviceCount() { lock (sync) return connected ? 1 : 0; }
@@ -96,8 +97,9 @@ namespace Device_Manager_forWinDriver
                     byte[] data = new byte[ioData == null ? 0 : Math.Max(0, ioData.Length - CHECK_BYTES)];
                     if (data.Length > 0) Array.Copy(ioData, data, data.Length);
                     successLength = ioData == null ? 0 : ioData.Length;
+                    reply[0x06][0] = 0;                         // NG factor of the last Set
                     Set(req, vH, vL, iH, data);
-                    return SUCCESS;
+                    return reply[0x06][0] == 0 ? SUCCESS : STALL;
                 }
                 if (setupPacket[0] != 0xC0) return STALL;
                 byte[] src = Get(req, vH, wIndex);
@@ -135,8 +137,11 @@ namespace Device_Manager_forWinDriver
                 case 0x34: Store(0x34, vH, 0x04); break;
                 case 0x37:  // preset: vH 0 = CALL, 1 = WRITE; vL = number
                     if (vL >= preset.Length) break;
+                    // CALL refuses an empty preset (NG 2) and one of another output system (NG 3).
+                    if (vH == 0 && (preset[vL] == null || preset[vL].Length < 980)) { reply[0x06][0] = 2; break; }
+                    if (vH == 0 && allFunc[1] != 0xFF && preset[vL][1] != allFunc[1]) { reply[0x06][0] = 3; break; }
                     if (vH == 1) { preset[vL] = new byte[980]; Array.Copy(allFunc, preset[vL], 980); }
-                    else if (preset[vL] != null) Array.Copy(preset[vL], 2, allFunc, 2, Math.Min(978, preset[vL].Length - 2));
+                    else Array.Copy(preset[vL], allFunc, 980);
                     Store(0x35, vL, 0x01);
                     break;
                 case 0x5C: if (vH < 11) { tcr[vH, 0] = vL; tcr[vH, 1] = iH; } break;
@@ -144,14 +149,21 @@ namespace Device_Manager_forWinDriver
                 case 0x8D: if (data.Length > 0) euphony = data; break;
                 case 0x92: if (vH < euphonySlot.Length) euphonySlot[vH] = (byte[])euphony.Clone(); break;
                 case 0xB0: Array.Copy(data, 0, allFunc, 2, Math.Min(data.Length, allFunc.Length - 2)); break;
+                case 0xC0: case 0xC1: case 0xC2:                    // DAC 1-4 filter, dither, anti-clip
+                    if (vH >= 1 && vH <= 4) allFunc[980 + (req - 0xC0) * 4 + vH - 1] = vL; break;
+                case 0xC3: case 0xC4: case 0xC5:                    // ADC/DAC PLL clock settings
+                    if (vH < 2) allFunc[992 + (req - 0xC3) * 2 + vH] = vL; break;
+                case 0xC7: case 0xC8: case 0xC9:                    // C-test entry, EEPROM/flash clear: counted (Get C0)
+                    reply[0xC0][req - 0xC6]++; break;
                 case 0xB1: if (vH < preset.Length) preset[vH] = data; break;
                 case 0xD0: Download(vH, vL); break;
                 case 0xD1: interrupt[0] |= 0x02; break;             // link taken: SWDL_REQ_READ
                 case 0xD2: frontState = (byte)(vH == 1 ? 2 : 0); break;
                 case 0xD3: interrupt[3] |= 0x02; break;
                 case 0xD4: interrupt[3] |= 0x20; break;             // checksum done: SWDL_CRC_READ
-                case 0xE0: case 0xE2: case 0xEC: case 0xF1:          // setup start/end
-                    Status(2, 1, (byte)(vH == 1 ? 1 : 0)); break;
+                case 0xE0: case 0xE2: case 0xEC: case 0xF1:          // setup start: ready; end: setting, then idle
+                    if (vH == 1) Status(1, 0, 1); else Status(2, 1, 0);
+                    break;
                 case 0xE1: case 0xE3: case 0xE4: case 0xE5: case 0xED: case 0xEE: case 0xF2:
                     if (vH == 1) { Measure(req, vL, iH); Status(3, 3, 1); } else Status(1, 0, 1);
                     break;

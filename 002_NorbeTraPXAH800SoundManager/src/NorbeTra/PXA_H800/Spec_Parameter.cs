@@ -123,11 +123,13 @@ namespace NorbeTra.PXA_H800
         /// <summary>VOL_IDX: index 0 is mute (the lowest code), index n is -99.5 + 0.5n dB.</summary>
         public static readonly float[] VOL_PRM = Fill((int)VOL_IDX.MAX, n => ALL_DB_LV_PRM[n]);
         public static readonly string[] VOL_TXT = Fill((int)VOL_IDX.MAX, n => n == 0 ? "MUTE" : DbText(VOL_PRM[n]));
-        /// <summary>BAL_IDX / FAD_IDX: index i is i - 15 steps, negative to the left / rear.</summary>
+        /// <summary>BAL_IDX: index i is i - 15 steps, negative to the left. FAD_IDX: index i is
+        /// 15 - i steps, positive to the rear: the main menu sends a positive step with direction 1
+        /// (bit 7), which the unit reports back as a rear index.</summary>
         public static readonly int[] BAL_PRM = Fill((int)BAL_IDX.MAX, i => i - (int)BAL_IDX.C_00);
         public static readonly string[] BAL_TXT = Fill((int)BAL_IDX.MAX, i => SideText(BAL_PRM[i], "L", "R"));
-        public static readonly int[] FAD_PRM = Fill((int)FAD_IDX.MAX, i => i - (int)FAD_IDX.C_00);
-        public static readonly string[] FAD_TXT = Fill((int)FAD_IDX.MAX, i => SideText(FAD_PRM[i], "R", "F"));
+        public static readonly int[] FAD_PRM = Fill((int)FAD_IDX.MAX, i => (int)FAD_IDX.C_00 - i);
+        public static readonly string[] FAD_TXT = Fill((int)FAD_IDX.MAX, i => SideText(FAD_PRM[i], "F", "R"));
         /// <summary>SUBW_LV_IDX: LV_n is step -n, so the last index (LV_00) is the top.</summary>
         public static readonly string[] SUBW_LV_TXT = Fill((int)SUBW_LV_IDX.MAX, i => (i - ((int)SUBW_LV_IDX.MAX - 1)).ToString(CultureInfo.InvariantCulture));
         public static readonly float[] AUX_LV_PRM = DbLadder((int)AUX_LV_IDX.MAX, -10f, 1f);
@@ -159,8 +161,9 @@ namespace NorbeTra.PXA_H800
         /// <summary>Crossover frequencies, read from the XO_FRQ_IDX names (FRQ_00031_5 = 31.5 Hz).</summary>
         public static readonly float[] XO_FRQ_PRM = FrqFromNames(typeof(XO_FRQ_IDX), (int)XO_FRQ_IDX.MAX);
         public static readonly string[] XO_FRQ_TXT = FrqTexts(XO_FRQ_PRM);
-        /// <summary>XO_SLP_IDX: index i is 6i dB/oct; 0 is no filter.</summary>
-        public static readonly float[] XO_SLP_PRM = Fill((int)XO_SLP_IDX.MAX, i => 6f * i);
+        /// <summary>XO_SLP_IDX: index i is a roll-off of -6i dB/oct; 0 is no filter. The crossover graph
+        /// draws and drags the skirts downward from these (SF06 keeps a slope between [6] and [1]).</summary>
+        public static readonly float[] XO_SLP_PRM = Fill((int)XO_SLP_IDX.MAX, i => -6f * i);
         public static readonly string[] XO_SLP_TXT = Fill((int)XO_SLP_IDX.MAX, i => i == 0 ? "OFF" : (6 * i).ToString(CultureInfo.InvariantCulture) + "dB/oct");
         public static readonly float[] PEQ_FRQ_PRM = FrqFromNames(typeof(PEQ_FRQ_IDX), (int)PEQ_FRQ_IDX.MAX);
         public static readonly string[] PEQ_FRQ_TXT = FrqTexts(PEQ_FRQ_PRM);

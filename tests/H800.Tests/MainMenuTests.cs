@@ -1,0 +1,301 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Com.ZENVATEC.CustomControl;
+using Device_Manager_forWinDriver;
+using Mechanism_Manager;
+using NorbeTra.PXA_H800;
+using NorbeTra.PXA_H800.SoundManager;
+using Xunit;
+using static H800.Tests.SettingScreensATests;
+
+namespace H800.Tests
+{
+    // The main menu (MF01_MainMenu) as the program opens it after the online start: the data link
+    // read from the stand-in unit, the form shown, its own handlers driven; the commands the unit
+    // got, its memory read back and what the menu shows.
+    public class MainMenuTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+        readonly FieldInfo deviceField = typeof(BaseForm).GetField("m_DeviceIF", Any);
+        readonly object savedDevice;
+        readonly Recorder rec;
+        readonly I_Mechanism unit;
+        readonly ApplicationSettings settings = ApplicationSettings.GetInstance();
+        readonly MF01_MainMenu menu;
+
+        public MainMenuTests()
+        {
+            savedDevice = deviceField.GetValue(null);
+            Mechanism_IF m = new Mechanism_IF();
+            FieldInfo f = typeof(Mechanism_IF).GetField("mTargetDeviceManager", Any);
+            rec = new Recorder((I_Device_Manager)f.GetValue(m));
+            f.SetValue(m, rec);
+            deviceField.SetValue(null, m);
+            unit = m;
+            settings.Online_State = LINE_STATE.ONLINE;
+            settings.AP_State = 1;
+            menu = new MF01_MainMenu();
+            Call(menu, "deviceInitializeDataLink");     // the start's data link, as SF00_Opening runs it
+            menu.Show();
+            Field<Timer>(menu, "timer_Intrrupt").Stop(); // the poll is ticked by hand below
+            Application.DoEvents();
+            rec.Sets.Clear();
+        }
+
+        public void Dispose()
+        {
+            MF01_MainMenu.Hu_PresetCallBack_Function = null;
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
+            deviceField.SetValue(null, savedDevice);
+            settings.Online_State = LINE_STATE.NON;
+            settings.AiNet_State = AINET_STATE.STANDALONE;
+            settings.Defeat = SW.OFF;
+            settings.Preset_Num = PRESET.NONE;
+            settings.AP_State = 1;
+        }
+
+        T Ctl<T>(string name) { return Field<T>(menu, name); }
+        ComboBox Combo(string name) { object c = Field<object>(menu, name); return (ComboBox)c.GetType().GetProperty("ComboBox").GetValue(c); }
+        string Text(string label) { return Ctl<Control>(label).Text; }
+        byte Read(Func<byte[], int> get) { byte[] b = new byte[8]; Assert.Equal(0, get(b)); return b[0]; }
+        byte[] Last(int request) { return rec.Of(request).Last(); }
+
+        // The stand-in's own memory: Get replies by request and the pending interrupt bytes.
+        byte[][] Replies { get { return Field<byte[][]>(Field<I_Device_Manager>(rec, "unit"), "reply"); } }
+        byte[] Interrupt { get { return Field<byte[]>(Field<I_Device_Manager>(rec, "unit"), "interrupt"); } }
+
+        void Poll() { Call(menu, "timer_Intrrupt_Tick", menu, EventArgs.Empty); }
+
+        static void Run(Action action, params Action<Form>[] answers)
+        {
+            Timer t = Answer(answers);
+            try { action(); } finally { t.Stop(); t.Dispose(); }
+        }
+
+        [Fact]
+        public void MainPanelSendsEachSettingAndShowsIt()
+        {
+            // Master volume: the slider, then one step up with the button.
+            Ctl<CustomizedTrackBar>("cTbr_MasterVolume_Level").Value = 179;
+            Assert.Equal(179, Read(unit.GetVolume));
+            Assert.Equal("-10.0dB", Text("label_MasterVolume_Level"));
+            Call(menu, "cBtn_MasterVolume_Up_MouseDown", menu, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            Call(menu, "cBtn_MasterVolume_Up_MouseUp", menu, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            Assert.Equal(180, Read(unit.GetVolume));
+            Assert.Equal("-9.5dB", Text("label_MasterVolume_Level"));
+
+            // Balance L3 and fader R3 reach the unit with bit 7 and move the lines on the car.
+            Control car = Ctl<Control>("pbx_MainMenu_Car");
+            Combo("cUDn_Balance").SelectedIndex = 12;
+            Combo("cUDn_Fader").SelectedIndex = 12;
+            Assert.Equal(0x83, Read(unit.GetBalance));
+            Assert.Equal(0x83, Read(unit.GetFader));
+            Assert.Equal("L3", Combo("cUDn_Balance").Text);
+            Assert.Equal("R3", Combo("cUDn_Fader").Text);
+            Assert.Equal(car.Left + car.Width / 2 - 6, Ctl<Control>("pbx_BalanceLine").Left);
+            Assert.Equal(car.Top + car.Height / 2 - 6, Ctl<Control>("pbx_FaderLine").Top);
+
+            Combo("cUDn_SubW_Level").SelectedIndex = 10;             // "-5"
+            Assert.Equal(5, Read(unit.GetSubwooferLevel));
+
+            Click(Ctl<Control>("cRbt_NaviMix_ON"));
+            Combo("cUDn_NaviMix_Level").SelectedIndex = 7;          // -3 dB
+            Assert.Equal(new byte[] { 1, 0, 0 }, Last(0x35));
+            Assert.Equal(new byte[] { Spec_Command.Change_dB_ToLevelCode(-3f), 0, 0 }, Last(0x36));
+            Assert.True(Ctl<Control>("cUDn_NaviMix_Level").Enabled);
+
+            ComboBox source = Combo("cCbx_Source");
+            source.SelectedIndex = source.Items.Count - 1;
+            int id = ((Utility.ComboBoxItem.ItemObject)source.SelectedItem).ID;
+            Assert.Equal(id, Read(unit.GetInputSelect));
+            Assert.Equal((SRC_IDX)id, settings.Input_Select);
+
+            Click(Ctl<Control>("cRbt_Defeat_ON"));
+            Assert.Equal(1, Read(unit.GetDefeat));
+            Assert.False(Ctl<MenuStrip>("menuStrip").Items["File"].Enabled);
+            Click(Ctl<Control>("cRbt_Defeat_OFF"));
+            Assert.Equal(0, Read(unit.GetDefeat));
+
+            // With Ai-NET, the poll reads the changed values back from the unit to the same places.
+            settings.AiNet_State = AINET_STATE.AINET;
+            Poll();
+            Assert.Equal(VOL_IDX_Of(180), settings.Volume);
+            Assert.Equal((BAL_IDX)12, settings.Balance);
+            Assert.Equal((FAD_IDX)12, settings.Fader);
+            Assert.Equal((SUBW_LV_IDX)10, settings.SubwooferLevel);
+            Assert.Equal(12, Combo("cUDn_Fader").SelectedIndex);
+        }
+
+        static VOL_IDX VOL_IDX_Of(int code) { return (VOL_IDX)code; }
+
+        // A Set of the balance or fader index i, read back by the poll, gives i again.
+        [Fact]
+        public void BalanceAndFaderCodesReadBackAsTheSameIndex()
+        {
+            settings.AiNet_State = AINET_STATE.AINET;
+            foreach (int i in new[] { 0, 14, 15, 16, 30 })
+            {
+                Combo("cUDn_Balance").SelectedIndex = i;
+                Combo("cUDn_Fader").SelectedIndex = i;
+                settings.Balance = BAL_IDX.C_00;
+                settings.Fader = FAD_IDX.C_00;
+                Poll();
+                Assert.Equal(i, (int)settings.Balance);
+                Assert.Equal(i, (int)settings.Fader);
+            }
+        }
+
+        [Fact]
+        public void VolumeLadderIsTheUnitsLevelCode()
+        {
+            for (int i = 0; i < (int)VOL_IDX.MAX; i++)
+                Assert.Equal(i, Spec_Command.Change_dB_ToLevelCode(Spec_Parameter.VOL_PRM[i]));
+            Assert.Equal("MUTE", Spec_Parameter.VOL_TXT[0]);
+            Assert.Equal("0.0dB", Spec_Parameter.VOL_TXT[199]);
+        }
+
+        // Presses one preset button of the preset dialog and closes it with OK; returns its text.
+        static Action<Form> PressPreset(int n, string[] shown)
+        {
+            return d =>
+            {
+                Call(d, "cBtn_PRESET_CommonProcessing_Click", Field<Control>(d, "cBtn_Preset" + n), EventArgs.Empty);
+                shown[0] = Field<Control>(d, "label_Small_Text").Text;
+                Click(Field<Control>(d, "cBtn_Left"));
+            };
+        }
+
+        [Fact]
+        public void PresetWriteAndCallAndTheirErrors()
+        {
+            string[] shown = new string[1];
+            Run(() => Call(menu, "cBtn_Preset_WRITE_Click", menu, EventArgs.Empty), PressPreset(2, shown));
+            Assert.Equal(new byte[] { 1, 2, 0 }, Last(0x37));
+
+            // A preset of another output system, as a restore leaves it in the unit.
+            byte[] other = new byte[980];
+            other[1] = (byte)OUTPUT_SYS.SYSTEM_3;
+            Assert.Equal(0, unit.PresetData_Setting(4, other));
+
+            Run(() => Call(menu, "cBtn_Preset_CALL_Click", menu, EventArgs.Empty), PressPreset(2, shown));
+            Assert.Equal(new byte[] { 0, 2, 0 }, Last(0x37));
+            Assert.Equal(2, Read(unit.GetPresetNo));
+            Poll();                                              // the unit reports the new preset
+            Assert.Equal(PRESET.NO_2, settings.Preset_Num);
+
+            Run(() => Call(menu, "cBtn_Preset_CALL_Click", menu, EventArgs.Empty), PressPreset(5, shown));
+            Assert.Equal("No Data", shown[0]);
+            Run(() => Call(menu, "cBtn_Preset_CALL_Click", menu, EventArgs.Empty), PressPreset(4, shown));
+            Assert.Equal("System Mismatch", shown[0]);
+            Assert.Equal(2, Read(unit.GetPresetNo));
+            Assert.Equal((byte)ERROR_CODE.PRESET_SYSTEM_MISMATCH, Read(b => { byte e = 0; int r = unit.GetErrorStatus(ref e); b[0] = e; return r; }));
+        }
+
+        // The watcher (MF01_D11) follows a preset recalled on the head unit.
+        [Fact]
+        public void PresetWatcherFollowsTheHeadUnit()
+        {
+            Assert.Equal(0, unit.Preset((int)NorbeTra.PXA_H800.PRESETMODE.WRITE, 3));
+            MF01_D11 d = new MF01_D11();
+            d.Show();
+            int len = 0;
+            rec.Control(0, new byte[] { 0x40, 0x37, 3, 0, 0, 0, 0, 0 }, null, ref len);   // head unit: CALL 3
+            for (int i = 0; i < 50 && Field<CustomizedButton>(d, "cBtn_Center").LabelText != "OK"; i++)
+            {
+                System.Threading.Thread.Sleep(20);
+                Application.DoEvents();
+            }
+            Assert.True(Field<CustomizedButton>(d, "cBtn_Preset3").PressHold);
+            Click(Field<Control>(d, "cBtn_Center"));
+            Assert.Equal(RESULT.OK, d.Result);
+        }
+
+        [Fact]
+        public void TabControlsSendTheirModes()
+        {
+            Console.WriteLine("EQ mode " + settings.EQ_Mode + " imprint " + settings.ImprintEQ_OnOff + " " + settings.ImprintEQ_Mode);
+            Click(Ctl<Control>("cRbt_TCR_ON"));
+            Assert.Equal(new byte[] { 1, 0, 0 }, Last(0x59));
+            Assert.Equal("ON", Text("label_TCR"));
+            Click(Ctl<Control>("cRbt_EQ_PEQ"));
+            Assert.Equal(new byte[] { 2, 0, 0 }, Last(0x53));
+            Click(Ctl<Control>("cRbt_EQ_GEQ"));
+            Assert.Equal(new byte[] { 1, 0, 0 }, Last(0x53));
+            Click(Ctl<Control>("cRbt_EQ_OFF"));
+            Assert.Equal(new byte[] { 0, 0, 0 }, Last(0x53));
+            Assert.Equal("OFF", Text("label_EQ"));
+            Console.WriteLine("0x53: " + string.Join(" ", rec.Of(0x53).Select(b => b[0])));
+
+            Click(Ctl<Control>("cRbt_RoadEQ_ON"));
+            Combo("cCbx_RoadEQ_Mode").SelectedIndex = 1;
+            Assert.Equal(new byte[] { 2, 0, 0 }, Last(0x64));                  // on, mode 1 (+1)
+            Assert.Equal(Spec_Parameter.ROAD_EQ_MODE_TXT[1], Text("label_RoadEQ"));
+
+            // ImprintEQ: the ON switch sends the chosen memory.
+            ComboBox memory = Combo("cCbx_ImprintEQ_Memory");
+            Console.WriteLine("IEQ items: " + string.Join(",", memory.Items.Cast<Utility.ComboBoxItem.ItemObject>().Select(o => o.ID + "=" + o.ToString())) + " on=" + Ctl<Control>("cRbt_ImprintEQ_ON").Enabled);
+            Click(Ctl<Control>("cRbt_ImprintEQ_ON"));
+            Assert.Equal(new byte[] { 1, 0, 0 }, Last(0x65));
+            Click(Ctl<Control>("cRbt_ImprintEQ_OFF"));
+            Assert.Equal(new byte[] { 0, 0, 0 }, Last(0x65));
+
+            Click(Ctl<Control>("cRbt_MXPlus_ON"));
+            Click(Ctl<Control>("cRbt_MXPlus_Auto_ON"));
+            Assert.Equal(new byte[] { 1, 0, 0 }, Last(0x50));
+            Assert.Equal(new byte[] { 1, 0, 0 }, Last(0x51));
+
+            Combo("cCbx_2chPlaybackMode").SelectedIndex = (int)_2CH_PLAYBACK_MODE_IDX.EUPHONY;
+            Assert.Equal(new byte[] { (byte)_2CH_PLAYBACK_MODE_IDX.EUPHONY, 0, 0 }, Last(0x86));
+            ComboBox euphony = Combo("cCbx_EUPHONY_Mode");
+            euphony.SelectedIndex = 1;
+            int eid = ((Utility.ComboBoxItem.ItemObject)euphony.SelectedItem).ID;
+            Assert.Equal(new byte[] { (byte)eid, 0, 0 }, Last(0x8C));
+            Assert.Equal(Spec_Parameter.EUPHONY_MODE_TXT[eid], Text("label_EUPHONY"));
+
+            Click(Ctl<Control>("cRbt_DPL2_Movie"));
+            Assert.Equal(new byte[] { 1, 0, 0 }, Last(0x89));
+            Click(Ctl<Control>("cRbt_DPL2_Music"));
+            Assert.Equal(new byte[] { 0, 0, 0 }, Last(0x89));
+            Click(Ctl<Control>("cRbt_CenterWidth_ON"));
+            Combo("cCbx_CenterWidth_Level").SelectedIndex = 3;
+            Assert.Equal(new byte[] { 1, 0, 0 }, Last(0x8A));
+            Assert.Equal(new byte[] { 3, 0, 0 }, Last(0x8B));
+        }
+
+        [Fact]
+        public void StatusPollShowsTheUnitsState()
+        {
+            settings.InterruptTime = 1;
+            Poll();
+            Assert.Equal("13.8V", Text("label_Volt"));
+            Poll();
+            Assert.Equal("25.3'C", Text("label_Temp_C"));
+            Assert.Equal("77.5'F", Text("label_Temp_F"));
+
+            Replies[0x03][0] = 1;                           // input overflow
+            Interrupt[1] |= 0x80;
+            Poll();
+            Assert.True(Ctl<Control>("label_InputOverflow").Visible);
+
+            // An audio voltage fault opens the warning; it closes itself once the unit is normal.
+            Replies[0x0A][0] = 0x11;
+            Interrupt[0] |= 0x20;
+            string warning = null;
+            Run(Poll, d => { warning = Field<Control>(d, "label_Big_Text").Text; Replies[0x0A][0] = 0x01; });
+            Assert.Contains("Audio Voltage Error", warning);
+            Assert.False(Field<bool>(menu, "OperationLimitation_Setted"));
+
+            // Setup progress: after a setup start the unit reports "setting" and then "ready".
+            Assert.Equal(0, unit.RoadEQSetup(1));
+            Assert.Equal(RESULT.OK, Call(menu, "sub_Setup_StartCheck"));
+            Assert.Equal(0, unit.RoadEQSetup(0));
+            string error = null;
+            Run(() => Assert.Equal(RESULT.OK, Call(menu, "sub_Setup_StartCheck")),
+                d => { error = d.GetType().Name; Click(Field<Control>(d, "cBtn_Left")); });
+            Console.WriteLine("setup error dialog: " + error);
+            settings.InterruptTime = 5;
+        }
+    }
+}

@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Mechanism_Manager;
+using NorbeTra.PXA_H800;
+using NorbeTra.PXA_H800.SoundManager;
+using NorbeTra.PXA_H800.SoundManager.Dialogs;
+using Xunit;
+
+namespace H800.Tests
+{
+    // The automatic measurements, each started as the main menu's Automatic Measurement tab starts
+    // it, with its modal dialogs answered from a UI-thread timer, on the stand-in unit (online) or
+    // on the sample captures (offline).
+    public class MeasurementTests
+    {
+        const BindingFlags ANY = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        static object Field(object o, string name)
+        {
+            Type t = o as Type ?? o.GetType();
+            for (; t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, ANY | BindingFlags.DeclaredOnly);
+                if (f != null) return f.GetValue(o is Type ? null : o);
+            }
+            return null;
+        }
+
+        static void SetField(object o, string name, object value)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, ANY | BindingFlags.DeclaredOnly);
+                if (f != null) { f.SetValue(o, value); return; }
+            }
+        }
+
+        static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, ANY).Invoke(o, args);
+        }
+
+        static void Click(object button)
+        {
+            typeof(Control).GetMethod("OnClick", ANY).Invoke(button, new object[] { EventArgs.Empty });
+        }
+
+        static I_Mechanism Device { get { return (I_Mechanism)Field(typeof(BaseForm), "m_DeviceIF"); } }
+
+        // The stand-in unit behind the program's device link.
+        static object Unit { get { return Field(Device, "mTargetDeviceManager"); } }
+
+        // Runs `job` with every modal dialog answered: `answer` may click a button itself and
+        // return true; otherwise OK / START / the left button is clicked. The countdowns run from
+        // 0 s. Progress dialogs are left to finish by themselves. Returns the titles seen.
+        static List<string> Drive(Action job, Func<Form, bool> answer = null)
+        {
+            List<string> seen = new List<string>();
+            HashSet<Form> done = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Modal);
+                if (f == null || done.Contains(f)) return;
+                done.Add(f);
+                seen.Add(f.Text);
+                if (answer != null && answer(f)) return;
+                if (f is DialogBase_CountDown_Message)
+                {
+                    SetField(f, "m_Sec_Count_High", 0);
+                    SetField(f, "m_Sec_Count_Low", 0);
+                    Click(Field(f, "cBtn_Left"));
+                }
+                else if (f is DialogBase_Message_Type1) Click(Field(f, "cBtn_Center"));
+                else if (f is DialogBase_Message_Type2) Click(Field(f, "cBtn_Left"));
+                else if (f is DialogBase_Message_Type3) Click(Field(f, "cBtn_Left"));
+                else done.Remove(f);
+            };
+            timer.Start();
+            try { job(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+
+        // The main menu as ApplicationContext creates and loads it (without its status poll),
+        // then on line or off line.
+        static MF01_MainMenu MainMenu(bool online)
+        {
+            ApplicationSettings settings = ApplicationSettings.GetInstance();
+            settings.Online_State = LINE_STATE.OFFLINE;
+            settings.MicConnected = true;
+            MF01_MainMenu menu = new MF01_MainMenu();
+            Call(menu, "MF01_MainMenu_Load", menu, EventArgs.Empty);
+            settings.Online_State = online ? LINE_STATE.ONLINE : LINE_STATE.OFFLINE;
+            if (online) Device.OnlineSet(); else Device.OfflineSet();
+            return menu;
+        }
+
+        static void Reset(MF01_MainMenu menu)
+        {
+            ApplicationSettings settings = ApplicationSettings.GetInstance();
+            settings.Online_State = LINE_STATE.NON;
+            settings.MicConnected = true;
+            Device.OnlineSet();
+            ((Form)Field(menu, "m_MF02_SubDummy_Form")).Dispose();
+            menu.Dispose();
+        }
+
+        [Fact]
+        public void AutoTcrReadsTheMeasuredDelaysIntoTheSettings()
+        {
+            MF01_MainMenu menu = MainMenu(true);
+            ApplicationSettings settings = menu.ApplicationSettings;
+            try
+            {
+                // What the unit measured: front left 3.55 ms, rear right 1.20 ms.
+                Device.TCRDelay((int)SPEAKER_LR_CODE.FRONT_HIGH_L, 3.55f);
+                Device.TCRDelay((int)SPEAKER_LR_CODE.REAR_R, 1.20f);
+                List<string> seen = Drive(() => Call(menu, "cBtn_AutoTCR_Setup_Click", menu, EventArgs.Empty));
+                Assert.Equal("AutoTCR End", seen.Last());
+                Assert.Equal(TCR_DELAY_IDX.DLY_03_55, settings.TCR_Delay[(int)SPK_CH_LR.FRONT_HIGH_L]);
+                Assert.Equal(TCR_DELAY_IDX.DLY_01_20, settings.TCR_Delay[(int)SPK_CH_LR.REAR_R]);
+                Assert.Equal(SW.ON, settings.TCR_OnOff);
+
+                // Without the microphone the chain stops at the mic error, nothing is started.
+                settings.MicConnected = false;
+                seen = Drive(() => Call(menu, "cBtn_AutoTCR_Setup_Click", menu, EventArgs.Empty));
+                Assert.Equal(3, seen.Count);
+            }
+            finally { Reset(menu); }
+        }
+
+        [Fact]
+        public void RoadEqMeasuresAndTurnsModeOneOnOrIsCancelled()
+        {
+            MF01_MainMenu menu = MainMenu(true);
+            ApplicationSettings settings = menu.ApplicationSettings;
+            try
+            {
+                List<string> seen = Drive(() => Call(menu, "cBtn_RoadEQ_Setup_Click", menu, EventArgs.Empty));
+                Assert.Equal(new[] { "Ready Check", "CountDown", "Waiting..." }, seen.Take(3));
+                Assert.Equal(SW.ON, settings.RoadEQ_OnOff);
+                Assert.Equal(ROAD_EQ_MODE_IDX.MODE_1, settings.RoadEQ_Mode);
+                Assert.Equal(settings.OutputSystem, settings.RoadEQ_OutputSystem);
+
+                // CANCEL while measuring: the unit's setup is ended and Road EQ is off.
+                seen = Drive(() => Call(menu, "cBtn_RoadEQ_Setup_Click", menu, EventArgs.Empty),
+                    f => { if (!(f is ST110_D04)) return false; Click(Field(f, "cBtn_Center")); return true; });
+                Assert.Equal("Cancel", seen.Last());
+                Assert.Equal(SW.OFF, settings.RoadEQ_OnOff);
+                Assert.Equal(OUTPUT_SYS.NONE, settings.RoadEQ_OutputSystem);
+                byte[] status = new byte[5];
+                Device.GetSetupStatus(status);
+                Assert.Equal(0, status[0]);
+            }
+            finally { Reset(menu); }
+        }
+    }
+}

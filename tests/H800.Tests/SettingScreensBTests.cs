@@ -1,0 +1,201 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Com.ZENVATEC.CustomControl;
+using Mechanism_Manager;
+using NorbeTra.PXA_H800;
+using NorbeTra.PXA_H800.SoundManager;
+using Xunit;
+using static H800.Tests.SettingScreensATests;
+
+namespace H800.Tests
+{
+    // The setting screens SF08-SF23 opened from the main menu as the program opens them, on the
+    // stand-in unit (online); their controls set, the commands the unit got read back, and the
+    // values shown again when the screen is reopened.
+    public class SettingScreensBTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+        readonly FieldInfo deviceField = typeof(BaseForm).GetField("m_DeviceIF", Any);
+        readonly object savedDevice;
+        readonly Recorder rec;
+        readonly ApplicationSettings settings = ApplicationSettings.GetInstance();
+        MF01_MainMenu menu;
+
+        public SettingScreensBTests()
+        {
+            savedDevice = deviceField.GetValue(null);
+            Mechanism_IF m = new Mechanism_IF();
+            FieldInfo f = typeof(Mechanism_IF).GetField("mTargetDeviceManager", Any);
+            rec = new Recorder((Device_Manager_forWinDriver.I_Device_Manager)f.GetValue(m));
+            f.SetValue(m, rec);
+            deviceField.SetValue(null, m);
+            settings.Online_State = LINE_STATE.ONLINE;
+            settings.AP_State = 1;
+            settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;
+            settings.OUTPUT_Initialize();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
+            deviceField.SetValue(null, savedDevice);
+            settings.Online_State = LINE_STATE.NON;
+            settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;
+            settings.OUTPUT_Initialize();
+        }
+
+        // Opens (or reopens) a screen the way the main menu does: its button's click handler.
+        T Open<T>(string menuHandler, string formField) where T : Form
+        {
+            if (menu == null)
+            {
+                menu = new MF01_MainMenu();
+                menu.Show();
+                Application.DoEvents();
+            }
+            Call(menu, menuHandler, menu, EventArgs.Empty);
+            Application.DoEvents();
+            return Field<T>(menu, formField);
+        }
+
+        T Reopen<T>(T form, string menuHandler, string formField) where T : Form
+        {
+            form.Close();
+            Application.DoEvents();
+            return Open<T>(menuHandler, formField);
+        }
+
+        static void Run(Action<Form>[] answers, Action action)
+        {
+            Timer t = Answer(answers);
+            try { action(); } finally { t.Stop(); t.Dispose(); }
+        }
+
+        // The last Set of a request as its setup packet {type, request, wValue L, H, wIndex L, H}.
+        byte[] Sent(int request)
+        {
+            return rec.Sets.Last(s => s[1] == request);
+        }
+
+        [Fact]
+        public void TimeCorrectionSetsDelayUnitLinkAndNumericEntry()
+        {
+            settings.TCR_OnOff = SW.ON;
+            settings.TCRGroup = LR_GRP.UNG_LorR;
+            SF08_TCR tcr = Open<SF08_TCR>("cBtn_TCR_Click", "m_SF08_TCR_Form");
+            Field<CustomizedTrackBar>(tcr, "cTbr_FrontLeftTweeter").Value = 41;        // 41 steps = 2.05 ms
+            Assert.Equal(new byte[] { 2, 0, 0, 1 }, Sent(0x5C).Skip(2).Take(4).ToArray());   // ms, speaker, -, 0.05 ms steps
+            Click(Field<Control>(tcr, "cBtn_inch"));
+            Assert.Equal(1, Sent(0x5D)[3]);
+            // Link left to right: the right tweeter takes the left one's delay.
+            Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(tcr, "cBtn_Link")));
+            Assert.Equal((int)LR_GRP.GRP_LtoR, Sent(0x5A)[3]);
+            Assert.Equal(41, Field<CustomizedTrackBar>(tcr, "cTbr_FrontRightTweeter").Value);
+
+            tcr = Reopen(tcr, "cBtn_TCR_Click", "m_SF08_TCR_Form");
+            Assert.Equal(41, Field<CustomizedTrackBar>(tcr, "cTbr_FrontLeftTweeter").Value);
+            Assert.Equal("27.7inch", Field<Label>(tcr, "label_FrontLeftTweeter_cm_or_inch").Text);
+
+            // Numeric entry: distances in cm; the farthest speaker gets 0, the others the gap / 1.715 cm.
+            rec.Sets.Clear();
+            Run(new Action<Form>[] { d =>
+            {
+                NumericUpDown[] n = d.Controls.OfType<NumericUpDown>().ToArray();
+                d.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<RadioButton>()).First(r => r.Text == "cm").Checked = true;
+                for (int i = 0; i < n.Length; i++) n[i].Value = 100;
+                n[(int)SPK_CH_LR.FRONT_HIGH_L].Value = 65.7M;
+                Click(Field<Control>(d, "cBtn_Left"));
+            } }, () => Click(Field<Control>(tcr, "cBtn_ValueInput")));
+            Assert.Equal(new byte[] { 1, 0, 0, 0 }, rec.Sets.First(s => s[1] == 0x5C && s[3] == 0).Skip(2).Take(4).ToArray());
+            Assert.Equal(20, Field<CustomizedTrackBar>(tcr, "cTbr_FrontLeftTweeter").Value);
+            Assert.Equal("34.3cm", Field<Label>(tcr, "label_FrontLeftTweeter_cm_or_inch").Text);
+
+            // Clear: every delay back to 0 on the unit and on screen.
+            Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(tcr, "cBtn_TCR_Clear")));
+            Assert.Equal(0x5B, rec.Sets.Last()[1]);
+            Assert.Equal(0, Field<CustomizedTrackBar>(tcr, "cTbr_FrontLeftTweeter").Value);
+        }
+
+        static ComboBox Combo(Form f, string name)
+        {
+            return Field<CustomizedComboBox>(f, name).ComboBox;
+        }
+
+        static void Mouse(Form f, string handler, Control graph, int x, int y)
+        {
+            Call(f, handler, graph, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+        }
+
+        // X, Y of the EQ screen's cursor of a band on the L graph of the selected speaker.
+        static int[] CursorAt(Form eq, string field, int band)
+        {
+            object c = Field<Array>(eq, field).GetValue((int)Field<SPK_CH_EQ>(eq, "m_chSPK"), (int)LR_CH.L, band);
+            return new[] { (int)c.GetType().GetField("X").GetValue(c), (int)c.GetType().GetField("Y").GetValue(c) };
+        }
+
+        [Fact]
+        public void EqSetsGeqAndPeqBandsByComboDragAndTraceFlatResetAndLink()
+        {
+            settings.EQ_Mode = EQ_MODE_IDX.G_EQ;
+            settings.GEQ_Group = settings.PEQ_Group = LR_GRP.UNG_LorR;
+            SF09_EQ eq = Open<SF09_EQ>("cBtn_ShortcutIcon_02_Click", "m_SF09_EQ_Form");   // the G-EQ shortcut
+            int plus3 = Array.IndexOf(Spec_Parameter.EQ_LV_PRM, 3.0f);
+            Combo(eq, "cCbx_L_Freq").SelectedIndex = 10;                 // band 11
+            Combo(eq, "cCbx_L_Level").SelectedIndex = plus3;
+            Assert.Equal(new byte[] { 11, 0, 0, Spec_Command.Change_dB_ToLevelCode(3) }, Sent(0x57).Skip(2).Take(4).ToArray());
+
+            // Drag the band's cursor down on the graph: a lower gain goes to the unit.
+            Control graphL = Field<Control>(eq, "pbx_GRAPH_L");
+            int[] at = CursorAt(eq, "m_geqCursor", 10);
+            Mouse(eq, "pbx_GRAPH_MouseDown", graphL, at[0], at[1]);
+            Mouse(eq, "pbx_GRAPH_MouseMove", graphL, at[0], at[1] + 30);
+            Mouse(eq, "pbx_GRAPH_MouseUp", graphL, at[0], at[1] + 30);
+            float dragged = settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.L, 10].Gain;
+            Assert.True(dragged < 3);
+            Assert.Equal(Spec_Command.Change_dB_ToLevelCode(dragged), Sent(0x57)[5]);
+
+            // Mouse trace: drawing across the graph sends all bands at once on release.
+            Click(Field<Control>(eq, "cBtn_MouseTracing"));
+            Mouse(eq, "pbx_GRAPH_MouseDown", graphL, 5, 5);
+            for (int x = 5; x < graphL.Width; x += 3) Mouse(eq, "pbx_GRAPH_MouseMove", graphL, x, 10);
+            Mouse(eq, "pbx_GRAPH_MouseUp", graphL, graphL.Width - 1, 10);
+            Assert.Equal(0x56, rec.Sets.Last()[1]);
+            Assert.True(settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.L, 0].Gain > 0);
+
+            // Flat (this speaker) and link (left to right).
+            Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Ch_Flat")));
+            Assert.Equal(0x55, rec.Sets.Last()[1]);
+            Assert.Equal(0f, settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.L, 0].Gain);
+            Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Link")));
+            Assert.Equal((int)LR_GRP.GRP_LtoR, Sent(0x54)[3]);
+            Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Link")));
+            Assert.Equal(0, Sent(0x54)[3]);
+
+            // PEQ: band 2 at 1 kHz, Q and level.
+            settings.EQ_Mode = EQ_MODE_IDX.P_EQ;
+            eq = Open<SF09_EQ>("cBtn_ShortcutIcon_03_Click", "m_SF09_EQ_Form");   // the P-EQ shortcut
+            Combo(eq, "cCbx_L_Band").SelectedIndex = 1;
+            int f1k = Array.IndexOf(Spec_Parameter.PEQ_FRQ_PRM, 1000f);
+            Combo(eq, "cCbx_L_Freq").SelectedIndex = f1k;
+            Combo(eq, "cCbx_L_Level").SelectedIndex = plus3;
+            Combo(eq, "cCbx_L_Q").SelectedIndex = 2;
+            byte[] peq = Sent(0x58);
+            Assert.Equal(new byte[] { (2 << 4) | 2, 0, Spec_Command.Change_dB_ToLevelCode(3), (byte)f1k }, peq.Skip(2).Take(4).ToArray());
+
+            // SF10 lists the values; reopening the screen shows them again.
+            Run(new Action<Form>[] { d => { Assert.IsType<SF10_EQ_Data>(d); d.Close(); } }, () => Click(Field<Control>(eq, "cBtn_ShowAllData")));
+            eq = Reopen(eq, "cBtn_EQ_Click", "m_SF09_EQ_Form");
+            Combo(eq, "cCbx_L_Band").SelectedIndex = 1;
+            Assert.Equal(f1k, Combo(eq, "cCbx_L_Freq").SelectedIndex);
+            Assert.Equal(plus3, Combo(eq, "cCbx_L_Level").SelectedIndex);
+            Assert.Equal(2, Combo(eq, "cCbx_L_Q").SelectedIndex);
+
+            // Reset: every speaker's EQ back to flat.
+            Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Ch_Reset")));
+            Assert.Equal(new byte[] { 0x55, 0, 240 }, Sent(0x55).Skip(1).Take(3).ToArray());
+            Assert.Equal(0f, settings.PEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.L, 1].Gain);
+        }
+    }
+}
