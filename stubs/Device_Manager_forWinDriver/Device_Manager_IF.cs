@@ -5,6 +5,7 @@
 // status, sensors) is preset.
 // Environment variable H800_SIM_UNIT picks the unit's state at start:
 //   unset  a unit that is set up;   "none"  no unit connected;   "new"  a new unit, systems unset.
+// H800_SIM_PLUG=N pulls the unit out (or plugs it in, with "none") N seconds after start.
 using System;
 using System.Threading;
 
@@ -66,6 +67,17 @@ namespace Device_Manager_forWinDriver
             reply[0x10][0] = 0x01;
             reply[0x50][0] = 0x0A;
             reply[0x0B][0] = 0x01;                          // measurement microphone plugged in
+            int plug;
+            if (int.TryParse(Environment.GetEnvironmentVariable("H800_SIM_PLUG"), out plug))
+                new Thread(() => { Thread.Sleep(plug * 1000); Plug(); }) { IsBackground = true }.Start();
+        }
+
+        void Plug()
+        {
+            bool now;
+            lock (sync) now = connected = !connected;
+            if (now && attach != null) attach();
+            if (!now && detach != null) detach();
         }
 
         public int GetDeviceCount() { lock (sync) return connected ? 1 : 0; }
@@ -122,8 +134,14 @@ namespace Device_Manager_forWinDriver
             setupStatus = during; busyPolls = polls; statusAfter = after;
         }
 
+        // Mode Sets (request, byte vH) that the unit keeps in its all-function image, by offset.
+        static readonly int[,] imageOffset = { { 0x35, 978 }, { 0x36, 979 }, { 0x50, 32 }, { 0x51, 33 }, { 0x53, 52 },
+            { 0x59, 768 }, { 0x64, 49 }, { 0x65, 50 }, { 0x86, 963 }, { 0x89, 966 }, { 0x8A, 967 }, { 0x8B, 968 }, { 0x8C, 969 } };
+
         void Set(byte req, byte vH, byte vL, byte iH, byte[] data)
         {
+            for (int i = 0; i < imageOffset.GetLength(0); i++)
+                if (imageOffset[i, 0] == req) allFunc[imageOffset[i, 1]] = vH;
             switch (req)
             {
                 case 0x10: allFunc[0] = vH; break;

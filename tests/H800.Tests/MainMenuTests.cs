@@ -68,9 +68,21 @@ namespace H800.Tests
 
         void Poll() { Call(menu, "timer_Intrrupt_Tick", menu, EventArgs.Empty); }
 
+        // Runs an action that opens modal dialogs, answering each dialog with the next step.
         static void Run(Action action, params Action<Form>[] answers)
         {
-            Timer t = Answer(answers);
+            var steps = new System.Collections.Generic.Queue<Action<Form>>(answers);
+            var done = new System.Collections.Generic.HashSet<Form>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !done.Contains(f));
+                if (d == null || steps.Count == 0) return;
+                done.Add(d);
+                Action<Form> step = steps.Dequeue();
+                d.BeginInvoke(new Action(() => step(d)));
+            };
+            t.Start();
             try { action(); } finally { t.Stop(); t.Dispose(); }
         }
 
@@ -215,7 +227,6 @@ namespace H800.Tests
         [Fact]
         public void TabControlsSendTheirModes()
         {
-            Console.WriteLine("EQ mode " + settings.EQ_Mode + " imprint " + settings.ImprintEQ_OnOff + " " + settings.ImprintEQ_Mode);
             Click(Ctl<Control>("cRbt_TCR_ON"));
             Assert.Equal(new byte[] { 1, 0, 0 }, Last(0x59));
             Assert.Equal("ON", Text("label_TCR"));
@@ -226,20 +237,23 @@ namespace H800.Tests
             Click(Ctl<Control>("cRbt_EQ_OFF"));
             Assert.Equal(new byte[] { 0, 0, 0 }, Last(0x53));
             Assert.Equal("OFF", Text("label_EQ"));
-            Console.WriteLine("0x53: " + string.Join(" ", rec.Of(0x53).Select(b => b[0])));
 
             Click(Ctl<Control>("cRbt_RoadEQ_ON"));
             Combo("cCbx_RoadEQ_Mode").SelectedIndex = 1;
             Assert.Equal(new byte[] { 2, 0, 0 }, Last(0x64));                  // on, mode 1 (+1)
             Assert.Equal(Spec_Parameter.ROAD_EQ_MODE_TXT[1], Text("label_RoadEQ"));
 
-            // ImprintEQ: the ON switch sends the chosen memory.
-            ComboBox memory = Combo("cCbx_ImprintEQ_Memory");
-            Console.WriteLine("IEQ items: " + string.Join(",", memory.Items.Cast<Utility.ComboBoxItem.ItemObject>().Select(o => o.ID + "=" + o.ToString())) + " on=" + Ctl<Control>("cRbt_ImprintEQ_ON").Enabled);
+            // ImprintEQ (both memories hold data for this system): ON, memory 2, then OFF; each
+            // change reloads the unit's settings, which keep the mode sent.
             Click(Ctl<Control>("cRbt_ImprintEQ_ON"));
             Assert.Equal(new byte[] { 1, 0, 0 }, Last(0x65));
+            Assert.True(Ctl<RadioButton>("cRbt_ImprintEQ_ON").Checked);
+            Combo("cCbx_ImprintEQ_Memory").SelectedIndex = 1;
+            Assert.Equal(new byte[] { 2, 0, 0 }, Last(0x65));
+            Assert.Equal(Spec_Parameter.IMPRINTEQ_MODE_TXT[2], Text("label_ImprintEQ"));
             Click(Ctl<Control>("cRbt_ImprintEQ_OFF"));
             Assert.Equal(new byte[] { 0, 0, 0 }, Last(0x65));
+            Assert.Equal("OFF", Text("label_ImprintEQ"));
 
             Click(Ctl<Control>("cRbt_MXPlus_ON"));
             Click(Ctl<Control>("cRbt_MXPlus_Auto_ON"));
@@ -291,9 +305,13 @@ namespace H800.Tests
             Assert.Equal(0, unit.RoadEQSetup(1));
             Assert.Equal(RESULT.OK, Call(menu, "sub_Setup_StartCheck"));
             Assert.Equal(0, unit.RoadEQSetup(0));
+            // Without a setup started the unit stays normal: an error is shown and the check fails.
             string error = null;
-            Run(() => Assert.Equal(RESULT.OK, Call(menu, "sub_Setup_StartCheck")),
-                d => { error = d.GetType().Name; Click(Field<Control>(d, "cBtn_Left")); });
+            object checkResult = null;
+            Run(() => checkResult = Call(menu, "sub_Setup_StartCheck"),
+                d => { error = Field<Control>(d, "label_Big_Text").Text; Click(Field<Control>(d, "cBtn_Center")); });
+            Assert.Equal(RESULT.CANCEL, checkResult);
+            Assert.NotNull(error);
             Console.WriteLine("setup error dialog: " + error);
             settings.InterruptTime = 5;
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Device_Manager_forWinDriver;
 using Mechanism_Manager;
 using NorbeTra.PXA_H800;
 using NorbeTra.PXA_H800.SoundManager;
@@ -43,19 +44,67 @@ namespace H800.Tests
             return o.GetType().GetMethod(name, ANY).Invoke(o, args);
         }
 
+        // Clicks from the message loop, so that the dialogs the click opens are answered too.
         static void Click(object button)
         {
-            typeof(Control).GetMethod("OnClick", ANY).Invoke(button, new object[] { EventArgs.Empty });
+            Control c = (Control)button;
+            c.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnClick", ANY).Invoke(c, new object[] { EventArgs.Empty })));
         }
 
         static I_Mechanism Device { get { return (I_Mechanism)Field(typeof(BaseForm), "m_DeviceIF"); } }
 
+        // Keeps the Set requests (request code, setup packet, data) the program sends to the unit.
+        class Recorder : I_Device_Manager
+        {
+            public readonly I_Device_Manager Unit;
+            public readonly List<Tuple<byte, byte[], byte[]>> Sets = new List<Tuple<byte, byte[], byte[]>>();
+            public Recorder(I_Device_Manager unit) { Unit = unit; }
+            public int Control(int id, byte[] setup, byte[] data, ref int len)
+            {
+                if (setup[0] == 0x40) Sets.Add(Tuple.Create(setup[1], (byte[])setup.Clone(), data == null ? null : (byte[])data.Clone()));
+                return Unit.Control(id, setup, data, ref len);
+            }
+            public int ReadInterrupt(int id, byte[] data, ref int len) { return Unit.ReadInterrupt(id, data, ref len); }
+            public int ReadBulk(int id, byte[] data, ref int len) { return Unit.ReadBulk(id, data, ref len); }
+            public int WriteBulk(int id, byte[] data, ref int len) { return Unit.WriteBulk(id, data, ref len); }
+            public int GetDeviceCount() { return Unit.GetDeviceCount(); }
+            public void Dispose() { }
+        }
+
+        static Recorder Record()
+        {
+            Recorder rec = new Recorder((I_Device_Manager)Unit);
+            SetField(Device, "mTargetDeviceManager", rec);
+            return rec;
+        }
+
+        static void StopRecording(Recorder rec) { SetField(Device, "mTargetDeviceManager", rec.Unit); }
+
+        // A screen's steps, each run (from the message loop) once the screen is on top again.
+        static Func<Form, bool> Steps<T>(params Action<T>[] steps) where T : Form
+        {
+            Queue<Action<T>> queue = new Queue<Action<T>>(steps);
+            bool busy = false;
+            return f =>
+            {
+                if (!(f is T)) return false;
+                if (!busy && queue.Count > 0)
+                {
+                    busy = true;
+                    Action<T> step = queue.Dequeue();
+                    f.BeginInvoke((Action)(() => { step((T)f); busy = false; }));
+                }
+                return true;
+            };
+        }
+
         // The stand-in unit behind the program's device link.
         static object Unit { get { return Field(Device, "mTargetDeviceManager"); } }
 
-        // Runs `job` with every modal dialog answered: `answer` may click a button itself and
-        // return true; otherwise OK / START / the left button is clicked. The countdowns run from
-        // 0 s. Progress dialogs are left to finish by themselves. Returns the titles seen.
+        // Runs `job` with every modal dialog answered: `answer`, asked on each tick while a form
+        // is on top, may handle it and return true; otherwise OK / START / the left button is
+        // clicked once. The countdowns run from 0 s. Progress dialogs are left to finish by
+        // themselves. Returns the titles seen.
         static List<string> Drive(Action job, Func<Form, bool> answer = null)
         {
             List<string> seen = new List<string>();
@@ -64,10 +113,10 @@ namespace H800.Tests
             timer.Tick += (s, e) =>
             {
                 Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Modal);
-                if (f == null || done.Contains(f)) return;
-                done.Add(f);
-                seen.Add(f.Text);
-                if (answer != null && answer(f)) return;
+                if (f == null) return;
+                bool first = done.Add(f);
+                if (first) seen.Add(f.Text);
+                if (answer != null && answer(f) || !first) return;
                 if (f is DialogBase_CountDown_Message)
                 {
                     SetField(f, "m_Sec_Count_High", 0);
@@ -77,7 +126,6 @@ namespace H800.Tests
                 else if (f is DialogBase_Message_Type1) Click(Field(f, "cBtn_Center"));
                 else if (f is DialogBase_Message_Type2) Click(Field(f, "cBtn_Left"));
                 else if (f is DialogBase_Message_Type3) Click(Field(f, "cBtn_Left"));
-                else done.Remove(f);
             };
             timer.Start();
             try { job(); }
@@ -157,6 +205,51 @@ namespace H800.Tests
                 Assert.Equal(0, status[0]);
             }
             finally { Reset(menu); }
+        }
+
+        // Mode "Other" (no antEQ), ALL area, one mic position, the filter computed against the
+        // target curve and sent to memory 1: taps, delays, levels, crossover and phase go to the unit.
+        [Fact]
+        public void ImprintEqMeasuresOnePositionAndSendsTheFilterToMemoryOne()
+        {
+            MF01_MainMenu menu = MainMenu(true);
+            ApplicationSettings settings = menu.ApplicationSettings;
+            // Front speakers only: the front left and right are measured.
+            SPK_SETUP[] speakers = settings.SpeakerSetup;
+            OUTPUT_SYS system = settings.OutputSystem;
+            settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;
+            settings.SpeakerSetup = new SPK_SETUP[] { SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE };
+            Recorder rec = Record();
+            try
+            {
+                Func<Form, bool> mode = Steps<ST100_D00>(d => Click(Field(d, "cBtn_Select2")));
+                Func<Form, bool> memory = Steps<ST100_D12>(d => { Click(Field(d, "cBtn_Select1")); Click(Field(d, "cBtn_Left")); });
+                Func<Form, bool> screen = Steps<SF13_ImprintEQ>(
+                    f => { Call(f, "cBtn_AreaX_CommonProcessing_Click", Field(f, "cBtn_ImprintEQ_Area_ALL"), EventArgs.Empty); Call(f, "cBtn_Next_Click", f, EventArgs.Empty); },
+                    f => Call(f, "cBtn_ImprintEQ_Measure_Click", f, EventArgs.Empty),
+                    f => Call(f, "cBtn_ImprintEQ_Result_Click", f, EventArgs.Empty),
+                    f => Call(f, "cBtn_ImprintEQ_SendFilter_Click", f, EventArgs.Empty),
+                    f => Call(f, "cBtn_Close_or_Cancel_Click", f, EventArgs.Empty));
+                List<string> seen = Drive(() => Call(menu, "cBtn_ImprintEQ_Setup_Click", menu, EventArgs.Empty),
+                    f => f is ST100_D18 || mode(f) || memory(f) || screen(f));
+                Assert.Contains("IMPRINT EQ End", seen);
+                Assert.Equal(SW.ON, settings.ImprintEQ_OnOff);
+                Assert.Equal(IMPRINTEQ_MODE_IDX.MEMORY_1, settings.ImprintEQ_Mode);
+                // Filter taps (E7) went out for memory 1, not all zero.
+                var filters = rec.Sets.Where(x => x.Item1 == 0xE7).ToList();
+                Assert.True(filters.Count > 0, string.Join(" ", rec.Sets.Select(x => x.Item1.ToString("X2")).Distinct()));
+                Assert.True(filters.All(x => x.Item2[3] == 1));
+                Assert.Contains(filters, x => x.Item3.Any(b => b != 0));
+                Assert.Contains(rec.Sets, x => x.Item1 == 0xE8);
+                Assert.Contains(rec.Sets, x => x.Item1 == 0xE6);
+            }
+            finally
+            {
+                StopRecording(rec);
+                settings.SpeakerSetup = speakers;
+                settings.OutputSystem = system;
+                Reset(menu);
+            }
         }
     }
 }

@@ -46,6 +46,7 @@ namespace H800.Tests
         readonly Recorder rec;
         readonly ApplicationSettings settings = ApplicationSettings.GetInstance();
         MF01_MainMenu menu;
+        readonly List<Timer> timers = new List<Timer>();
 
         public SettingScreensATests()
         {
@@ -67,6 +68,7 @@ namespace H800.Tests
 
         public void Dispose()
         {
+            foreach (Timer t in timers) t.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
             deviceField.SetValue(null, savedDevice);
             settings.Online_State = LINE_STATE.NON;
@@ -114,8 +116,9 @@ namespace H800.Tests
             return Field<T>(menu, formField);
         }
 
-        // Answers the modal dialogs shown next, one step each, in turn.
-        internal static Timer Answer(params Action<Form>[] steps)
+        // Answers the modal dialogs shown next, one step each, in turn (each step runs after the
+        // timer tick so that it may open a dialog of its own); one not expected is closed.
+        Timer Answer(params Action<Form>[] steps)
         {
             Queue<Action<Form>> queue = new Queue<Action<Form>>(steps);
             HashSet<Form> done = new HashSet<Form>();
@@ -123,12 +126,13 @@ namespace H800.Tests
             t.Tick += (s, e) =>
             {
                 Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !done.Contains(f));
-                if (dlg == null || queue.Count == 0) return;
+                if (dlg == null) return;
                 done.Add(dlg);
-                queue.Dequeue()(dlg);
-                if (queue.Count == 0) t.Stop();
+                Action<Form> step = queue.Count > 0 ? queue.Dequeue() : f => f.Close();
+                dlg.BeginInvoke(new Action(() => step(dlg)));
             };
             t.Start();
+            timers.Add(t);
             return t;
         }
 
@@ -327,6 +331,41 @@ namespace H800.Tests
             f = Open<SF04_SpeakerSetup>("cBtn_SpeakerSetup_Click", "m_SF04_SpeakerSetup_Form");
             Assert.True(Field<Com.ZENVATEC.CustomControl.CustomizedButton>(f, "cBtn_Rear_OFF").PressHold);
             Assert.True(Field<Com.ZENVATEC.CustomControl.CustomizedButton>(f, "cBtn_SubW_Output_Stereo").PressHold);
+        }
+
+        // A high-pass chosen at or above the low-pass steps back one frequency and sends that
+        // (Front 2, the mid: 400 Hz to 4 kHz).
+        [Fact]
+        public void XOverHighPassAtTheLowPassStepsBack()
+        {
+            SF06_X_Over x = Open<SF06_X_Over>("cBtn_XOver_Click", "m_SF06_X_Over_Form");
+            Call(x, "cBtn_Channel_CommonProcessing_Click", Field<Control>(x, "cBtn_Ch_Front2"), EventArgs.Empty);
+            SelectId(Combo(x, "cCbx_L_HPF_Freq"), (int)XO_FRQ_IDX.FRQ_04000_0);
+            Assert.Equal((int)XO_FRQ_IDX.FRQ_03600_0, rec.Of(0x60).Single()[2]);
+            Assert.Equal((int)XO_FRQ_IDX.FRQ_03600_0, SelectedId(Combo(x, "cCbx_L_HPF_Freq")));
+        }
+
+        // The crossover tables the screen and its graph rest on: the frequency ladder 20 Hz to
+        // 20 kHz read from the enum names, the tweeter's range, slopes falling 6 dB/oct a step
+        // (the graph's drag keeps a slope between [6] and [1]), levels falling 0.5 dB a step to
+        // the drag's floor [48], each a level code of the unit.
+        [Fact]
+        public void CrossoverTablesFitTheScreensRules()
+        {
+            float[] f = Spec_Parameter.XO_FRQ_PRM;
+            Assert.Equal(61, f.Length);
+            Assert.Equal(new[] { 20f, 31.5f, 4000f, 20000f }, new[] { f[0], f[(int)XO_FRQ_IDX.FRQ_00031_5], f[(int)XO_FRQ_IDX.FRQ_04000_0], f[60] });
+            Assert.True(f.Zip(f.Skip(1), (a, b) => b / a).All(r => r > 1.05 && r < 1.3));
+            Assert.Equal("31.5", Spec_Parameter.XO_FRQ_TXT[(int)XO_FRQ_IDX.FRQ_00031_5].Replace("Hz", "").Trim());
+            Assert.Equal(XO_FRQ_IDX.FRQ_01000_0, Spec_Parameter.XO_HPF_FC_RANGE_IDX[(int)SPK_TYPE.FRONT_H, 0]);
+
+            Assert.Equal(new[] { 0f, -6f, -12f, -18f, -24f, -30f, -36f }, Spec_Parameter.XO_SLP_PRM);
+            float[] lv = Spec_Parameter.XO_LV_PRM;
+            Assert.True(lv.Length > 48);
+            Assert.Equal(-24f, lv[48]);
+            foreach (float dB in lv)
+                Assert.Equal(dB, Spec_Parameter.ALL_DB_LV_PRM[Spec_Command.Change_dB_ToLevelCode(dB)]);
+            Assert.NotEqual(Spec_Parameter.Change_To_SPK_CH_LR(SPK_CH.REAR, LR_CH.L), Spec_Parameter.Change_To_SPK_CH_LR(SPK_CH.REAR, LR_CH.R));
         }
     }
 }

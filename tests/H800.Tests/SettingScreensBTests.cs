@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -67,10 +68,24 @@ namespace H800.Tests
             return Open<T>(menuHandler, formField);
         }
 
+        // Runs an action that opens modal dialogs, answering them in turn (one not expected is closed).
         static void Run(Action<Form>[] answers, Action action)
         {
-            Timer t = Answer(answers);
-            try { action(); } finally { t.Stop(); t.Dispose(); }
+            Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
+            HashSet<Form> done = new HashSet<Form>();
+            using (Timer t = new Timer { Interval = 50 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !done.Contains(f));
+                    if (dlg == null) return;
+                    done.Add(dlg);
+                    Action<Form> step = queue.Count > 0 ? queue.Dequeue() : f => f.Close();
+                    dlg.BeginInvoke(new Action(() => step(dlg)));
+                };
+                t.Start();
+                action();
+            }
         }
 
         // The last Set of a request as its setup packet {type, request, wValue L, H, wIndex L, H}.
@@ -142,6 +157,15 @@ namespace H800.Tests
             settings.GEQ_Group = settings.PEQ_Group = LR_GRP.UNG_LorR;
             SF09_EQ eq = Open<SF09_EQ>("cBtn_ShortcutIcon_02_Click", "m_SF09_EQ_Form");   // the G-EQ shortcut
             int plus3 = Array.IndexOf(Spec_Parameter.EQ_LV_PRM, 3.0f);
+            System.IO.File.AppendAllText("/tmp/jobsB-prog.txt", "a\n");
+            Field<CustomizedButton>(eq, "cBtn_Ch_Front2_Mute_L").PressHold = true; Field<CustomizedButton>(eq, "cBtn_Ch_Front2_Mute_L").PressHold = false;
+            System.IO.File.AppendAllText("/tmp/jobsB-prog.txt", "b\n");
+            Call(eq, "DrawEqGraph");
+            System.IO.File.AppendAllText("/tmp/jobsB-prog.txt", "b2\n");
+            Field<CustomizedButton>(eq, "cBtn_Link").PressHold = true; System.IO.File.AppendAllText("/tmp/jobsB-prog.txt", "L\n"); Field<CustomizedButton>(eq, "cBtn_Link").PressHold = false;
+            System.IO.File.AppendAllText("/tmp/jobsB-prog.txt", "b3\n");
+            Call(eq, "Initial_EqParameter");
+            System.IO.File.AppendAllText("/tmp/jobsB-prog.txt", "c\n");
             Combo(eq, "cCbx_L_Freq").SelectedIndex = 10;                 // band 11
             Combo(eq, "cCbx_L_Level").SelectedIndex = plus3;
             Assert.Equal(new byte[] { 11, 0, 0, Spec_Command.Change_dB_ToLevelCode(3) }, Sent(0x57).Skip(2).Take(4).ToArray());

@@ -1,4 +1,6 @@
+using System;
 using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 
 
@@ -19,12 +21,32 @@ namespace NorbeTra.PXA_H800
 		private bool m_ApplicationDobuleExit_Flag;
 
 		/// <summary>
+		/// Under mono every other managed program is listed as "mono", so the name check above finds
+		/// only this process; a running copy is then known by this program's .exe mapped in its memory.
+		/// </summary>
+		private static bool OtherCopyRunning()
+		{
+			string exe = typeof( ApplicationContext ).Assembly.Location;
+			int self = Process.GetCurrentProcess().Id;
+			foreach ( Process p in Process.GetProcesses() )
+			{
+				try
+				{
+					if ( p.Id != self && File.ReadAllText( "/proc/" + p.Id + "/maps" ).Contains( exe ) ) return true;
+				}
+				catch ( IOException ) { }
+				catch ( UnauthorizedAccessException ) { }
+			}
+			return false;
+		}
+
+		/// <summary>
 		/// コンストラクタ：アプリケーションコンテキストを初期化し、最初の OS 実行メッセージ ループのためのメインフォームを設定する
 		/// </summary>
 		public ApplicationContext()
 		{
 			// タスク名でプロセスを取得し、多重起動を検知
-			if ( Process.GetProcessesByName( Process.GetCurrentProcess().ProcessName ).Length > 1 )
+			if ( Process.GetProcessesByName( Process.GetCurrentProcess().ProcessName ).Length > 1 || OtherCopyRunning() )
 			{
 				// アプリ終了状態を設定
 				m_ApplicationExit_Flag			= true;

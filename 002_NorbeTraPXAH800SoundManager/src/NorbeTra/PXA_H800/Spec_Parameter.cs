@@ -73,12 +73,13 @@ namespace NorbeTra.PXA_H800
         public static readonly DVD_LEVEL_LV_IDX[] DVD_LEVEL_IDX_DEFAULT = Fill((int)DVD_LEVEL_FMT.MAX, i => DVD_LEVEL_LV_IDX.DEFAULT);
 
         /// <summary>
-        /// [output system, speaker setup channel]. SYSTEM_1 and SYSTEM_4 drive a 3-way front
-        /// (FRONT_1 high, FRONT_2 mid, FRONT_3 low); SYSTEM_2 and SYSTEM_3 a 2-way front (FRONT_1
-        /// high, FRONT_2 low), so they have no FRONT_3.
+        /// [output system, speaker setup channel], as the main menu, speaker setup and X-Over screens
+        /// draw them: SYSTEM_2 and SYSTEM_3 drive a 3-way front (FRONT_1 high, FRONT_2 mid, FRONT_3
+        /// low); SYSTEM_1 and SYSTEM_4 a 2-way front (FRONT_1 high, FRONT_3 mid/low), so they have no
+        /// FRONT_2. SYSTEM_2 has no rear, SYSTEM_3 no subwoofer, SYSTEM_4 the only center and one
+        /// subwoofer.
         /// </summary>
-        public static readonly bool[,] SPEAKER_ENABLE_DEFAULT = Fill2((int)OUTPUT_SYS.MAX, SPK_SETUP_CH_MAX,
-            (sys, ch) => !(ch == (int)SPK_SETUP_CH.FRONT_3 && Is2WayFront(sys)));
+        public static readonly bool[,] SPEAKER_ENABLE_DEFAULT = Fill2((int)OUTPUT_SYS.MAX, SPK_SETUP_CH_MAX, HasChannel);
         public static readonly SPK_TYPE[,] SPK_TYPE_DEFAULT = Fill2((int)OUTPUT_SYS.MAX, SPK_SETUP_CH_MAX, DefaultSpeakerType);
         /// <summary>FRONT_1 starts as a tweeter, a missing channel OFF, every other channel ON.</summary>
         public static readonly SPK_SETUP[,] SPK_SETUP_DEFAULT = Fill2((int)OUTPUT_SYS.MAX, SPK_SETUP_CH_MAX,
@@ -383,16 +384,30 @@ namespace NorbeTra.PXA_H800
 
         private static bool Is2WayFront(int outputSystem)
         {
-            return outputSystem == (int)OUTPUT_SYS.SYSTEM_2 || outputSystem == (int)OUTPUT_SYS.SYSTEM_3;
+            return outputSystem == (int)OUTPUT_SYS.SYSTEM_1 || outputSystem == (int)OUTPUT_SYS.SYSTEM_4;
+        }
+
+        private static bool HasChannel(int sys, int ch)
+        {
+            switch ((SPK_SETUP_CH)ch)
+            {
+                case SPK_SETUP_CH.FRONT_2: return !Is2WayFront(sys);
+                case SPK_SETUP_CH.REAR: return sys != (int)OUTPUT_SYS.SYSTEM_2;
+                case SPK_SETUP_CH.CENTER: return sys == (int)OUTPUT_SYS.SYSTEM_4;
+                case SPK_SETUP_CH.SUBWOOFER1: return sys != (int)OUTPUT_SYS.SYSTEM_3;
+                case SPK_SETUP_CH.SUBWOOFER2: return sys == (int)OUTPUT_SYS.SYSTEM_1 || sys == (int)OUTPUT_SYS.SYSTEM_2;
+                default: return true;
+            }
         }
 
         private static SPK_TYPE DefaultSpeakerType(int outputSystem, int ch)
         {
+            if (!HasChannel(outputSystem, ch)) return SPK_TYPE.OFF;
             switch ((SPK_SETUP_CH)ch)
             {
                 case SPK_SETUP_CH.FRONT_1: return SPK_TYPE.FRONT_H;
-                case SPK_SETUP_CH.FRONT_2: return Is2WayFront(outputSystem) ? SPK_TYPE.FRONT_L : SPK_TYPE.FRONT_M;
-                case SPK_SETUP_CH.FRONT_3: return Is2WayFront(outputSystem) ? SPK_TYPE.OFF : SPK_TYPE.FRONT_L;
+                case SPK_SETUP_CH.FRONT_2: return SPK_TYPE.FRONT_M;
+                case SPK_SETUP_CH.FRONT_3: return SPK_TYPE.FRONT_L;
                 case SPK_SETUP_CH.REAR: return SPK_TYPE.REAR;
                 case SPK_SETUP_CH.CENTER: return SPK_TYPE.CENTER;
                 default: return SPK_TYPE.SUBWOOFER;

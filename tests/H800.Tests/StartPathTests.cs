@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Mechanism_Manager;
+using NorbeTra.PXA_H800;
+using NorbeTra.PXA_H800.SoundManager;
+using NorbeTra.PXA_H800.SoundManager.Dialogs;
+using Xunit;
+using ApplicationContext = NorbeTra.PXA_H800.ApplicationContext;
+using static H800.Tests.SettingScreensATests;
+
+namespace H800.Tests
+{
+    // The program's start as Program.Main runs it: ApplicationContext shows SF00_Opening, which looks
+    // for the stand-in unit (H800_SIM_UNIT unset / none / new), and goes on to the main menu or the
+    // first-time setup; the modal dialogs on the way are answered from a UI-thread timer.
+    public class StartPathTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+        readonly FieldInfo deviceField = typeof(BaseForm).GetField("m_DeviceIF", Any);
+        readonly object savedDevice;
+        readonly ApplicationSettings settings = ApplicationSettings.GetInstance();
+        readonly List<string> seen = new List<string>();
+        ApplicationContext context;
+
+        public StartPathTests()
+        {
+            savedDevice = deviceField.GetValue(null);
+        }
+
+        public void Dispose()
+        {
+            if (context != null && context.MainForm != null) context.MainForm.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
+            MF01_MainMenu.Hu_PresetCallBack_Function = null;
+            deviceField.SetValue(null, savedDevice);
+            settings.Online_State = LINE_STATE.NON;
+            settings.AuxInputSystem = AUX_INPUT_SYS.SYSTEM_1;
+            settings.INPUT_Initialize();
+            settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;
+            settings.OUTPUT_Initialize();
+        }
+
+        // A unit in the given state behind the program's device link (as BaseForm creates it).
+        Mechanism_IF Plug(string unitState)
+        {
+            Environment.SetEnvironmentVariable("H800_SIM_UNIT", unitState);
+            try
+            {
+                Mechanism_IF m = new Mechanism_IF();
+                deviceField.SetValue(null, m);
+                return m;
+            }
+            finally { Environment.SetEnvironmentVariable("H800_SIM_UNIT", null); }
+        }
+
+        // Runs the program's start, answering each modal form of a listed type once; every modal
+        // form seen is recorded by type name. After 90 s every form is closed so the test ends.
+        void Start(Dictionary<Type, Action<Form>> answers)
+        {
+            HashSet<Form> done = new HashSet<Form>();
+            Stopwatch clock = Stopwatch.StartNew();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToArray())
+                {
+                    if (clock.Elapsed.TotalSeconds > 90) { f.Dispose(); continue; }
+                    if (!done.Add(f)) continue;
+                    seen.Add(f.GetType().Name);
+                    Action<Form> answer;
+                    if (answers.TryGetValue(f.GetType(), out answer)) { answer(f); return; }
+                }
+            };
+            t.Start();
+            try { context = new ApplicationContext(); }
+            finally { t.Stop(); t.Dispose(); }
+            Assert.True(clock.Elapsed.TotalSeconds < 90, "start timed out: " + string.Join(", ", seen));
+        }
+
+        static Action<Form> Pick(string button, string handler)
+        {
+            return f => Call(f, handler, Field<Control>(f, button), new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        }
+
+        static Action<Form> Then(params Action<Form>[] steps)
+        {
+            return f => { foreach (Action<Form> s in steps) s(f); };
+        }
+
+        [Fact]
+        public void UnitConnected_DataLinkShowsVersionsAndMainMenuOpensOnline()
+        {
+            Mechanism_IF unit = Plug(null);
+            SF00_Opening splash = null;
+            Start(new Dictionary<Type, Action<Form>> { { typeof(SF00_Opening), f => splash = (SF00_Opening)f } });
+
+            Assert.Equal(new[] { "SF00_Opening" }, seen);
+            Assert.IsType<MF01_MainMenu>(context.MainForm);
+            Assert.Equal(LINE_STATE.ONLINE, settings.Online_State);
+            Assert.True(Field<bool>(unit, "isOnline"));
+            Assert.Equal("1.100", Field<Label>(splash, "label_cComVerNum").Text);
+            Assert.Equal("1.000", Field<Label>(splash, "label_FrontVerNum").Text);
+        }
+
+        [Fact]
+        public void NoUnit_LineCheckOfflineChoiceOpensMainMenuOffline()
+        {
+            Mechanism_IF unit = Plug("none");
+            Start(new Dictionary<Type, Action<Form>> { { typeof(ST000_D02), Press("cBtn_Select2") } });   // OFFLINE
+
+            Assert.Equal(new[] { "SF00_Opening", "ST000_D02" }, seen);
+            Assert.IsType<MF01_MainMenu>(context.MainForm);
+            Assert.Equal(LINE_STATE.OFFLINE, settings.Online_State);
+            Assert.False(Field<bool>(unit, "isOnline"));
+        }
+
+        [Fact]
+        public void NewUnit_FirstTimeSetupRunsOutputSpeakerAndInputSetupThenExits()
+        {
+            Mechanism_IF unit = Plug("new");
+            Start(new Dictionary<Type, Action<Form>>
+            {
+                { typeof(ST000_D03), Press("cBtn_Left") },
+                { typeof(SF03_OutputSystemSelect), Then(Pick("cBtn_OutputSystem2", "cBtn_OutputystemX_CommonProcessing_MouseDown"), Press("cBtn_OK")) },
+                { typeof(SF04_SpeakerSetup), Press("cBtn_OK") },
+                { typeof(SF01_AuxInputSystemSelect), Then(Pick("cBtn_AuxInputSystem3", "cBtn_AuxInputSystemX_CommonProcessing_MouseDown"), Press("cBtn_OK")) },
+                { typeof(ST001_D03), Press("cBtn_Center") },
+                { typeof(DialogBase_Message_Type2), Press("cBtn_Left") },    // ST001_D02: set-up done, restart
+            });
+
+            Assert.Equal(new[] { "SF00_Opening", "ST000_D03", "SF03_OutputSystemSelect", "SF04_SpeakerSetup",
+                "SF01_AuxInputSystemSelect", "ST001_D03", "DialogBase_Message_Type2" }, seen);
+            Assert.IsType<ClosingDummyForm>(context.MainForm);
+            byte[] image = Field<byte[]>(Field<object>(unit, "mTargetDeviceManager"), "allFunc");
+            Assert.Equal(new byte[] { (byte)AUX_INPUT_SYS.SYSTEM_3, (byte)OUTPUT_SYS.SYSTEM_2 }, image.Take(2).ToArray());
+            // System 2 drives a 3-way front and no rear: the speaker setup starts with all three
+            // front units on and the rear off.
+            Assert.Equal(SPK_SETUP.ON, settings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3));
+            Assert.Equal(SPK_SETUP.OFF, settings.Get_SpeakerSetup(SPK_SETUP_CH.REAR));
+        }
+
+        [Fact]
+        public void SecondCopy_ExitsAtOnce()
+        {
+            // This test process has the program loaded, so a copy started now is the second one:
+            // it must end by itself (ClosingDummyForm2), not wait at the Line Check dialog.
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + typeof(ApplicationContext).Assembly.Location + "\"")
+            {
+                UseShellExecute = false,
+            };
+            info.EnvironmentVariables["H800_SIM_UNIT"] = "none";
+            using (Process copy = Process.Start(info))
+            {
+                bool ended = copy.WaitForExit(60000);
+                if (!ended) copy.Kill();
+                Assert.True(ended);
+                Assert.Equal(0, copy.ExitCode);
+            }
+        }
+    }
+}
