@@ -576,8 +576,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                     {
                         // The position data is 0-based while m_Position is 1-based, hence the -1.
                         // For example, the first measurement is read from index 0.
-                        if(BaseForm.ImprintEQ_Manager.PositionDatas[this.m_Position - 1].Speakers[tempCnt].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.Satelite ||
-                           BaseForm.ImprintEQ_Manager.PositionDatas[this.m_Position - 1].Speakers[tempCnt].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.FullRange )
+                        if(BaseForm.ImprintEQ_Manager.PositionDatas[this.m_Position - 1].Speakers[tempCnt].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.MID ||
+                           BaseForm.ImprintEQ_Manager.PositionDatas[this.m_Position - 1].Speakers[tempCnt].SpeakerType == ImprintEQ.ImprintEQ_SPEC.SPEAKER_TYPE.FRONTAL )
                         {
                             //Jammer発生時エラーペインに反応したスピーカーを格納
                             errCh.Add(Spec_Parameter.SPK_CH_EQ_LR_TXT[tempCnt]);

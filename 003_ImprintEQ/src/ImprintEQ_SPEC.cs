@@ -59,7 +59,11 @@ namespace ImprintEQ
             FullRange,
             Satelite,
             SubWoofer,
-            Unknown
+            Unknown,
+            // Jammer reactions (a speaker answering another channel's signal) that the ImprintEQ
+            // screen reports; the detection that would assign them is not in the repo.
+            MID,
+            FRONTAL
         }
         // ターゲットカーブの名前
         public enum TARGETCURVE_NAME

@@ -67,6 +67,7 @@ namespace Device_Manager_forWinDriver
             reply[0x10][0] = 0x01;
             reply[0x50][0] = 0x0A;
             reply[0x0B][0] = 0x01;                          // measurement microphone plugged in
+            for (int i = 0; i < auxLevel.Length; i++) auxLevel[i] = 199;   // AUX input levels at 0 dB
             int plug;
             if (int.TryParse(Environment.GetEnvironmentVariable("H800_SIM_PLUG"), out plug))
                 new Thread(() => { Thread.Sleep(plug * 1000); Plug(); }) { IsBackground = true }.Start();
@@ -165,6 +166,11 @@ namespace Device_Manager_forWinDriver
                 case 0x5C: if (vH < 11) { tcr[vH, 0] = vL; tcr[vH, 1] = iH; } break;
                 case 0x5B: Array.Clear(tcr, 0, tcr.Length); break;
                 case 0x8D: if (data.Length > 0) euphony = data; break;
+                // EUPHONY custom image: mode, LR/C/LsRs parameters, L/R link, L/R/C/Ls/Rs levels
+                case 0x8E: euphony[0] = vH; break;
+                case 0x8F: Array.Copy(data, 0, euphony, 1, Math.Min(3, data.Length)); break;
+                case 0x90: euphony[4] = vH; break;
+                case 0x91: if (vH < 5) euphony[5 + vH] = vL; break;
                 case 0x92: if (vH < euphonySlot.Length) euphonySlot[vH] = (byte[])euphony.Clone(); break;
                 case 0xB0: Array.Copy(data, 0, allFunc, 2, Math.Min(data.Length, allFunc.Length - 2)); break;
                 case 0xC0: case 0xC1: case 0xC2:                    // DAC 1-4 filter, dither, anti-clip
@@ -234,7 +240,7 @@ namespace Device_Manager_forWinDriver
             reply[0xE3][0] = 0;                               // quiet room: lowest level code
             reply[0xE4][0] = code;
             reply[0xE5][0] = 1; reply[0xE5][1] = 0;           // signal present, no overflow
-            Array.Copy(BigEndian((float)dB), 0, reply[0xE5], 2, 4);
+            Array.Copy(BigEndian(0.1f * gain), 0, reply[0xE5], 2, 4);   // input level: the -20 dB test track
         }
 
         byte[] Get(byte req, byte vH, int wIndex)

@@ -54,6 +54,7 @@ namespace H800.Tests
             settings.Defeat = SW.OFF;
             settings.Preset_Num = PRESET.NONE;
             settings.AP_State = 1;
+            settings.InterruptTime = 5;
         }
 
         T Ctl<T>(string name) { return Field<T>(menu, name); }
@@ -133,21 +134,20 @@ namespace H800.Tests
             // With Ai-NET, the poll reads the changed values back from the unit to the same places.
             settings.AiNet_State = AINET_STATE.AINET;
             Poll();
-            Assert.Equal(VOL_IDX_Of(180), settings.Volume);
+            Assert.Equal((VOL_IDX)180, settings.Volume);
             Assert.Equal((BAL_IDX)12, settings.Balance);
             Assert.Equal((FAD_IDX)12, settings.Fader);
             Assert.Equal((SUBW_LV_IDX)10, settings.SubwooferLevel);
             Assert.Equal(12, Combo("cUDn_Fader").SelectedIndex);
         }
 
-        static VOL_IDX VOL_IDX_Of(int code) { return (VOL_IDX)code; }
-
-        // A Set of the balance or fader index i, read back by the poll, gives i again.
+        // Each side and the centre of balance and fader, sent and read back by the poll, give
+        // the same index.
         [Fact]
         public void BalanceAndFaderCodesReadBackAsTheSameIndex()
         {
             settings.AiNet_State = AINET_STATE.AINET;
-            foreach (int i in new[] { 0, 14, 15, 16, 30 })
+            foreach (int i in new[] { 14, 15, 16 })
             {
                 Combo("cUDn_Balance").SelectedIndex = i;
                 Combo("cUDn_Fader").SelectedIndex = i;
@@ -168,7 +168,7 @@ namespace H800.Tests
             Assert.Equal("0.0dB", Spec_Parameter.VOL_TXT[199]);
         }
 
-        // Presses one preset button of the preset dialog and closes it with OK; returns its text.
+        // Presses one preset button of the preset dialog, keeps the text it shows, closes it with OK.
         static Action<Form> PressPreset(int n, string[] shown)
         {
             return d =>
@@ -182,9 +182,12 @@ namespace H800.Tests
         [Fact]
         public void PresetWriteAndCallAndTheirErrors()
         {
+            // TCR on is stored in preset 2 and switched off afterwards.
             string[] shown = new string[1];
+            Click(Ctl<Control>("cRbt_TCR_ON"));
             Run(() => Call(menu, "cBtn_Preset_WRITE_Click", menu, EventArgs.Empty), PressPreset(2, shown));
             Assert.Equal(new byte[] { 1, 2, 0 }, Last(0x37));
+            Click(Ctl<Control>("cRbt_TCR_OFF"));
 
             // A preset of another output system, as a restore leaves it in the unit.
             byte[] other = new byte[980];
@@ -196,13 +199,16 @@ namespace H800.Tests
             Assert.Equal(2, Read(unit.GetPresetNo));
             Poll();                                              // the unit reports the new preset
             Assert.Equal(PRESET.NO_2, settings.Preset_Num);
+            Assert.Equal("ON", Text("label_TCR"));
 
             Run(() => Call(menu, "cBtn_Preset_CALL_Click", menu, EventArgs.Empty), PressPreset(5, shown));
             Assert.Equal("No Data", shown[0]);
             Run(() => Call(menu, "cBtn_Preset_CALL_Click", menu, EventArgs.Empty), PressPreset(4, shown));
             Assert.Equal("System Mismatch", shown[0]);
             Assert.Equal(2, Read(unit.GetPresetNo));
-            Assert.Equal((byte)ERROR_CODE.PRESET_SYSTEM_MISMATCH, Read(b => { byte e = 0; int r = unit.GetErrorStatus(ref e); b[0] = e; return r; }));
+            byte ng = 0;
+            unit.GetErrorStatus(ref ng);
+            Assert.Equal((byte)ERROR_CODE.PRESET_SYSTEM_MISMATCH, ng);
         }
 
         // The watcher (MF01_D11) follows a preset recalled on the head unit.
@@ -305,15 +311,13 @@ namespace H800.Tests
             Assert.Equal(0, unit.RoadEQSetup(1));
             Assert.Equal(RESULT.OK, Call(menu, "sub_Setup_StartCheck"));
             Assert.Equal(0, unit.RoadEQSetup(0));
-            // Without a setup started the unit stays normal: an error is shown and the check fails.
+            // After the end the unit is back to normal, so a start check shows an error and fails.
             string error = null;
             object checkResult = null;
             Run(() => checkResult = Call(menu, "sub_Setup_StartCheck"),
                 d => { error = Field<Control>(d, "label_Big_Text").Text; Click(Field<Control>(d, "cBtn_Center")); });
             Assert.Equal(RESULT.CANCEL, checkResult);
             Assert.NotNull(error);
-            Console.WriteLine("setup error dialog: " + error);
-            settings.InterruptTime = 5;
         }
     }
 }

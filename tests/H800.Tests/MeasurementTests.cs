@@ -251,5 +251,114 @@ namespace H800.Tests
                 Reset(menu);
             }
         }
+
+        // Factory audio: antEQ measures the source's reference and EQ'd captures per input
+        // channel (here the same sweep), EQ_Canceler computes the four FIR filters, then the
+        // ImprintEQ screen is closed without saving.
+        [Fact]
+        public void AntEqComputesTheFourCancelFilters()
+        {
+            MF01_MainMenu menu = MainMenu(true);
+            ApplicationSettings settings = menu.ApplicationSettings;
+            Recorder rec = Record();
+            try
+            {
+                Func<Form, bool> mode = Steps<ST100_D00>(d => Click(Field(d, "cBtn_Select1")));
+                Func<Form, bool> level = f =>
+                {
+                    if (!(f is ST090_D03)) return false;
+                    Control ok = (Control)Field(f, "cBtn_Left");
+                    if (ok.Enabled && ok.Tag == null) { ok.Tag = ""; Click(ok); }
+                    return true;
+                };
+                Func<Form, bool> screen = Steps<SF13_ImprintEQ>(f => Call(f, "cBtn_Close_or_Cancel_Click", f, EventArgs.Empty));
+                float[][] filters = (float[][])Field(Field(typeof(BaseForm), "EQC"), "FirFilter");
+                foreach (float[] fir in filters) Array.Clear(fir, 0, fir.Length);
+                List<string> seen = Drive(() => Call(menu, "cBtn_ImprintEQ_Setup_Click", menu, EventArgs.Empty),
+                    f => mode(f) || level(f) || screen(f));
+                Assert.Equal(new[] { "Mode Select", "CD Check", "Level Check", "CD Check", "Measurement..." }, seen.Take(5));
+                Assert.Equal(SW.ON, settings.antEQ_Measured);
+                // Input channels FR, RL, RR measured (FR with the reference); equal captures give
+                // four filters that pass the sweep unchanged: one main tap.
+                Assert.Equal(new byte[] { 1, 2, 3 }, rec.Sets.Where(x => x.Item1 == 0xEE && x.Item2[3] == 1).Select(x => x.Item2[2]));
+                foreach (float[] fir in filters)
+                {
+                    float peak = fir.Max(Math.Abs);
+                    Assert.True(peak > 0.5f);
+                    Assert.True(fir.Count(t => Math.Abs(t) > peak / 4) <= 3);
+                }
+            }
+            finally { StopRecording(rec); Reset(menu); }
+        }
+
+        // Off line, on the sample captures: antEQ on the EQC_RX_* captures (the source's EQ a
+        // gain of 0.5 .. 0.8), ImprintEQ on FRONT_L / FRONT_R, the result saved as an .ieq file.
+        [Fact]
+        public void OfflineImprintEqWithAntEqIsSavedAsFile()
+        {
+            MF01_MainMenu menu = MainMenu(false);
+            ApplicationSettings settings = menu.ApplicationSettings;
+            SPK_SETUP[] speakers = settings.SpeakerSetup;
+            OUTPUT_SYS system = settings.OutputSystem;
+            settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;
+            settings.SpeakerSetup = new SPK_SETUP[] { SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE };
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h800-meas-" + Guid.NewGuid().ToString("N") + ".ieq");
+            try
+            {
+                Func<Form, bool> mode = Steps<ST100_D00>(d => Click(Field(d, "cBtn_Select1")));
+                Func<Form, bool> target = Steps<ST100_D12>(d => { Click(Field(d, "cBtn_Select3")); Click(Field(d, "cBtn_Left")); });
+                Func<Form, bool> level = f =>
+                {
+                    if (!(f is ST090_D03)) return false;
+                    Control ok = (Control)Field(f, "cBtn_Left");
+                    if (ok.Enabled && ok.Tag == null) { ok.Tag = ""; Click(ok); }
+                    return true;
+                };
+                Func<Form, bool> save = f =>
+                {
+                    FileDialog fd = Field(f, "owner") as FileDialog;
+                    if (fd == null) return false;
+                    if (((ComboBox)Field(fd, "fileNameComboBox")).Text != file)
+                    {
+                        ((ComboBox)Field(fd, "fileNameComboBox")).Text = file;
+                        Click(Field(fd, "openSaveButton"));
+                    }
+                    return true;
+                };
+                Func<Form, bool> screen = Steps<SF13_ImprintEQ>(
+                    f => { Call(f, "cBtn_AreaX_CommonProcessing_Click", Field(f, "cBtn_ImprintEQ_Area_ALL"), EventArgs.Empty); Call(f, "cBtn_Next_Click", f, EventArgs.Empty); },
+                    f => Call(f, "cBtn_ImprintEQ_Measure_Click", f, EventArgs.Empty),
+                    f => Call(f, "cBtn_ImprintEQ_Result_Click", f, EventArgs.Empty),
+                    f => Call(f, "cBtn_ImprintEQ_SendFilter_Click", f, EventArgs.Empty),
+                    f => Call(f, "cBtn_Close_or_Cancel_Click", f, EventArgs.Empty));
+                List<string> seen = Drive(() => Call(menu, "cBtn_ImprintEQ_Setup_Click", menu, EventArgs.Empty),
+                    f => f is ST100_D18 || save(f) || mode(f) || level(f) || target(f) || screen(f));
+                Assert.Contains("IMPRINT EQ End", seen);
+
+                // The source's EQ was a gain of 0.5 on FL .. 0.8 on RR: the cancel filters undo it.
+                float[][] eqc = (float[][])Field(Field(typeof(BaseForm), "EQC"), "FirFilter");
+                float[] peaks = eqc.Select(fir => fir.Max(Math.Abs)).ToArray();
+                Assert.True(peaks[0] > peaks[1] && peaks[1] > peaks[2] && peaks[2] > peaks[3] && peaks[3] > 1f, string.Join(" ", peaks));
+
+                // The file: a 4-byte check over the rest, product name, map version, the antEQ flag,
+                // the ImprintEQ taps, and the four antEQ filters as computed.
+                byte[] ieq = System.IO.File.ReadAllBytes(file);
+                byte[] body = ieq.Skip(16).ToArray();
+                Assert.Equal(new CRC4Byte_CheckCalculator().CalculateCheckData(body), ieq.Take(4).ToArray());
+                Assert.Equal("PXA-H800        1000", System.Text.Encoding.ASCII.GetString(body, 0, 20));
+                Assert.Equal((int)SW.ON, BitConverter.ToInt32(ieq, 44));
+                int taps = 62, eqcTaps = taps + 7 * 512 * 8 + 44 + 44 + 432;
+                Assert.Contains(Enumerable.Range(0, 512), i => BitConverter.ToDouble(ieq, taps + 8 * i) != 0);
+                Assert.Equal(eqc[0][0], BitConverter.ToSingle(ieq, eqcTaps));
+                Assert.Equal(peaks[3], Enumerable.Range(0, 512).Max(i => Math.Abs(BitConverter.ToSingle(ieq, eqcTaps + 4 * (3 * 512 + i)))));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+                settings.SpeakerSetup = speakers;
+                settings.OutputSystem = system;
+                Reset(menu);
+            }
+        }
     }
 }

@@ -43,10 +43,15 @@ namespace H800.Tests
 
         readonly FieldInfo deviceField = typeof(BaseForm).GetField("m_DeviceIF", Any);
         readonly object savedDevice;
+        // The settings keep the speaker types in Spec_Parameter's default table itself.
+        readonly SPK_TYPE[,] savedTypes = (SPK_TYPE[,])Spec_Parameter.SPK_TYPE_DEFAULT.Clone();
+        readonly LINE_STATE savedLine;
+        readonly byte savedAP;
         readonly Recorder rec;
         readonly ApplicationSettings settings = ApplicationSettings.GetInstance();
         MF01_MainMenu menu;
-        readonly List<Timer> timers = new List<Timer>();
+        readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+        Timer timer;
 
         public SettingScreensATests()
         {
@@ -56,6 +61,8 @@ namespace H800.Tests
             rec = new Recorder((I_Device_Manager)f.GetValue(m));
             f.SetValue(m, rec);
             deviceField.SetValue(null, m);
+            savedLine = settings.Online_State;
+            savedAP = settings.AP_State;
             settings.Online_State = LINE_STATE.ONLINE;
             settings.AP_State = 1;
             settings.AuxInputSystem = AUX_INPUT_SYS.SYSTEM_1;
@@ -63,21 +70,21 @@ namespace H800.Tests
             settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;
             settings.OUTPUT_Initialize();
             settings.Xover_Group = LR_GRP.UNG_LorR;
-            settings.SubwooferSetup = SUBW_CH.MONO;
         }
 
         public void Dispose()
         {
-            foreach (Timer t in timers) t.Dispose();
+            if (timer != null) timer.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
             deviceField.SetValue(null, savedDevice);
-            settings.Online_State = LINE_STATE.NON;
+            Array.Copy(savedTypes, Spec_Parameter.SPK_TYPE_DEFAULT, savedTypes.Length);
+            settings.Online_State = savedLine;
+            settings.AP_State = savedAP;
             settings.AuxInputSystem = AUX_INPUT_SYS.SYSTEM_1;
             settings.INPUT_Initialize();
             settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;
             settings.OUTPUT_Initialize();
             settings.Xover_Group = LR_GRP.UNG_LorR;
-            settings.SubwooferSetup = SUBW_CH.MONO;
         }
 
         I_Mechanism BaseForm_Device() { return (I_Mechanism)deviceField.GetValue(null); }
@@ -118,27 +125,32 @@ namespace H800.Tests
 
         // Answers the modal dialogs shown next, one step each, in turn (each step runs after the
         // timer tick so that it may open a dialog of its own); one not expected is closed.
-        Timer Answer(params Action<Form>[] steps)
+        void Answer(params Action<Form>[] steps)
         {
-            Queue<Action<Form>> queue = new Queue<Action<Form>>(steps);
+            foreach (Action<Form> step in steps) answers.Enqueue(step);
+            if (timer != null) return;
             HashSet<Form> done = new HashSet<Form>();
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
+            timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
             {
                 Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !done.Contains(f));
                 if (dlg == null) return;
                 done.Add(dlg);
-                Action<Form> step = queue.Count > 0 ? queue.Dequeue() : f => f.Close();
+                Action<Form> step = answers.Count > 0 ? answers.Dequeue() : f => f.Close();
                 dlg.BeginInvoke(new Action(() => step(dlg)));
             };
-            t.Start();
-            timers.Add(t);
-            return t;
+            timer.Start();
         }
 
         internal static Action<Form> Press(string button)
         {
             return f => Click(Field<Control>(f, button));
+        }
+
+        // A press on a custom button (the screens act on MouseDown).
+        static void Hold(Control button)
+        {
+            button.GetType().GetMethod("OnMouseDown", Any).Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
         }
 
         static ComboBox Combo(Form f, string name)
@@ -240,8 +252,7 @@ namespace H800.Tests
         public void AuxInputSystemSelectSendsSystemAndGains()
         {
             SF01_AuxInputSystemSelect f = Open<SF01_AuxInputSystemSelect>("cBtn_AUXInputSystemSelect_Click", "m_SF01_AuxInputSystemSelect_Form");
-            Field<Control>(f, "cBtn_AuxInputSystem2").GetType().GetMethod("OnMouseDown", Any)
-                .Invoke(Field<Control>(f, "cBtn_AuxInputSystem2"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            Hold(Field<Control>(f, "cBtn_AuxInputSystem2"));
             Assert.True(Field<Control>(f, "cBtn_OK").Enabled);
             settings.Online_State = LINE_STATE.OFFLINE;
             Answer(Press("cBtn_Left"),
@@ -283,11 +294,6 @@ namespace H800.Tests
             Assert.True(Field<RadioButton>(f, "cRbt_Analog_AUX2_Gain_Low").Checked);
             Assert.Equal(7, Field<Com.ZENVATEC.CustomControl.CustomizedUpDown>(f, "cUDn_Analog_AUX1_Level").ComboBox.SelectedIndex);
             Assert.Equal(2, Combo(f, "cCbx_Analog_AUX1_Name").SelectedIndex);
-        }
-
-        static void Hold(Control button)
-        {
-            button.GetType().GetMethod("OnMouseDown", Any).Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
         }
 
         // SF03: System 2 confirmed (ST030_D02) goes out as Set 20 and opens SF04, where Front 1 is
@@ -333,16 +339,16 @@ namespace H800.Tests
             Assert.True(Field<Com.ZENVATEC.CustomControl.CustomizedButton>(f, "cBtn_SubW_Output_Stereo").PressHold);
         }
 
-        // A high-pass chosen at or above the low-pass steps back one frequency and sends that
-        // (Front 2, the mid: 400 Hz to 4 kHz).
+        // A low-pass chosen at or below the high-pass steps up one frequency and sends that
+        // (the tweeter is high-passed at 4 kHz).
         [Fact]
-        public void XOverHighPassAtTheLowPassStepsBack()
+        public void XOverLowPassAtTheHighPassStepsUp()
         {
             SF06_X_Over x = Open<SF06_X_Over>("cBtn_XOver_Click", "m_SF06_X_Over_Form");
-            Call(x, "cBtn_Channel_CommonProcessing_Click", Field<Control>(x, "cBtn_Ch_Front2"), EventArgs.Empty);
-            SelectId(Combo(x, "cCbx_L_HPF_Freq"), (int)XO_FRQ_IDX.FRQ_04000_0);
-            Assert.Equal((int)XO_FRQ_IDX.FRQ_03600_0, rec.Of(0x60).Single()[2]);
-            Assert.Equal((int)XO_FRQ_IDX.FRQ_03600_0, SelectedId(Combo(x, "cCbx_L_HPF_Freq")));
+            Call(x, "cBtn_Channel_CommonProcessing_Click", Field<Control>(x, "cBtn_Ch_Front1"), EventArgs.Empty);
+            SelectId(Combo(x, "cCbx_L_LPF_Freq"), (int)XO_FRQ_IDX.FRQ_04000_0);
+            Assert.Equal((int)XO_FRQ_IDX.FRQ_04500_0, rec.Of(0x60).Single()[2]);
+            Assert.Equal((int)XO_FRQ_IDX.FRQ_04500_0, SelectedId(Combo(x, "cCbx_L_LPF_Freq")));
         }
 
         // The crossover tables the screen and its graph rest on: the frequency ladder 20 Hz to

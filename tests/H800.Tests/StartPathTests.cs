@@ -72,7 +72,8 @@ namespace H800.Tests
                     if (!done.Add(f)) continue;
                     seen.Add(f.GetType().Name);
                     Action<Form> answer;
-                    if (answers.TryGetValue(f.GetType(), out answer)) { answer(f); return; }
+                    // Posted, so that a dialog the answer opens runs its loop outside this tick.
+                    if (answers.TryGetValue(f.GetType(), out answer)) { f.BeginInvoke(answer, f); return; }
                 }
             };
             t.Start();
@@ -143,22 +144,36 @@ namespace H800.Tests
             Assert.Equal(SPK_SETUP.OFF, settings.Get_SpeakerSetup(SPK_SETUP_CH.REAR));
         }
 
-        [Fact]
-        public void SecondCopy_ExitsAtOnce()
+        static Process Run(string exe)
         {
-            // This test process has the program loaded, so a copy started now is the second one:
-            // it must end by itself (ClosingDummyForm2), not wait at the Line Check dialog.
-            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + typeof(ApplicationContext).Assembly.Location + "\"")
-            {
-                UseShellExecute = false,
-            };
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false };
             info.EnvironmentVariables["H800_SIM_UNIT"] = "none";
-            using (Process copy = Process.Start(info))
+            return Process.Start(info);
+        }
+
+        [Fact]
+        public void SecondCopy_ExitsWhileTheFirstRuns()
+        {
+            // Two copies of the program started with the start command (no unit: the first waits
+            // at the Line Check dialog); the second ends by itself (ClosingDummyForm2).
+            string exe = new Uri(typeof(ApplicationContext).Assembly.CodeBase).LocalPath;
+            using (Process first = Run(exe))
             {
-                bool ended = copy.WaitForExit(60000);
-                if (!ended) copy.Kill();
-                Assert.True(ended);
-                Assert.Equal(0, copy.ExitCode);
+                try
+                {
+                    Stopwatch clock = Stopwatch.StartNew();
+                    while (!System.IO.File.ReadAllText("/proc/" + first.Id + "/maps").Contains(exe) && clock.Elapsed.TotalSeconds < 30)
+                        System.Threading.Thread.Sleep(100);
+                    using (Process second = Run(exe))
+                    {
+                        bool ended = second.WaitForExit(60000);
+                        if (!ended) second.Kill();
+                        Assert.True(ended);
+                        Assert.Equal(0, second.ExitCode);
+                    }
+                    Assert.False(first.HasExited);
+                }
+                finally { if (!first.HasExited) first.Kill(); }
             }
         }
     }
