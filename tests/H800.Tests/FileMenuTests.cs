@@ -310,7 +310,7 @@ namespace H800.Tests
             foreach (Keys k in keys) Call(help, "ST010_D01_HelpDialog_KeyDown", help, new KeyEventArgs(System.Windows.Forms.Keys.Alt | k));
         }
 
-        [Fact(Skip = "menuB: in progress")]
+        [Fact]
         public void VersionInformationShowsTheUnitsVersionsAndItsKeyStepsOpenTheDiagnostics()
         {
             List<string> shown = new List<string>();
@@ -371,7 +371,7 @@ namespace H800.Tests
 
             Assert.Equal((byte)1, Field(unit, "dlState"));
             Assert.Equal(4 * (1024 + 4), DeviceIF.GetDownloadDataCounter());
-            Assert.Empty(dialogs.Seen);
+            Assert.Empty(dialogs.Seen);   // no error message
         }
 
         // Up to the file the handler runs as is (the unit reports its front unit connected; the
@@ -393,7 +393,7 @@ namespace H800.Tests
 
             Assert.Equal((byte)2, Field(unit, "frontState"));
             Assert.Equal(4 * (1024 + 4), DeviceIF.GetDownloadDataCounter());
-            Assert.Single(dialogs.Seen);
+            Assert.Contains(TextClass.Get_ST170_D03_Msg(TextClass.TEXT_NUM.TITLE_TEXT), dialogs.Seen.Single());
         }
     }
 }

@@ -51,6 +51,8 @@ namespace H800.Tests
             c.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnClick", ANY).Invoke(c, new object[] { EventArgs.Empty })));
         }
 
+        static ImprintEQ.ImprintEQ_Manager Manager { get { return (ImprintEQ.ImprintEQ_Manager)Field(typeof(BaseForm), "ImprintEQ_Manager"); } }
+
         static I_Mechanism Device { get { return (I_Mechanism)Field(typeof(BaseForm), "m_DeviceIF"); } }
 
         // Keeps the Set requests (request code, setup packet, data) the program sends to the unit.
@@ -137,7 +139,12 @@ namespace H800.Tests
         // then on line or off line.
         static MF01_MainMenu MainMenu(bool online)
         {
-            ApplicationSettings settings = ApplicationSettings.GetInstance();
+            // Fresh settings for this test (system 1 as the unit reports it), the shared ones back in Reset.
+            saved = ApplicationSettings.GetInstance();
+            ApplicationSettings settings = new ApplicationSettings();
+            typeof(ApplicationSettings).GetField("m_instance", ANY).SetValue(null, settings);
+            settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;
+            settings.OUTPUT_Initialize();
             settings.Online_State = LINE_STATE.OFFLINE;
             settings.MicConnected = true;
             MF01_MainMenu menu = new MF01_MainMenu();
@@ -147,11 +154,11 @@ namespace H800.Tests
             return menu;
         }
 
+        static ApplicationSettings saved;
+
         static void Reset(MF01_MainMenu menu)
         {
-            ApplicationSettings settings = ApplicationSettings.GetInstance();
-            settings.Online_State = LINE_STATE.NON;
-            settings.MicConnected = true;
+            typeof(ApplicationSettings).GetField("m_instance", ANY).SetValue(null, saved);
             Device.OnlineSet();
             ((Form)Field(menu, "m_MF02_SubDummy_Form")).Dispose();
             menu.Dispose();
@@ -173,12 +180,22 @@ namespace H800.Tests
                 Assert.Equal(TCR_DELAY_IDX.DLY_01_20, settings.TCR_Delay[(int)SPK_CH_LR.REAR_R]);
                 Assert.Equal(SW.ON, settings.TCR_OnOff);
 
+                // CANCEL while measuring: the cancel notice, the unit's setup ended, TCR left off.
+                settings.TCR_OnOff = SW.OFF;
+                seen = Drive(() => Call(menu, "cBtn_AutoTCR_Setup_Click", menu, EventArgs.Empty),
+                    f => { if (!(f is ST061_D04)) return false; if (f.Tag == null) { f.Tag = ""; Click(Field(f, "cBtn_Center")); } return true; });
+                Assert.Equal(5, seen.Count);
+                Assert.Equal(SW.OFF, settings.TCR_OnOff);
+                byte[] status = new byte[5];
+                Device.GetSetupStatus(status);
+                Assert.Equal(0, status[0]);
+
                 // Without the microphone the chain stops at the mic error, nothing is started.
                 settings.MicConnected = false;
                 seen = Drive(() => Call(menu, "cBtn_AutoTCR_Setup_Click", menu, EventArgs.Empty));
                 Assert.Equal(3, seen.Count);
             }
-            finally { Reset(menu); }
+            finally { Device.TCRClear(); Reset(menu); }
         }
 
         [Fact]
@@ -196,7 +213,7 @@ namespace H800.Tests
 
                 // CANCEL while measuring: the unit's setup is ended and Road EQ is off.
                 seen = Drive(() => Call(menu, "cBtn_RoadEQ_Setup_Click", menu, EventArgs.Empty),
-                    f => { if (!(f is ST110_D04)) return false; Click(Field(f, "cBtn_Center")); return true; });
+                    f => { if (!(f is ST110_D04)) return false; if (f.Tag == null) { f.Tag = ""; Click(Field(f, "cBtn_Center")); } return true; });
                 Assert.Equal("Cancel", seen.Last());
                 Assert.Equal(SW.OFF, settings.RoadEQ_OnOff);
                 Assert.Equal(OUTPUT_SYS.NONE, settings.RoadEQ_OutputSystem);
@@ -215,39 +232,46 @@ namespace H800.Tests
             MF01_MainMenu menu = MainMenu(true);
             ApplicationSettings settings = menu.ApplicationSettings;
             // Front speakers only: the front left and right are measured.
-            SPK_SETUP[] speakers = settings.SpeakerSetup;
-            OUTPUT_SYS system = settings.OutputSystem;
-            settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;
             settings.SpeakerSetup = new SPK_SETUP[] { SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE };
             Recorder rec = Record();
             try
             {
                 Func<Form, bool> mode = Steps<ST100_D00>(d => Click(Field(d, "cBtn_Select2")));
                 Func<Form, bool> memory = Steps<ST100_D12>(d => { Click(Field(d, "cBtn_Select1")); Click(Field(d, "cBtn_Left")); });
+                Func<Form, bool> linear = Steps<ST100_D10>(d => { Click(Field(d, "cBtn_Select3")); Click(Field(d, "cBtn_Left")); });
+                int afterReset = -1;
+                double[] reference = null, flat = null;
                 Func<Form, bool> screen = Steps<SF13_ImprintEQ>(
                     f => { Call(f, "cBtn_AreaX_CommonProcessing_Click", Field(f, "cBtn_ImprintEQ_Area_ALL"), EventArgs.Empty); Call(f, "cBtn_Next_Click", f, EventArgs.Empty); },
                     f => Call(f, "cBtn_ImprintEQ_Measure_Click", f, EventArgs.Empty),
-                    f => Call(f, "cBtn_ImprintEQ_Result_Click", f, EventArgs.Empty),
+                    f => { Call(f, "cBtn_ImprintEQ_Reset_Click", f, EventArgs.Empty); afterReset = Manager.MeasuredPositionCount; },
+                    f => Call(f, "cBtn_ImprintEQ_Measure_Click", f, EventArgs.Empty),
+                    f => { Call(f, "cBtn_ImprintEQ_Result_Click", f, EventArgs.Empty); reference = (double[])Manager.FilterTaps[0].Clone(); },
+                    f => { Call(f, "cBtn_ImprintEQ_TargetCurveSelect_Click", f, EventArgs.Empty); flat = (double[])Manager.FilterTaps[0].Clone(); },
                     f => Call(f, "cBtn_ImprintEQ_SendFilter_Click", f, EventArgs.Empty),
                     f => Call(f, "cBtn_Close_or_Cancel_Click", f, EventArgs.Empty));
                 List<string> seen = Drive(() => Call(menu, "cBtn_ImprintEQ_Setup_Click", menu, EventArgs.Empty),
-                    f => f is ST100_D18 || mode(f) || memory(f) || screen(f));
-                Assert.Contains("IMPRINT EQ End", seen);
+                    f => f is ST100_D18 || mode(f) || memory(f) || linear(f) || screen(f));
+                Assert.Equal(2, seen.Count(t => t == "IMPRINT EQ End"));
+                Assert.Equal(0, afterReset);
+                // The filter follows the target curve chosen (REFERENCE, then LINEAR), and LINEAR's
+                // taps are the ones sent.
+                Assert.NotEqual(reference, flat);
+                Assert.Equal(flat, Manager.FilterTaps[0]);
                 Assert.Equal(SW.ON, settings.ImprintEQ_OnOff);
                 Assert.Equal(IMPRINTEQ_MODE_IDX.MEMORY_1, settings.ImprintEQ_Mode);
                 // Filter taps (E7) went out for memory 1, not all zero.
                 var filters = rec.Sets.Where(x => x.Item1 == 0xE7).ToList();
                 Assert.True(filters.Count > 0, string.Join(" ", rec.Sets.Select(x => x.Item1.ToString("X2")).Distinct()));
                 Assert.True(filters.All(x => x.Item2[3] == 1));
-                Assert.Contains(filters, x => x.Item3.Any(b => b != 0));
+                byte[] sent = filters.First(x => x.Item2[2] == 0).Item3;
+                Assert.Equal((float)flat[0], BitConverter.ToSingle(sent.Take(4).Reverse().ToArray(), 0));
                 Assert.Contains(rec.Sets, x => x.Item1 == 0xE8);
                 Assert.Contains(rec.Sets, x => x.Item1 == 0xE6);
             }
             finally
             {
                 StopRecording(rec);
-                settings.SpeakerSetup = speakers;
-                settings.OutputSystem = system;
                 Reset(menu);
             }
         }
@@ -278,6 +302,7 @@ namespace H800.Tests
                     f => mode(f) || level(f) || screen(f));
                 Assert.Equal(new[] { "Mode Select", "CD Check", "Level Check", "CD Check", "Measurement..." }, seen.Take(5));
                 Assert.Equal(SW.ON, settings.antEQ_Measured);
+                Assert.Equal("Check", seen.Last());     // closed without saving
                 // Input channels FR, RL, RR measured (FR with the reference); equal captures give
                 // four filters that pass the sweep unchanged: one main tap.
                 Assert.Equal(new byte[] { 1, 2, 3 }, rec.Sets.Where(x => x.Item1 == 0xEE && x.Item2[3] == 1).Select(x => x.Item2[2]));
@@ -298,14 +323,12 @@ namespace H800.Tests
         {
             MF01_MainMenu menu = MainMenu(false);
             ApplicationSettings settings = menu.ApplicationSettings;
-            SPK_SETUP[] speakers = settings.SpeakerSetup;
-            OUTPUT_SYS system = settings.OutputSystem;
-            settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;
             settings.SpeakerSetup = new SPK_SETUP[] { SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE };
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h800-meas-" + Guid.NewGuid().ToString("N") + ".ieq");
             try
             {
                 Func<Form, bool> mode = Steps<ST100_D00>(d => Click(Field(d, "cBtn_Select1")));
+                int remeasured = -1;
                 Func<Form, bool> target = Steps<ST100_D12>(d => { Click(Field(d, "cBtn_Select3")); Click(Field(d, "cBtn_Left")); });
                 Func<Form, bool> level = f =>
                 {
@@ -330,9 +353,12 @@ namespace H800.Tests
                     f => Call(f, "cBtn_ImprintEQ_Measure_Click", f, EventArgs.Empty),
                     f => Call(f, "cBtn_ImprintEQ_Result_Click", f, EventArgs.Empty),
                     f => Call(f, "cBtn_ImprintEQ_SendFilter_Click", f, EventArgs.Empty),
+                    f => { Call(f, "cBtn_ImprintEQ_ReMesure_Click", f, EventArgs.Empty); remeasured = Manager.MeasuredPositionCount; },
                     f => Call(f, "cBtn_Close_or_Cancel_Click", f, EventArgs.Empty));
                 List<string> seen = Drive(() => Call(menu, "cBtn_ImprintEQ_Setup_Click", menu, EventArgs.Empty),
                     f => f is ST100_D18 || save(f) || mode(f) || level(f) || target(f) || screen(f));
+                Assert.Equal("Re Measure?", seen.Last());
+                Assert.Equal(0, remeasured);
                 Assert.Contains("IMPRINT EQ End", seen);
 
                 // The source's EQ was a gain of 0.5 on FL .. 0.8 on RR: the cancel filters undo it.
@@ -355,8 +381,6 @@ namespace H800.Tests
             finally
             {
                 System.IO.File.Delete(file);
-                settings.SpeakerSetup = speakers;
-                settings.OutputSystem = system;
                 Reset(menu);
             }
         }

@@ -303,7 +303,7 @@ namespace H800.Tests
         {
             CustomizedTrackBar cParam = null, lLevel = null;
             int recalled = -1, stored = -1;
-            Action<Form> selectSlot2 = d => Click(Field<Control>(d, "cBtn_Select2"));
+            Action<Form> selectSlot2 = d => { Click(Field<Control>(d, "cBtn_Select2")); Click(Field<Control>(d, "cBtn_Center")); };
             Menu();
             Run(new Action<Form>[]
             {

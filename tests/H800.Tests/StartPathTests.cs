@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -154,16 +155,23 @@ namespace H800.Tests
         [Fact]
         public void SecondCopy_ExitsWhileTheFirstRuns()
         {
-            // Two copies of the program started with the start command (no unit: the first waits
-            // at the Line Check dialog); the second ends by itself (ClosingDummyForm2).
-            string exe = new Uri(typeof(ApplicationContext).Assembly.CodeBase).LocalPath;
+            // Two copies of the program, installed in a folder of their own, started with the start
+            // command (no unit: the first waits at the Line Check dialog); the second ends by itself
+            // (ClosingDummyForm2).
+            string bin = Path.GetDirectoryName(new Uri(typeof(ApplicationContext).Assembly.CodeBase).LocalPath);
+            string dir = Path.Combine(Path.GetTempPath(), "h800-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            foreach (string f in Directory.GetFiles(bin).Where(f => f.EndsWith(".dll") || f.EndsWith(".exe") || f.EndsWith(".config")))
+                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
+            string exe = Path.Combine(dir, "H800_PC_Application.exe");
             using (Process first = Run(exe))
             {
                 try
                 {
                     Stopwatch clock = Stopwatch.StartNew();
-                    while (!System.IO.File.ReadAllText("/proc/" + first.Id + "/maps").Contains(exe) && clock.Elapsed.TotalSeconds < 30)
+                    while (!File.ReadAllText("/proc/" + first.Id + "/maps").Contains(exe) && clock.Elapsed.TotalSeconds < 30)
                         System.Threading.Thread.Sleep(100);
+                    System.Threading.Thread.Sleep(8000);    // past its own check for a running copy
                     using (Process second = Run(exe))
                     {
                         bool ended = second.WaitForExit(60000);
@@ -173,7 +181,7 @@ namespace H800.Tests
                     }
                     Assert.False(first.HasExited);
                 }
-                finally { if (!first.HasExited) first.Kill(); }
+                finally { if (!first.HasExited) first.Kill(); first.WaitForExit(); Directory.Delete(dir, true); }
             }
         }
     }
