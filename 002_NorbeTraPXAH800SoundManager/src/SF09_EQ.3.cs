@@ -344,9 +344,12 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             //Band/FreqƒRƒ“ƒ{گف’è /SuW 3Band/ SubW 3Freq
+            // maxBand is the full band count: the subwoofer lists are loaded while the full ones are
+            // shown and the other way round, once per switch (refilling every call resets the band
+            // combo, whose handler calls back here without end).
             if (m_chSPK == SPK_CH_EQ.SUBWOOFER)
             {
-                if (cCbx_L_Band.ComboBox.Items.Count != maxBand)
+                if (cCbx_L_Band.ComboBox.Items.Count == maxBand)
                 {
                     cCbx_L_Band.ComboBox.Items.Clear();
                     cCbx_R_Band.ComboBox.Items.Clear();
@@ -361,7 +364,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
             else
             {
-                if (cCbx_L_Band.ComboBox.Items.Count == maxBand)
+                if (cCbx_L_Band.ComboBox.Items.Count != maxBand)
                 {
                     cCbx_L_Band.ComboBox.Items.Clear();
                     cCbx_R_Band.ComboBox.Items.Clear();

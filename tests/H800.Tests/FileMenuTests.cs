@@ -55,7 +55,6 @@ namespace H800.Tests
                             continue;
                         }
                         Seen.Add(f.GetType().Name + ": " + Texts(f));
-                        Debug("shown " + Seen.Last() + "\n");
                         if (!Safe(delegate
                         {
                             OnShown(f);
@@ -82,8 +81,6 @@ namespace H800.Tests
 
             public void Dispose() { timer.Dispose(); }
         }
-
-        static void Debug(string s) { if (Environment.GetEnvironmentVariable("MENUB_DEBUG") != null) File.AppendAllText("/tmp/mb/seen.log", s); } // DEBUG
 
         static object Field(object o, string name)
         {
@@ -144,10 +141,9 @@ namespace H800.Tests
         public void Dispose()
         {
             dialogs.Dispose();
-            Debug("----\n" + string.Join("\n", dialogs.Seen) + "\n"); // DEBUG
             // Closing the main menu ends the process: hide it instead.
             ((Timer)Field(main, "timer_Intrrupt")).Enabled = false;
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Hide();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (!f.InvokeRequired) f.Hide();
             BaseForm.NowDownloading = BaseForm.WaitDownloading = false;
             Directory.Delete(dir, true);
         }
@@ -156,7 +152,6 @@ namespace H800.Tests
 
         void Menu(string item)
         {
-            Debug(item + " enabled=" + ((ToolStripMenuItem)Field(main, item)).Enabled + " " + ((Label)Field(main, "label_Com_Sts")).Text + "\n"); // DEBUG
             ((ToolStripMenuItem)Field(main, item)).PerformClick();
             Application.DoEvents();
         }
@@ -368,6 +363,7 @@ namespace H800.Tests
             Assert.Equal(0, Call(main, "ApplicationDownloadControl"));
             WaitFor(() => Field(main, "m_SWDL_ProgressBar_Message") != null);
             ((DialogBase_ProgressBar_Message)Field(main, "m_SWDL_ProgressBar_Message")).isCancel = true;
+            WaitFor(() => !((System.Threading.Thread)Field(main, "SWDL_Dialog_Thread")).IsAlive);
 
             Assert.Equal((byte)1, Field(unit, "dlState"));
             Assert.Equal(4 * (1024 + 4), DeviceIF.GetDownloadDataCounter());
@@ -390,6 +386,7 @@ namespace H800.Tests
             BaseForm.NowDownloading = true;
             DeviceIF.ClearDownloadDataCounter();
             Call(main, "sub_FrontSWDL");
+            WaitFor(() => !((System.Threading.Thread)Field(main, "SWDL_Dialog_Thread")).IsAlive);
 
             Assert.Equal((byte)2, Field(unit, "frontState"));
             Assert.Equal(4 * (1024 + 4), DeviceIF.GetDownloadDataCounter());

@@ -112,10 +112,12 @@ namespace H800.Tests
             List<string> seen = new List<string>();
             HashSet<Form> done = new HashSet<Form>();
             Timer timer = new Timer { Interval = 50 };
+            System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
             timer.Tick += (s, e) =>
             {
                 Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Modal);
                 if (f == null) return;
+                if (clock.Elapsed.TotalSeconds > 150) { seen.Add("TIMEOUT " + f.Text); f.Close(); return; }   // a stuck chain fails, not hangs
                 bool first = done.Add(f);
                 if (first) seen.Add(f.Text);
                 if (answer != null && answer(f) || !first) return;
@@ -224,8 +226,9 @@ namespace H800.Tests
             finally { Reset(menu); }
         }
 
-        // Mode "Other" (no antEQ), ALL area, one mic position, the filter computed against the
-        // target curve and sent to memory 1: taps, delays, levels, crossover and phase go to the unit.
+        // Mode "Other" (no antEQ), ALL area, one mic position (measured, reset, measured again),
+        // the filter computed against REFERENCE, then the LINEAR target curve (ST100_D10), and sent
+        // to memory 1: taps, delays, levels, crossover and phase go to the unit.
         [Fact]
         public void ImprintEqMeasuresOnePositionAndSendsTheFilterToMemoryOne()
         {
@@ -266,8 +269,9 @@ namespace H800.Tests
                 Assert.True(filters.All(x => x.Item2[3] == 1));
                 byte[] sent = filters.First(x => x.Item2[2] == 0).Item3;
                 Assert.Equal((float)flat[0], BitConverter.ToSingle(sent.Take(4).Reverse().ToArray(), 0));
-                Assert.Contains(rec.Sets, x => x.Item1 == 0xE8);
-                Assert.Contains(rec.Sets, x => x.Item1 == 0xE6);
+                // Delay, level, crossover, phase, and the save-mode end.
+                foreach (byte req in new byte[] { 0xE8, 0xE9, 0xEA, 0xEB, 0xE6 })
+                    Assert.True(rec.Sets.Any(x => x.Item1 == req), req.ToString("X2") + " not sent: " + string.Join(" ", rec.Sets.Select(x => x.Item1.ToString("X2")).Distinct()));
             }
             finally
             {
@@ -277,13 +281,14 @@ namespace H800.Tests
         }
 
         // Factory audio: antEQ measures the source's reference and EQ'd captures per input
-        // channel (here the same sweep), EQ_Canceler computes the four FIR filters, then the
-        // ImprintEQ screen is closed without saving.
+        // channel (here the same sweep), EQ_Canceler computes the four FIR filters; closing the
+        // ImprintEQ screen unsaved is declined, the result goes to memory 2 with the filters.
         [Fact]
-        public void AntEqComputesTheFourCancelFilters()
+        public void AntEqComputesTheFourCancelFiltersAndSendsThem()
         {
             MF01_MainMenu menu = MainMenu(true);
             ApplicationSettings settings = menu.ApplicationSettings;
+            settings.SpeakerSetup = new SPK_SETUP[] { SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE };
             Recorder rec = Record();
             try
             {
@@ -295,22 +300,37 @@ namespace H800.Tests
                     if (ok.Enabled && ok.Tag == null) { ok.Tag = ""; Click(ok); }
                     return true;
                 };
-                Func<Form, bool> screen = Steps<SF13_ImprintEQ>(f => Call(f, "cBtn_Close_or_Cancel_Click", f, EventArgs.Empty));
+                Func<Form, bool> no = Steps<DialogBase_Message_Type2>(d => Click(Field(d, "cBtn_Right")));
+                Func<Form, bool> stay = f => f.Text == "Check" && no(f);
+                Func<Form, bool> memory = Steps<ST100_D12>(d => { Click(Field(d, "cBtn_Select2")); Click(Field(d, "cBtn_Left")); });
+                Func<Form, bool> screen = Steps<SF13_ImprintEQ>(
+                    f => { Call(f, "cBtn_AreaX_CommonProcessing_Click", Field(f, "cBtn_ImprintEQ_Area_ALL"), EventArgs.Empty); Call(f, "cBtn_Next_Click", f, EventArgs.Empty); },
+                    f => Call(f, "cBtn_ImprintEQ_Measure_Click", f, EventArgs.Empty),
+                    f => Call(f, "cBtn_ImprintEQ_Result_Click", f, EventArgs.Empty),
+                    f => Call(f, "cBtn_Close_or_Cancel_Click", f, EventArgs.Empty),
+                    f => Call(f, "cBtn_ImprintEQ_SendFilter_Click", f, EventArgs.Empty),
+                    f => Call(f, "cBtn_Close_or_Cancel_Click", f, EventArgs.Empty));
                 float[][] filters = (float[][])Field(Field(typeof(BaseForm), "EQC"), "FirFilter");
                 foreach (float[] fir in filters) Array.Clear(fir, 0, fir.Length);
                 List<string> seen = Drive(() => Call(menu, "cBtn_ImprintEQ_Setup_Click", menu, EventArgs.Empty),
-                    f => mode(f) || level(f) || screen(f));
+                    f => f is ST100_D18 || mode(f) || level(f) || stay(f) || memory(f) || screen(f));
                 Assert.Equal(new[] { "Mode Select", "CD Check", "Level Check", "CD Check", "Measurement..." }, seen.Take(5));
                 Assert.Equal(SW.ON, settings.antEQ_Measured);
-                Assert.Equal("Check", seen.Last());     // closed without saving
+                Assert.Contains("Check", seen);         // closing unsaved asked, and declined
+                Assert.Equal(SW.ON, settings.antEQ_Memory2_OnOff);
                 // Input channels FR, RL, RR measured (FR with the reference); equal captures give
                 // four filters that pass the sweep unchanged: one main tap.
                 Assert.Equal(new byte[] { 1, 2, 3 }, rec.Sets.Where(x => x.Item1 == 0xEE && x.Item2[3] == 1).Select(x => x.Item2[2]));
-                foreach (float[] fir in filters)
+                for (int ch = 0; ch < 4; ch++)
                 {
-                    float peak = fir.Max(Math.Abs);
+                    float peak = filters[ch].Max(Math.Abs);
                     Assert.True(peak > 0.5f);
-                    Assert.True(fir.Count(t => Math.Abs(t) > peak / 4) <= 3);
+                    Assert.True(filters[ch].Count(t => Math.Abs(t) > peak / 4) <= 3);
+                    // Sent to memory 2 (EF), in links of payload + 4 check bytes, floats high byte first.
+                    byte[] sent = rec.Sets.Where(x => x.Item1 == 0xEF && x.Item2[3] == 2 && x.Item2[2] == ch)
+                        .SelectMany(x => x.Item3.Take(x.Item3.Length - 4)).ToArray();
+                    float[] taps = Enumerable.Range(0, sent.Length / 4).Select(i => BitConverter.ToSingle(sent.Skip(4 * i).Take(4).Reverse().ToArray(), 0)).ToArray();
+                    Assert.Equal(filters[ch], taps);
                 }
             }
             finally { StopRecording(rec); Reset(menu); }

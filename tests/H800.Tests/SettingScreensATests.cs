@@ -169,8 +169,8 @@ namespace H800.Tests
             Application.DoEvents();
         }
 
-        // SF06: the tweeter's L high-pass moved to 5 kHz, its slope to 24 dB/oct and level to
-        // -3 dB reach the unit as XOverFc/Slope/Level for FRONT_1 L and show again on reopening.
+        // SF06: the tweeter's L high-pass moved to 5 kHz, its slope to 24 dB/oct, level to -3 dB
+        // and phase to 180 reach the unit as Set 60-63 for FRONT_1 L and show again on reopening.
         [Fact]
         public void XOverSendsFrequencySlopeLevelAndShowsThemAgain()
         {
@@ -179,11 +179,13 @@ namespace H800.Tests
             SelectId(Combo(x, "cCbx_L_HPF_Freq"), (int)XO_FRQ_IDX.FRQ_05000_0);
             SelectId(Combo(x, "cCbx_L_HPF_Slope"), (int)XO_SLP_IDX.SLP_24);
             Combo(x, "cCbx_L_Level").SelectedIndex = (int)XO_LV_IDX.M_03_0_DB;
+            Mouse(Field<Control>(x, "cBtn_L_Phase_180"), "cBtn_Phase_CommonProcessing_MouseDown", x, MouseButtons.Left, Point.Empty);
             Application.DoEvents();
             byte fl = (byte)Spec_Parameter.Change_To_SPK_CH_LR(SPK_CH.FRONT_1, LR_CH.L);
             Assert.Equal(new byte[] { fl, 0, (byte)XO_FRQ_IDX.FRQ_05000_0 }, rec.Of(0x60).Last());
             Assert.Equal(new byte[] { fl, 0, (byte)XO_SLP_IDX.SLP_24 }, rec.Of(0x61).Last());
             Assert.Equal(new byte[] { fl, Spec_Command.Change_dB_ToLevelCode(-3f), 0 }, rec.Of(0x62).Last());
+            Assert.Equal(new byte[] { fl, (byte)XO_PHASE.ANGLE_180, 0 }, rec.Of(0x63).Last());
 
             Call(x, "cBtn_Close_or_Cancel_Click", x, EventArgs.Empty);
             x = Open<SF06_X_Over>("cBtn_XOver_Click", "m_SF06_X_Over_Form");
@@ -191,6 +193,7 @@ namespace H800.Tests
             Assert.Equal((int)XO_FRQ_IDX.FRQ_05000_0, SelectedId(Combo(x, "cCbx_L_HPF_Freq")));
             Assert.Equal((int)XO_SLP_IDX.SLP_24, SelectedId(Combo(x, "cCbx_L_HPF_Slope")));
             Assert.Equal((int)XO_LV_IDX.M_03_0_DB, Combo(x, "cCbx_L_Level").SelectedIndex);
+            Assert.True(Field<Com.ZENVATEC.CustomControl.CustomizedButton>(x, "cBtn_L_Phase_180").PressHold);
         }
 
         static Point CursorAt(SF06_X_Over x, SPK_CH ch, LR_CH lr, int idx)

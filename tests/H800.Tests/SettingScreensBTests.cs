@@ -66,13 +66,6 @@ namespace H800.Tests
             return Field<T>(menu, formField);
         }
 
-        T Unshown<T>(string load) where T : BaseForm, new()
-        {
-            T f = new T { MyOwner = Menu() };
-            Call(f, load, f, EventArgs.Empty);
-            return f;
-        }
-
         T Reopen<T>(T form, string menuHandler, string formField) where T : Form
         {
             form.Close();
@@ -162,14 +155,12 @@ namespace H800.Tests
             return new[] { (int)c.GetType().GetField("X").GetValue(c), (int)c.GetType().GetField("Y").GetValue(c) };
         }
 
-        [Fact(Skip = "crashes")]
+        [Fact]
         public void EqSetsGeqAndPeqBandsByComboDragAndTraceFlatResetAndLink()
         {
             settings.EQ_Mode = EQ_MODE_IDX.G_EQ;
             settings.GEQ_Group = settings.PEQ_Group = LR_GRP.UNG_LorR;
-            // Under mono, painting this screen after its Load crashes libcairo (SIGSEGV, the whole
-            // process): it is built and loaded as MF01.cBtn_EQ_Click does, but not shown.
-            SF09_EQ eq = Unshown<SF09_EQ>("SF09_Graphic_EQ_Load");
+            SF09_EQ eq = Open<SF09_EQ>("cBtn_ShortcutIcon_02_Click", "m_SF09_EQ_Form");   // the G-EQ shortcut
             int plus3 = Array.IndexOf(Spec_Parameter.EQ_LV_PRM, 3.0f);
             Combo(eq, "cCbx_L_Freq").SelectedIndex = 10;                 // band 11
             Combo(eq, "cCbx_L_Level").SelectedIndex = plus3;
@@ -204,8 +195,7 @@ namespace H800.Tests
 
             // PEQ: band 2 at 1 kHz, Q and level.
             settings.EQ_Mode = EQ_MODE_IDX.P_EQ;
-            settings.EQ_Request_Mode = EQ_MODE_IDX.P_EQ;        // as the P-EQ shortcut does
-            eq.Change_EQ_Mode();
+            eq = Open<SF09_EQ>("cBtn_ShortcutIcon_03_Click", "m_SF09_EQ_Form");   // the P-EQ shortcut
             Combo(eq, "cCbx_L_Band").SelectedIndex = 1;
             int f1k = Array.IndexOf(Spec_Parameter.PEQ_FRQ_PRM, 1000f);
             Combo(eq, "cCbx_L_Freq").SelectedIndex = f1k;
@@ -216,8 +206,7 @@ namespace H800.Tests
 
             // SF10 lists the values; reopening the screen shows them again.
             Run(new Action<Form>[] { d => { Assert.IsType<SF10_EQ_Data>(d); d.Close(); } }, () => Click(Field<Control>(eq, "cBtn_ShowAllData")));
-            eq.Dispose();
-            eq = Unshown<SF09_EQ>("SF09_Graphic_EQ_Load");
+            eq = Reopen(eq, "cBtn_EQ_Click", "m_SF09_EQ_Form");
             Combo(eq, "cCbx_L_Band").SelectedIndex = 1;
             Assert.Equal(f1k, Combo(eq, "cCbx_L_Freq").SelectedIndex);
             Assert.Equal(plus3, Combo(eq, "cCbx_L_Level").SelectedIndex);
@@ -330,6 +319,97 @@ namespace H800.Tests
             Assert.Equal(2, Sent(0x92)[3]);
             Assert.Equal(15, stored);
             Assert.Equal(15, recalled);                                               // read back from the unit's memory 2
+        }
+
+        // Answers the program's own (mono) file dialog: types the path and presses Save / Open.
+        static Action<Form> FileDialog(string path)
+        {
+            return d =>
+            {
+                d.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*.")).Text = path;
+                d.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+        }
+
+        [Fact]
+        public void TargetCurveEditSaveLoadAndReset()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jobsB-" + Guid.NewGuid().ToString("N") + ".tcv");
+            string bad = file + ".bad.tcv";
+            SF14_TargetCurveSetting tc = Open<SF14_TargetCurveSetting>("cBtn_TargetCurveSetting_Click", "m_SF14_TargetCurveSetting_Form");
+            float[] levels = (float[])typeof(SF14_TargetCurveSetting).GetProperty("EQ_LV_PRM", Any).GetValue(tc);
+            Combo(tc, "cCbx_L_Level").SelectedIndex = Array.IndexOf(levels, 3f);
+            Func<float> gain = () => settings.TargetCurve_GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.L, 0].Gain;
+            Assert.Equal(3f, gain());
+            try
+            {
+                Run(new[] { FileDialog(file) }, () => Click(Field<Control>(tc, "cBtn_Save")));
+                // Layout: 4-byte CRC + 12 spaces, 16-byte product name, 4-byte map version, then
+                // the curve (L and SW filters, doubles) and the 4 x 31 x 3 band gains (doubles).
+                byte[] bin = System.IO.File.ReadAllBytes(file);
+                Assert.Equal(36 + 2 * 8 * ImprintEQ.ImprintEQ_SPEC.FIR_TAP_COUNT + 372 * 8, bin.Length);
+                Assert.Equal(settings.PC_Application_ProductName, System.Text.Encoding.ASCII.GetString(bin, 16, 16));
+                Assert.Equal(new CRC4Byte_CheckCalculator().CalculateCheckData(bin.Skip(16).ToArray()), bin.Take(4).ToArray());
+                Assert.Equal(3.0, BitConverter.ToDouble(bin, 36 + 2 * 8 * ImprintEQ.ImprintEQ_SPEC.FIR_TAP_COUNT + 8 * (int)LR_CH.L));
+
+                Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(tc, "cBtn_targetCurve_Reset")));
+                Assert.Equal(0f, gain());
+                bin[bin.Length - 1] ^= 0xFF;                            // a damaged file is refused
+                System.IO.File.WriteAllBytes(bad, bin);
+                Form error = null;
+                Run(new Action<Form>[] { FileDialog(bad), d => { error = d; d.Close(); } }, () => Click(Field<Control>(tc, "cBtn_Load")));
+                Assert.NotNull(error);
+                Assert.Equal(0f, gain());
+                Run(new[] { FileDialog(file) }, () => Click(Field<Control>(tc, "cBtn_Load")));
+                Assert.Equal(3f, gain());
+                Assert.Equal(Array.IndexOf(levels, 3f), Combo(tc, "cCbx_L_Level").SelectedIndex);
+            }
+            finally { System.IO.File.Delete(file); System.IO.File.Delete(bad); }
+        }
+
+        // SF08 and ST060_D01 rest on one step = 0.05 ms = 1.715 cm (343 m/s) = 1.715 / 2.54 inch:
+        // a distance gap / 1.715 rounds back to its step.
+        [Fact]
+        public void DelayStepsAreDistancesAtTheSpeedOfSound()
+        {
+            for (int i = 0; i < Spec_Parameter.TCR_DELAY_PRM.Length; i++)
+            {
+                Assert.Equal(0.05 * i, Spec_Parameter.TCR_DELAY_PRM[i], 4);
+                Assert.InRange(Spec_Parameter.TCR_DELAY_CM_PRM[i] - 1.715 * i, -0.051, 0.051);      // shown to 0.1
+                Assert.InRange(Spec_Parameter.TCR_DELAY_INCH_PRM[i] - 1.715 * i / 2.54, -0.051, 0.051);
+                Assert.Equal(i, (int)Utility.Math.HalfAdjust.ToHalfAdjust(Spec_Parameter.TCR_DELAY_CM_PRM[i] / 1.715f, 0));
+            }
+            Assert.Equal(401, Spec_Parameter.TCR_DELAY_PRM.Length);
+        }
+
+        // The EQ screens take a level list's first entry as the top of the range and its last as
+        // the bottom, and snap a graph point to the nearest band and level (drag and trace).
+        [Fact]
+        public void EqLevelsRunDownwardAndGraphPointsSnapToBandAndLevel()
+        {
+            foreach (float[] levels in new[] { Spec_Parameter.EQ_LV_PRM, Spec_Parameter.EQ_IMPRINTEQ_ON_LV_PRM })
+            {
+                Assert.Equal(-levels[0], levels[levels.Length - 1]);
+                Assert.Equal(0f, levels[levels.Length / 2]);
+                for (int i = 1; i < levels.Length; i++) Assert.Equal(levels[i - 1] - 0.5f, levels[i]);
+            }
+            Assert.Equal(12f, Spec_Parameter.EQ_LV_PRM[0]);
+
+            SF09_EQ eq = new SF09_EQ();
+            int offset = (int)Call(eq, "ConvWidth", 30) + 1;
+            MethodInfo snap = typeof(SF09_EQ).GetMethod("GetApproximateGeqCursor_MouseTraseMode", Any);
+            for (int band = 0; band < Spec_Parameter.GEQ_NUM; band++)
+            {
+                foreach (float dB in new[] { 12f, 3.5f, 0f, -12f })
+                {
+                    int x = (int)Call(eq, "ConvFreq2X", (double)Spec_Parameter.GEQ_FRQ_PRM[band], offset);
+                    int y = (int)Call(eq, "ConvGain2Y", (double)dB);
+                    object c = snap.Invoke(eq, new object[] { new System.Drawing.Point(x + 1, y + 1) });
+                    Assert.Equal(Spec_Parameter.GEQ_FRQ_PRM[band], (float)c.GetType().GetField("Freq").GetValue(c));
+                    Assert.Equal(dB, (float)c.GetType().GetField("Gain").GetValue(c));
+                }
+            }
+            eq.Dispose();
         }
     }
 }

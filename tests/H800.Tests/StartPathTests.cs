@@ -39,6 +39,8 @@ namespace H800.Tests
             MF01_MainMenu.Hu_PresetCallBack_Function = null;
             deviceField.SetValue(null, savedDevice);
             settings.Online_State = LINE_STATE.NON;
+            settings.Decode_State = 1;            // as at start: the data link read the unit's
+            settings.ProgramFormat_State = 6;
             settings.AuxInputSystem = AUX_INPUT_SYS.SYSTEM_1;
             settings.INPUT_Initialize();
             settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;

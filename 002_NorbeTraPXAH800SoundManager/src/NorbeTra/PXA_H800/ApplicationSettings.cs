@@ -121,8 +121,8 @@ namespace NorbeTra.PXA_H800
         /// </summary>
         bool[,] m_SpeakerCh_Enable;
         /// <summary>
-        /// Same [output system, channel] layout as above. After OUTPUT_Initialize it also refers to
-        /// the Spec_Parameter default array, so Set_SpeakerType writes into that shared array.
+        /// Same [output system, channel] layout as above; OUTPUT_Initialize fills it with a copy of
+        /// the Spec_Parameter defaults.
         /// </summary>
         SPK_TYPE[,] m_SpeakerType;
         SPK_SETUP[] m_SpeakerSetup;
@@ -1721,10 +1721,10 @@ namespace NorbeTra.PXA_H800
         }
         public void OUTPUT_Initialize()
         {
-            // Assigns the shared default arrays by reference. A later Set_SpeakerType therefore
-            // changes Spec_Parameter.SPK_TYPE_DEFAULT as well.
+            // The speaker types are a copy: Set_SpeakerType (the data link sets FRONT_1's) must not
+            // change the defaults a later output-system change starts from.
             m_SpeakerCh_Enable = Spec_Parameter.SPEAKER_ENABLE_DEFAULT;
-            m_SpeakerType = Spec_Parameter.SPK_TYPE_DEFAULT;
+            m_SpeakerType = (SPK_TYPE[,])Spec_Parameter.SPK_TYPE_DEFAULT.Clone();
 
             m_SpeakerSetup = new SPK_SETUP[Spec_Parameter.SPK_SETUP_CH_MAX];
             for (int i = 0; i < Spec_Parameter.SPK_SETUP_CH_MAX; ++i)

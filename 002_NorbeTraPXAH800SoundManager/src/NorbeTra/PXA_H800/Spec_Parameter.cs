@@ -150,11 +150,12 @@ namespace NorbeTra.PXA_H800
         /// <summary>XO_LV_IDX runs downward: index i is -0.5i dB.</summary>
         public static readonly float[] XO_LV_PRM = DbLadder((int)XO_LV_IDX.MAX, 0f, -0.5f);
         public static readonly string[] XO_LV_TXT = DbTexts(XO_LV_PRM);
-        /// <summary>EQ_LV_IDX: -12 to +12 dB in 0.5 dB steps.</summary>
-        public static readonly float[] EQ_LV_PRM = DbLadder((int)EQ_LV_IDX.MAX, -12f, 0.5f);
+        /// <summary>EQ levels run downward, +12 to -12 dB in 0.5 dB steps: the EQ screens take index 0
+        /// as the highest gain and the last as the lowest (CalcEqGainRange).</summary>
+        public static readonly float[] EQ_LV_PRM = DbLadder((int)EQ_LV_IDX.MAX, 12f, -0.5f);
         public static readonly string[] EQ_LV_TXT = DbTexts(EQ_LV_PRM);
-        /// <summary>With ImprintEQ on the EQ range is halved: -6 to +6 dB, index 12 is 0 dB.</summary>
-        public static readonly float[] EQ_IMPRINTEQ_ON_LV_PRM = DbLadder(25, -6f, 0.5f);
+        /// <summary>With ImprintEQ on the EQ range is halved: +6 to -6 dB, index 12 is 0 dB.</summary>
+        public static readonly float[] EQ_IMPRINTEQ_ON_LV_PRM = DbLadder(25, 6f, -0.5f);
         public static readonly string[] EQ_IMPRINTEQ_ON_LV_TXT = DbTexts(EQ_IMPRINTEQ_ON_LV_PRM);
         #endregion
 
