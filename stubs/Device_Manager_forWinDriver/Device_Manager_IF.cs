@@ -5,6 +5,11 @@
 // status, sensors) is preset.
 // Environment variable H800_SIM_UNIT picks the unit's state at start:
 //   unset  a unit that is set up;   "none"  no unit connected;   "new"  a new unit, systems unset.
+// A set-up unit holds what the program's first-time setup leaves: aux input and output system 1,
+// that system's speakers (front 1 tweeter, front 3, rear, subwoofers 1 and 2 on), each crossover at
+// its speaker type's default (tweeter HPF 4 kHz/12 dB, front 3 LPF 400 Hz/12 dB, subwoofer LPF
+// 80 Hz/24 dB, the rest 20 Hz-20 kHz, all 0 dB), and it plays a plain L/R stereo PCM source
+// (decode status 0x01, program format 0x06: front L and R).
 // H800_SIM_PLUG=N pulls the unit out (or plugs it in, with "none") N seconds after start.
 using System;
 using System.Threading;
@@ -57,6 +62,19 @@ namespace Device_Manager_forWinDriver
             string state = Environment.GetEnvironmentVariable("H800_SIM_UNIT");
             connected = state != "none";
             if (state == "new") allFunc[0] = allFunc[1] = 0xFF;
+            else
+            {
+                // Image offsets as BaseForm.GetAllFunction_DataCopy reads them: speaker setups 24-30;
+                // crossovers with Imprint EQ off at 818, on at 873: per SPK_CH the L then R row (the
+                // center one row) of HPF fc, HPF slope, LPF fc, LPF slope (XO_FRQ/XO_SLP index), gain.
+                Array.Copy(new byte[] { 2, 0, 1, 1, 0, 1, 1 }, 0, allFunc, 24, 7);
+                byte[][] xo = { new byte[] { 46, 2, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 26, 2 },
+                    new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 12, 4 } };
+                for (int at = 818, i = 0; i < 12; i++)
+                    for (int row = i % 6 == 4 ? 1 : 0; row < 2; row++, at += 5)
+                    { Array.Copy(xo[i % 6], 0, allFunc, at, 4); allFunc[at + 4] = 199; }
+                reply[0x01][0] = 0x01; reply[0x02][0] = 0x06;
+            }
             // Identity: main 1.100, front unit 1.000, map 1100/1000, power OK, 25.3 C, 13.8 V,
             // front unit (commander) connected, media code 0x0A.
             reply[0x09][0] = 0x11; reply[0x09][4] = 0x10;
@@ -136,7 +154,7 @@ namespace Device_Manager_forWinDriver
         }
 
         // Mode Sets (request, byte vH) that the unit keeps in its all-function image, by offset.
-        static readonly int[,] imageOffset = { { 0x35, 978 }, { 0x36, 979 }, { 0x50, 32 }, { 0x51, 33 }, { 0x53, 52 },
+        static readonly int[,] imageOffset = { { 0x35, 978 }, { 0x36, 979 }, { 0x22, 31 }, { 0x50, 32 }, { 0x51, 33 }, { 0x53, 52 },
             { 0x59, 768 }, { 0x64, 49 }, { 0x65, 50 }, { 0x86, 963 }, { 0x89, 966 }, { 0x8A, 967 }, { 0x8B, 968 }, { 0x8C, 969 } };
 
         void Set(byte req, byte vH, byte vL, byte iH, byte[] data)
@@ -147,6 +165,7 @@ namespace Device_Manager_forWinDriver
             {
                 case 0x10: allFunc[0] = vH; break;
                 case 0x20: allFunc[1] = vH; break;
+                case 0x21: if (vH < 7) allFunc[24 + vH] = vL; break;   // speaker setup by SPK_SETUP_CH
                 case 0x12: Store(0x20, vH, 0x80); break;
                 case 0x15: if (vH < auxLevel.Length) auxLevel[vH] = vL; break;
                 case 0x30: Store(0x30, vL, 0x40); break;

@@ -19,7 +19,11 @@ namespace H800.Tests
     public class FileMenuTests : IDisposable
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-        static readonly ApplicationSettings Settings = ApplicationSettings.GetInstance();
+        // Each test runs on settings of its own and a unit of its own; the shared ones are put back.
+        static readonly FieldInfo instanceField = typeof(ApplicationSettings).GetField("m_instance", Any);
+        static ApplicationSettings Settings { get { return ApplicationSettings.GetInstance(); } }
+        readonly object savedSettings = instanceField.GetValue(null);
+        readonly object savedUnit;
         readonly string dir = Path.Combine(Path.GetTempPath(), "h800-filemenu-" + Guid.NewGuid().ToString("N"));
         readonly Device_Manager_IF unit;
         readonly MF01_MainMenu main;
@@ -122,6 +126,8 @@ namespace H800.Tests
             Directory.CreateDirectory(dir);
             // A fresh set-up unit on the program's device link.
             Mechanism_IF link = DeviceIF;
+            savedUnit = Field(link, "mTargetDeviceManager");
+            instanceField.SetValue(null, new ApplicationSettings());
             Environment.SetEnvironmentVariable("H800_SIM_UNIT", null);
             unit = new Device_Manager_IF(link.Device_AttachEvent, link.Device_DetachEvent);
             SetField(link, "mTargetDeviceManager", unit);
@@ -145,6 +151,8 @@ namespace H800.Tests
             ((Timer)Field(main, "timer_Intrrupt")).Enabled = false;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (!f.InvokeRequired) f.Hide();
             BaseForm.NowDownloading = BaseForm.WaitDownloading = false;
+            SetField(DeviceIF, "mTargetDeviceManager", savedUnit);
+            instanceField.SetValue(null, savedSettings);
             Directory.Delete(dir, true);
         }
 

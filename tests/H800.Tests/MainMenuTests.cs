@@ -22,7 +22,11 @@ namespace H800.Tests
         readonly object savedDevice;
         readonly Recorder rec;
         readonly I_Mechanism unit;
-        readonly ApplicationSettings settings = ApplicationSettings.GetInstance();
+        // The data link loads the unit's settings: each test works on its own settings object and
+        // puts the shared one back.
+        static readonly FieldInfo instanceField = typeof(ApplicationSettings).GetField("m_instance", Any);
+        readonly object savedSettings = instanceField.GetValue(null);
+        readonly ApplicationSettings settings = new ApplicationSettings();
         readonly MF01_MainMenu menu;
 
         public MainMenuTests()
@@ -34,6 +38,7 @@ namespace H800.Tests
             f.SetValue(m, rec);
             deviceField.SetValue(null, m);
             unit = m;
+            instanceField.SetValue(null, settings);
             settings.Online_State = LINE_STATE.ONLINE;
             settings.AP_State = 1;
             menu = new MF01_MainMenu();
@@ -49,12 +54,7 @@ namespace H800.Tests
             MF01_MainMenu.Hu_PresetCallBack_Function = null;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
             deviceField.SetValue(null, savedDevice);
-            settings.Online_State = LINE_STATE.NON;
-            settings.AiNet_State = AINET_STATE.STANDALONE;
-            settings.Defeat = SW.OFF;
-            settings.Preset_Num = PRESET.NONE;
-            settings.AP_State = 1;
-            settings.InterruptTime = 5;
+            instanceField.SetValue(null, savedSettings);
         }
 
         T Ctl<T>(string name) { return Field<T>(menu, name); }

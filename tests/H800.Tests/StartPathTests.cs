@@ -23,13 +23,18 @@ namespace H800.Tests
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         readonly FieldInfo deviceField = typeof(BaseForm).GetField("m_DeviceIF", Any);
         readonly object savedDevice;
-        readonly ApplicationSettings settings = ApplicationSettings.GetInstance();
+        // The start loads the unit's settings: each test runs on settings of its own, the shared ones
+        // are put back.
+        static readonly FieldInfo instanceField = typeof(ApplicationSettings).GetField("m_instance", Any);
+        readonly object savedSettings = instanceField.GetValue(null);
+        readonly ApplicationSettings settings = new ApplicationSettings();
         readonly List<string> seen = new List<string>();
         ApplicationContext context;
 
         public StartPathTests()
         {
             savedDevice = deviceField.GetValue(null);
+            instanceField.SetValue(null, settings);
         }
 
         public void Dispose()
@@ -38,13 +43,7 @@ namespace H800.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
             MF01_MainMenu.Hu_PresetCallBack_Function = null;
             deviceField.SetValue(null, savedDevice);
-            settings.Online_State = LINE_STATE.NON;
-            settings.Decode_State = 1;            // as at start: the data link read the unit's
-            settings.ProgramFormat_State = 6;
-            settings.AuxInputSystem = AUX_INPUT_SYS.SYSTEM_1;
-            settings.INPUT_Initialize();
-            settings.OutputSystem = OUTPUT_SYS.SYSTEM_1;
-            settings.OUTPUT_Initialize();
+            instanceField.SetValue(null, savedSettings);
         }
 
         // A unit in the given state behind the program's device link (as BaseForm creates it).
@@ -108,6 +107,9 @@ namespace H800.Tests
             Assert.True(Field<bool>(unit, "isOnline"));
             Assert.Equal("1.100", Field<Label>(splash, "label_cComVerNum").Text);
             Assert.Equal("1.000", Field<Label>(splash, "label_FrontVerNum").Text);
+            // The set-up unit's settings reach the program: system 1's speakers, full-range rear.
+            Assert.Equal(SPK_SETUP.TWEETER, settings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1));
+            Assert.Equal((int)XO_FRQ_IDX.FRQ_20000_0, settings.Xover_Parameter[(int)SPK_CH.REAR, 1].LpfFc_index);
         }
 
         [Fact]
