@@ -41,6 +41,14 @@ namespace H800.Tests
             instanceField.SetValue(null, settings);
             settings.Online_State = LINE_STATE.ONLINE;
             settings.AP_State = 1;
+            // Both ImprintEQ memories hold data measured for the unit's systems and speakers.
+            byte[] image = Field<byte[]>(Field<I_Device_Manager>(rec, "unit"), "allFunc");
+            foreach (int at in new[] { 1006, 1022 })
+            {
+                image[at] = image[1];
+                Array.Copy(image, 24, image, at + 1, 7);
+                image[at + 15] = image[0];
+            }
             menu = new MF01_MainMenu();
             Call(menu, "deviceInitializeDataLink");     // the start's data link, as SF00_Opening runs it
             menu.Show();

@@ -29,6 +29,9 @@ namespace H800.Tests
         readonly object savedSettings = instanceField.GetValue(null);
         readonly ApplicationSettings settings = new ApplicationSettings();
         readonly List<string> seen = new List<string>();
+        // Every modal form of the start: a closed dialog is out of Application.OpenForms but its
+        // timers (the head-unit preset watch of ST000_D03) run on until it is disposed.
+        readonly HashSet<Form> done = new HashSet<Form>();
         ApplicationContext context;
 
         public StartPathTests()
@@ -40,7 +43,7 @@ namespace H800.Tests
         public void Dispose()
         {
             if (context != null && context.MainForm != null) context.MainForm.Dispose();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Concat(done).ToArray()) f.Dispose();
             MF01_MainMenu.Hu_PresetCallBack_Function = null;
             deviceField.SetValue(null, savedDevice);
             instanceField.SetValue(null, savedSettings);
@@ -63,7 +66,6 @@ namespace H800.Tests
         // form seen is recorded by type name. After 90 s every form is closed so the test ends.
         void Start(Dictionary<Type, Action<Form>> answers)
         {
-            HashSet<Form> done = new HashSet<Form>();
             Stopwatch clock = Stopwatch.StartNew();
             Timer t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
