@@ -41,9 +41,10 @@ namespace H800.Tests
             instanceField.SetValue(null, settings);
             settings.Online_State = LINE_STATE.ONLINE;
             settings.AP_State = 1;
-            // Both ImprintEQ memories hold data measured for the unit's systems and speakers.
+            // Both ImprintEQ memories hold data measured for the unit's systems and speakers (the
+            // 16-byte blocks where GetAllFunction_DataCopy reads them).
             byte[] image = Field<byte[]>(Field<I_Device_Manager>(rec, "unit"), "allFunc");
-            foreach (int at in new[] { 1006, 1022 })
+            foreach (int at in new[] { 1002, 1018 })
             {
                 image[at] = image[1];
                 Array.Copy(image, 24, image, at + 1, 7);
