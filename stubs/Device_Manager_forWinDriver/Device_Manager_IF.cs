@@ -211,7 +211,7 @@ namespace Device_Manager_forWinDriver
                     if (vH == 1) { Measure(req, vL, iH); Status(3, 3, 1); } else Status(1, 0, 1);
                     break;
                 case 0xE6:  // ImprintEQ save mode; the end payload is the memory's block of the image
-                    if (data.Length == 16 && (vL == 1 || vL == 2)) Array.Copy(data, 0, allFunc, vL == 1 ? 1006 : 1022, 16);
+                    if (data.Length == 16 && (vL == 1 || vL == 2)) Array.Copy(data, 0, allFunc, vL == 1 ? 1002 : 1018, 16);
                     Status(2, 1, 1);
                     break;
             }

@@ -275,7 +275,7 @@ namespace H800.Tests
             dialogs.Files.Enqueue(ieq);
             Menu("imprintEQDataSendToPXAH800ToolStripMenuItem");
 
-            Assert.Equal((byte)Settings.OutputSystem, UnitMemory[1006]);
+            Assert.Equal((byte)Settings.OutputSystem, UnitMemory[1002]);
             Assert.Equal(SW.ON, Settings.ImprintEQ_OnOff);
             Assert.Equal(IMPRINTEQ_MODE_IDX.MEMORY_1, Settings.ImprintEQ_Mode);
         }
@@ -304,7 +304,7 @@ namespace H800.Tests
                 Assert.True(dialogs.Seen.Count(s => s.Contains(error)) == 1, string.Join(" | ", dialogs.Seen));
             }
             Assert.All((byte[][])Field(unit, "preset"), b => Assert.Null(b));
-            Assert.Equal(0, UnitMemory[1006]);
+            Assert.Equal(0, UnitMemory[1002]);
             Assert.Equal(1, ((byte)Field(unit, "dlState")));
         }
 
