@@ -18,9 +18,6 @@ namespace NorbeTra.PXA_H800.SoundManager
 		protected Bitmap Screen_Bitmap;
 		protected Bitmap Screen_Bitmap_Backup;
 
-		[DllImport("user32", EntryPoint = "PrintWindow")]
-		private static extern bool PrintWindow(IntPtr hwnd, IntPtr hdcBlt, uint nFlags);
-
 		#endregion
 
 		#region
@@ -185,17 +182,13 @@ namespace NorbeTra.PXA_H800.SoundManager
 		protected void Defeat_ON_Paint()
 		{
 			Bitmap	myBitmap = new Bitmap(this.Width, this.Height);
-			Graphics myGraphics = Graphics.FromImage(myBitmap);		//Bitmap 
-			IntPtr dc1= myGraphics.GetHdc();
-			PrintWindow(this.Handle, dc1, 0);
-			myGraphics.ReleaseHdc(dc1);
-			myGraphics.Dispose();
+			this.DrawToBitmap(myBitmap, new Rectangle(0, 0, this.Width, this.Height));		//Bitmap 
 			Rectangle rctSrcRect = pbx_Defeat_ON.Bounds;
 			Rectangle rctDstRect = pbx_Defeat_ON.Bounds;
 			rctDstRect.X = rctDstRect.Y = 0;
 			Screen_Bitmap = new Bitmap(pbx_Defeat_ON.Width, pbx_Defeat_ON.Height);
 			Screen_Bitmap_Backup = new Bitmap(pbx_Defeat_ON.Width, pbx_Defeat_ON.Height);
-			myGraphics = Graphics.FromImage(Screen_Bitmap);
+			Graphics myGraphics = Graphics.FromImage(Screen_Bitmap);
 			Graphics myGraphics2 = Graphics.FromImage(Screen_Bitmap_Backup);
 			myGraphics2.DrawImage(myBitmap, rctDstRect, rctSrcRect, GraphicsUnit.Pixel);
 			myGraphics.DrawImage(myBitmap, rctDstRect, rctSrcRect, GraphicsUnit.Pixel);

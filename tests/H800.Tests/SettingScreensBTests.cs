@@ -216,6 +216,13 @@ namespace H800.Tests
             Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Ch_Reset")));
             Assert.Equal(new byte[] { 0x55, 0, 240 }, Sent(0x55).Skip(1).Take(3).ToArray());
             Assert.Equal(0f, settings.PEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.L, 1].Gain);
+
+            // Defeat from the main menu greys the open screen with its snapshot and gives it back.
+            Click(Field<Control>(menu, "cRbt_Defeat_ON"));
+            Assert.True(Field<PictureBox>(eq, "pbx_Defeat_ON").Visible);
+            Assert.NotNull(Field<PictureBox>(eq, "pbx_Defeat_ON").BackgroundImage);
+            Click(Field<Control>(menu, "cRbt_Defeat_OFF"));
+            Assert.False(Field<PictureBox>(eq, "pbx_Defeat_ON").Visible);
         }
 
         [Fact]
