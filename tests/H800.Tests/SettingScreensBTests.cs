@@ -299,6 +299,7 @@ namespace H800.Tests
         {
             CustomizedTrackBar cParam = null, lLevel = null;
             int recalled = -1, stored = -1;
+            string shown = null;
             Action<Form> selectSlot2 = d => { Click(Field<Control>(d, "cBtn_Select2")); Click(Field<Control>(d, "cBtn_Center")); };
             Menu();
             Run(new Action<Form>[]
@@ -307,13 +308,15 @@ namespace H800.Tests
                 {
                     Click(Field<Control>(f, "cRbt_EUPHONY_Wide"));
                     (cParam = Field<CustomizedTrackBar>(f, "cTbr_EUPHONY_C_Parameter")).Value = 15;
-                    (lLevel = Field<CustomizedTrackBar>(f, "cTbr_EUPHONY_L_Level")).Value = lLevel.Maximum;
+                    (lLevel = Field<CustomizedTrackBar>(f, "cTbr_EUPHONY_L_Level")).Value = 3;   // -10.5 dB
                     Click(Field<Control>(f, "cBtn_L_Mute"));
                     Click(Field<Control>(f, "cBtn_EUPHONY_Store"));         // -> ST130_D01, Custom 2
                     stored = settings.EUPHONY_C_Param;
                     cParam.Value = 3;
+                    lLevel.Value = lLevel.Maximum;
                     Click(Field<Control>(f, "cBtn_EUPHONY_Call"));          // -> ST130_D01, Custom 2
                     recalled = settings.EUPHONY_C_Param;
+                    shown = Field<Control>(f, "label_L_dB").Text;
                     Click(Field<Control>(f, "cBtn_Close"));
                 },
                 selectSlot2, selectSlot2,
@@ -321,11 +324,13 @@ namespace H800.Tests
             Assert.Equal((int)EUPHONY_SURROUND_MODE_IDX.WIDE, rec.Sets.First(x => x[1] == 0x8E)[3]);
             Assert.Contains(rec.Sets, x => x[1] == 0x8F);
             Assert.Contains(rec.Sets, x => x[1] == 0x91 && x[3] == (int)OUTPUT_LEVEL_CH.LEFT
-                && x[2] == Spec_Command.Change_dB_ToLevelCode(Spec_Parameter.EUPHONY_OUTPUT_LV_PRM[lLevel.Maximum]));
+                && x[2] == Spec_Command.Change_dB_ToLevelCode(-10.5f));
             Assert.Contains(rec.Sets, x => x[1] == 0x38 && x[3] == 1);              // a channel muted ON
             Assert.Equal(2, Sent(0x92)[3]);
             Assert.Equal(15, stored);
             Assert.Equal(15, recalled);                                               // read back from the unit's memory 2
+            Assert.Equal("-10.5dB", shown);
+            Assert.Equal(-10.5f, settings.EUPHONY_L_Level);
         }
 
         // Answers the program's own (mono) file dialog: types the path and presses Save / Open.

@@ -145,7 +145,7 @@ namespace NorbeTra.PXA_H800
         public static readonly string[] BI_PHANTOM_LV_TXT = DbTexts(BI_PHANTOM_LV_PRM);
         public static readonly float[] REAR_MIX_LV_PRM = DbLadder((int)REAR_MIX_LV_IDX.MAX, -6f, 3f);
         public static readonly string[] REAR_MIX_LV_TXT = DbTexts(REAR_MIX_LV_PRM);
-        public static readonly float[] EUPHONY_OUTPUT_LV_PRM = DbLadder((int)EUPHONY_OUTPUT_LV_IDX.MAX, -24f, 1f);
+        public static readonly float[] EUPHONY_OUTPUT_LV_PRM = DbLadder((int)EUPHONY_OUTPUT_LV_IDX.MAX, -12f, 0.5f);
         public static readonly string[] EUPHONY_OUTPUT_LV_TXT = DbTexts(EUPHONY_OUTPUT_LV_PRM);
         /// <summary>XO_LV_IDX runs downward: index i is -0.5i dB.</summary>
         public static readonly float[] XO_LV_PRM = DbLadder((int)XO_LV_IDX.MAX, 0f, -0.5f);
