@@ -166,6 +166,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // With neither a center nor a rear speaker there is nothing to upmix to, so the
             // playback mode cannot be chosen. The stored mode is still shown.
+            bool Mode_Enabled = false;
             if ((m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) == SPK_SETUP.OFF) &&
                 (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.REAR) == SPK_SETUP.OFF))
             {
@@ -174,14 +175,15 @@ namespace NorbeTra.PXA_H800.SoundManager
             else
             {
                 cCbx_2chPlaybackMode.Enabled = true;
+                Mode_Enabled = true;
             }
 
 
-            // The EUPHONY panel needs two things: EUPHONY is the current mode, and the mode combo
-            // is enabled. If the speaker setup disables the combo, the panel is greyed out too.
+            // The EUPHONY panel needs two things: EUPHONY is the current mode, and the speaker setup
+            // enables the mode combo (not the combo's Enabled, which reads false under a modal dialog).
             if (m_ApplicationSettings._2ch_Playback_Mode == _2CH_PLAYBACK_MODE_IDX.EUPHONY)
             {
-                if (cCbx_2chPlaybackMode.Enabled == true)
+                if (Mode_Enabled == true)
                 {
                     pnl_EUPHONY.Enabled = true;
                 }
@@ -198,7 +200,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // Same rule for the Dolby Pro Logic II panel.
             if (m_ApplicationSettings._2ch_Playback_Mode == _2CH_PLAYBACK_MODE_IDX.DOLBY_PL2)// 20150707_測定無しFix_DPL2
             {
-                if (cCbx_2chPlaybackMode.Enabled == true)
+                if (Mode_Enabled == true)
                 {
                     pnl_DPL2.Enabled = true;
                 }

@@ -191,24 +191,31 @@ namespace H800.Tests
         [Fact]
         public void PresetWriteAndCallAndTheirErrors()
         {
-            // TCR on is stored in preset 2 and switched off afterwards.
+            // TCR on and EUPHONY are stored in preset 2 and switched off afterwards.
             string[] shown = new string[1];
             Click(Ctl<Control>("cRbt_TCR_ON"));
+            Combo("cCbx_2chPlaybackMode").SelectedIndex = (int)_2CH_PLAYBACK_MODE_IDX.EUPHONY;
             Run(() => Call(menu, "cBtn_Preset_WRITE_Click", menu, EventArgs.Empty), PressPreset(2, shown));
             Assert.Equal(new byte[] { 1, 2, 0 }, Last(0x37));
             Click(Ctl<Control>("cRbt_TCR_OFF"));
+            Combo("cCbx_2chPlaybackMode").SelectedIndex = (int)_2CH_PLAYBACK_MODE_IDX.STEREO;
 
             // A preset of another output system, as a restore leaves it in the unit.
             byte[] other = new byte[980];
             other[1] = (byte)OUTPUT_SYS.SYSTEM_3;
             Assert.Equal(0, unit.PresetData_Setting(4, other));
 
-            Run(() => Call(menu, "cBtn_Preset_CALL_Click", menu, EventArgs.Empty), PressPreset(2, shown));
+            Run(() => Call(menu, "cBtn_Preset_CALL_Click", menu, EventArgs.Empty), d =>
+            {
+                Call(d, "cBtn_PRESET_CommonProcessing_Click", Field<Control>(d, "cBtn_Preset2"), EventArgs.Empty);
+                Poll();                                          // the unit reports the new preset, the dialog still open
+                Click(Field<Control>(d, "cBtn_Left"));
+            });
             Assert.Equal(new byte[] { 0, 2, 0 }, Last(0x37));
             Assert.Equal(2, Read(unit.GetPresetNo));
-            Poll();                                              // the unit reports the new preset
             Assert.Equal(PRESET.NO_2, settings.Preset_Num);
             Assert.Equal("ON", Text("label_TCR"));
+            Assert.True(Ctl<Control>("pnl_EUPHONY").Enabled);
 
             Run(() => Call(menu, "cBtn_Preset_CALL_Click", menu, EventArgs.Empty), PressPreset(5, shown));
             Assert.Equal("No Data", shown[0]);
