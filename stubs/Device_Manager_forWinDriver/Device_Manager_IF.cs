@@ -3,6 +3,13 @@
 // Mechanism_Manager.Mechanism_IF and the program run. Set requests (0x40) change its memory and the
 // matching Get requests (0xC0) read it back; only the unit's identity (versions, map version, power
 // status, sensors) is preset.
+// It keeps each setting Set (systems, inputs, speakers, MX+ and source levels, modes, GEQ/PEQ bands,
+// time correction, crossover, phase, multi-channel levels, DAC/PLL) in its 1046-byte all-function
+// image where BaseForm.GetAllFunction_DataCopy reads it (the Imprint EQ off or on copy, by the
+// Imprint EQ mode it holds), and Get 51/52 read the EQ bands back. A preset keeps the image's first
+// 980 bytes; a Set that changes them makes the current preset 0 and raises interrupt byte 2 bit 0x01.
+// An EUPHONY user memory is stored by Set 92 and recalled by the EUPHONY mode (8C, users 1-3); the
+// image reports it unsaved (0xFF) until stored.
 // Environment variable H800_SIM_UNIT picks the unit's state at start:
 //   unset  a unit that is set up;   "none"  no unit connected;   "new"  a new unit, systems unset.
 // A set-up unit holds what the program's first-time setup leaves: aux input and output system 1,
@@ -86,6 +93,7 @@ namespace Device_Manager_forWinDriver
             reply[0x50][0] = 0x0A;
             reply[0x0B][0] = 0x01;                          // measurement microphone plugged in
             for (int i = 0; i < auxLevel.Length; i++) auxLevel[i] = 199;   // AUX input levels at 0 dB
+            for (int i = 999; i < 1002; i++) allFunc[i] = 0xFF;             // EUPHONY user memories not saved
             int plug;
             if (int.TryParse(Environment.GetEnvironmentVariable("H800_SIM_PLUG"), out plug))
                 new Thread(() => { Thread.Sleep(plug * 1000); Plug(); }) { IsBackground = true }.Start();
@@ -129,11 +137,11 @@ namespace Device_Manager_forWinDriver
                     if (data.Length > 0) Array.Copy(ioData, data, data.Length);
                     successLength = ioData == null ? 0 : ioData.Length;
                     reply[0x06][0] = 0;                         // NG factor of the last Set
-                    Set(req, vH, vL, iH, data);
+                    Set(req, vH, vL, iH, setupPacket[4], data);
                     return reply[0x06][0] == 0 ? SUCCESS : STALL;
                 }
                 if (setupPacket[0] != 0xC0) return STALL;
-                byte[] src = Get(req, vH, wIndex);
+                byte[] src = Get(req, vH, vL, wIndex);
                 int n = Math.Min(ioData.Length, wLength);
                 for (int i = 0; i < n; i++) ioData[i] = i < src.Length ? src[i] : (byte)0;
                 successLength = n;
@@ -153,16 +161,55 @@ namespace Device_Manager_forWinDriver
             setupStatus = during; busyPolls = polls; statusAfter = after;
         }
 
-        // Mode Sets (request, byte vH) that the unit keeps in its all-function image, by offset.
-        static readonly int[,] imageOffset = { { 0x35, 978 }, { 0x36, 979 }, { 0x22, 31 }, { 0x50, 32 }, { 0x51, 33 }, { 0x53, 52 },
-            { 0x59, 768 }, { 0x64, 49 }, { 0x65, 50 }, { 0x86, 963 }, { 0x89, 966 }, { 0x8A, 967 }, { 0x8B, 968 }, { 0x8C, 969 } };
+        // Mode Sets (request, byte vH) that the unit keeps in its all-function image, by offset; 1 in
+        // the third column: kept apart for Imprint EQ off and on, in the next byte.
+        static readonly int[,] imageOffset = { { 0x35, 978, 0 }, { 0x36, 979, 0 }, { 0x22, 31, 0 }, { 0x50, 32, 0 }, { 0x51, 33, 0 },
+            { 0x53, 52, 1 }, { 0x59, 768, 1 }, { 0x5A, 770, 1 }, { 0x5D, 998, 0 }, { 0x5E, 816, 1 }, { 0x64, 49, 0 }, { 0x65, 50, 0 },
+            { 0x80, 950, 0 }, { 0x84, 961, 0 }, { 0x85, 962, 0 }, { 0x86, 963, 0 }, { 0x87, 964, 0 }, { 0x88, 965, 0 }, { 0x89, 966, 0 },
+            { 0x8A, 967, 0 }, { 0x8B, 968, 0 }, { 0x8C, 969, 0 }, { 0x93, 970, 0 }, { 0x94, 971, 0 }, { 0x95, 972, 0 } };
+        // Sets of one value (vL) per channel vH < count: request, first offset, count, bytes per
+        // channel, bytes to the Imprint EQ on copy. Input gains, levels and names, MX+ input levels,
+        // crossover levels (SPEAKER_LR_CODE rows of HPF fc, slope, LPF fc, slope, level), phases,
+        // DVD levels.
+        static readonly int[,] channelOffset = { { 0x11, 2, 3, 1, 0 }, { 0x15, 12, 5, 1, 0 }, { 0x16, 17, 7, 1, 0 }, { 0x52, 34, 7, 1, 0 },
+            { 0x62, 822, 11, 5, 55 }, { 0x63, 928, 11, 1, 11 }, { 0x96, 973, 5, 1, 0 } };
+        // MX+ source levels (MX_PLUS_SRC_IDX) by offset: the image keeps them in the order 3 0 1 6 4 2 - 7.
+        static readonly int[] mxSource = { 42, 43, 46, 41, 45, 47, 44, 48 };
+        byte outputCh;                                  // channel of the next output level (Set 82)
 
-        void Set(byte req, byte vH, byte vL, byte iH, byte[] data)
+        int Bank { get { return allFunc[50] == 0 ? 0 : 1; } }     // Imprint EQ off / on copy
+
+        // Offset of a band of SPEAKER_7CH_LR speaker s: GEQ gains from 58 (31 bands, subwoofers 10),
+        // PEQ fc, Q, gain from 408 (10 bands, subwoofers 5); -1 for no such band.
+        int EqAt(bool peq, int s, int band)
         {
+            int full = peq ? 10 : 31, sub = peq ? 5 : 10, w = peq ? 3 : 1;
+            if (s >= 7 || band < 0 || band >= (s < 5 ? full : sub)) return -1;
+            return (peq ? 408 : 58) + (Bank * (5 * full + 2 * sub) + (s < 5 ? s * full : 5 * full + (s - 5) * sub) + band) * w;
+        }
+
+        void Set(byte req, byte vH, byte vL, byte iH, byte iL, byte[] data)
+        {
+            byte[] before = (byte[])allFunc.Clone();
             for (int i = 0; i < imageOffset.GetLength(0); i++)
-                if (imageOffset[i, 0] == req) allFunc[imageOffset[i, 1]] = vH;
+                if (imageOffset[i, 0] == req) allFunc[imageOffset[i, 1] + imageOffset[i, 2] * Bank] = vH;
+            for (int i = 0; i < channelOffset.GetLength(0); i++)
+                if (channelOffset[i, 0] == req && vH < channelOffset[i, 2])
+                    allFunc[channelOffset[i, 1] + vH * channelOffset[i, 3] + channelOffset[i, 4] * Bank] = vL;
+            int at;
             switch (req)
             {
+                case 0x13: case 0x14: if (vH < 7) allFunc[5 + (vH + 2) % 7] = vL; break;   // input on/off: digital 1-2, then 0-4
+                case 0x52: if (vH >= 0x10 && vH < 0x18) allFunc[mxSource[vH - 0x10]] = vL; break;
+                case 0x54: allFunc[(allFunc[52 + Bank] == 1 ? 54 : 56) + Bank] = vH; break;   // GEQ or PEQ L/R group
+                case 0x56: for (int b = 0; b < data.Length; b++) if ((at = EqAt(false, vH, b)) >= 0) allFunc[at] = data[b]; break;
+                case 0x57: if ((at = EqAt(false, vH, vL - 1)) >= 0) allFunc[at] = iH; break;
+                case 0x58:  // band + 1 and Q in vL, fc and gain in wIndex
+                    if ((at = EqAt(true, vH, (vL >> 4) - 1)) >= 0) { allFunc[at] = iH; allFunc[at + 1] = (byte)(vL & 0x0F); allFunc[at + 2] = iL; }
+                    break;
+                case 0x60: case 0x61: if (vH < 11 && vL < 2) allFunc[818 + 55 * Bank + 5 * vH + 2 * vL + req - 0x60] = iH; break;
+                case 0x82: outputCh = vH; break;
+                case 0x83: if (outputCh < 5) allFunc[951 + 5 * Bank + outputCh] = vH; break;
                 case 0x10: allFunc[0] = vH; break;
                 case 0x20: allFunc[1] = vH; break;
                 case 0x21: if (vH < 7) allFunc[24 + vH] = vL; break;   // speaker setup by SPK_SETUP_CH
@@ -182,15 +229,20 @@ namespace Device_Manager_forWinDriver
                     else Array.Copy(preset[vL], allFunc, 980);
                     Store(0x35, vL, 0x01);
                     break;
-                case 0x5C: if (vH < 11) { tcr[vH, 0] = vL; tcr[vH, 1] = iH; } break;
-                case 0x5B: Array.Clear(tcr, 0, tcr.Length); break;
+                case 0x5C:  // delay: whole and 0.05 ms steps per SPEAKER_LR_CODE, from 772
+                    if (vH < 11) { tcr[vH, 0] = allFunc[772 + 22 * Bank + 2 * vH] = vL; tcr[vH, 1] = allFunc[773 + 22 * Bank + 2 * vH] = iH; }
+                    break;
+                case 0x5B: Array.Clear(tcr, 0, tcr.Length); Array.Clear(allFunc, 772 + 22 * Bank, 22); break;
                 case 0x8D: if (data.Length > 0) euphony = data; break;
                 // EUPHONY custom image: mode, LR/C/LsRs parameters, L/R link, L/R/C/Ls/Rs levels
                 case 0x8E: euphony[0] = vH; break;
                 case 0x8F: Array.Copy(data, 0, euphony, 1, Math.Min(3, data.Length)); break;
                 case 0x90: euphony[4] = vH; break;
                 case 0x91: if (vH < 5) euphony[5 + vH] = vL; break;
-                case 0x92: if (vH < euphonySlot.Length) euphonySlot[vH] = (byte[])euphony.Clone(); break;
+                case 0x8C: if (vH >= 4 && vH < 7 && euphonySlot[vH - 3] != null) euphony = (byte[])euphonySlot[vH - 3].Clone(); break;   // recall user 1-3
+                case 0x92:  // store user 1-3; the image marks it saved for the output system
+                    if (vH >= 1 && vH < euphonySlot.Length) { euphonySlot[vH] = (byte[])euphony.Clone(); allFunc[998 + vH] = allFunc[1]; }
+                    break;
                 case 0xB0: Array.Copy(data, 0, allFunc, 2, Math.Min(data.Length, allFunc.Length - 2)); break;
                 case 0xC0: case 0xC1: case 0xC2:                    // DAC 1-4 filter, dither, anti-clip
                     if (vH >= 1 && vH <= 4) allFunc[980 + (req - 0xC0) * 4 + vH - 1] = vL; break;
@@ -215,6 +267,9 @@ namespace Device_Manager_forWinDriver
                     Status(2, 1, 1);
                     break;
             }
+            // A setting that a preset holds (the image's first 980 bytes) changed: no preset matches.
+            for (int i = 0; i < 980 && req != 0x37; i++)
+                if (before[i] != allFunc[i]) { Store(0x35, 0, 0x01); break; }
         }
 
         // Firmware download phase: 1 application, 2 loader, 3 download, 4 finished, 5 reboot.
@@ -262,10 +317,15 @@ namespace Device_Manager_forWinDriver
             Array.Copy(BigEndian(0.1f * gain), 0, reply[0xE5], 2, 4);   // input level: the -20 dB test track
         }
 
-        byte[] Get(byte req, byte vH, int wIndex)
+        byte[] Get(byte req, byte vH, byte vL, int wIndex)
         {
             switch (req)
             {
+                case 0x51: case 0x52:   // a GEQ band's gain, a PEQ band's fc, Q and gain
+                    int eq = EqAt(req == 0x52, vH, vL);
+                    byte[] band = new byte[eq < 0 ? 0 : req == 0x51 ? 1 : 3];
+                    Array.Copy(allFunc, Math.Max(eq, 0), band, 0, band.Length);
+                    return band;
                 case 0x71: return vH < euphonySlot.Length && euphonySlot[vH] != null ? euphonySlot[vH] : new byte[0];
                 case 0xB0: return allFunc;
                 case 0xB1: return vH < preset.Length && preset[vH] != null ? preset[vH] : new byte[0];

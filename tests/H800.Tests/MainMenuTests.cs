@@ -191,12 +191,20 @@ namespace H800.Tests
         [Fact]
         public void PresetWriteAndCallAndTheirErrors()
         {
-            // TCR on is stored in preset 2 and switched off afterwards.
+            // TCR on and the tweeter's high-pass at 6.3 kHz (X-Over screen) are stored in preset 2
+            // and changed afterwards: the unit then reports no preset.
             string[] shown = new string[1];
             Click(Ctl<Control>("cRbt_TCR_ON"));
+            Call(menu, "cBtn_XOver_Click", menu, EventArgs.Empty);
+            SF06_X_Over x = Ctl<SF06_X_Over>("m_SF06_X_Over_Form");
+            Call(x, "cBtn_Channel_CommonProcessing_Click", Field<Control>(x, "cBtn_Ch_Front1"), EventArgs.Empty);
+            ComboBox hpf = Field<CustomizedComboBox>(x, "cCbx_L_HPF_Freq").ComboBox;
+            SelectId(hpf, (int)XO_FRQ_IDX.FRQ_06300_0);
             Run(() => Call(menu, "cBtn_Preset_WRITE_Click", menu, EventArgs.Empty), PressPreset(2, shown));
             Assert.Equal(new byte[] { 1, 2, 0 }, Last(0x37));
             Click(Ctl<Control>("cRbt_TCR_OFF"));
+            SelectId(hpf, (int)XO_FRQ_IDX.FRQ_05000_0);
+            Assert.Equal(0, Read(unit.GetPresetNo));
 
             // A preset of another output system, as a restore leaves it in the unit.
             byte[] other = new byte[980];
@@ -209,6 +217,7 @@ namespace H800.Tests
             Poll();                                              // the unit reports the new preset
             Assert.Equal(PRESET.NO_2, settings.Preset_Num);
             Assert.Equal("ON", Text("label_TCR"));
+            Assert.Equal((int)XO_FRQ_IDX.FRQ_06300_0, SelectedId(hpf));
 
             Run(() => Call(menu, "cBtn_Preset_CALL_Click", menu, EventArgs.Empty), PressPreset(5, shown));
             Assert.Equal("No Data", shown[0]);

@@ -158,12 +158,12 @@ namespace H800.Tests
             return Field<Com.ZENVATEC.CustomControl.CustomizedComboBox>(f, name).ComboBox;
         }
 
-        static int SelectedId(ComboBox c)
+        internal static int SelectedId(ComboBox c)
         {
             return ((Utility.ComboBoxItem.ItemObject)c.SelectedItem).ID;
         }
 
-        static void SelectId(ComboBox c, int id)
+        internal static void SelectId(ComboBox c, int id)
         {
             c.SelectedIndex = c.Items.Cast<Utility.ComboBoxItem.ItemObject>().ToList().FindIndex(o => o.ID == id);
             Application.DoEvents();
