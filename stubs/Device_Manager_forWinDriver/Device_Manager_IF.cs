@@ -4,7 +4,8 @@
 // matching Get requests (0xC0) read it back; only the unit's identity (versions, map version, power
 // status, sensors) is preset.
 // Environment variable H800_SIM_UNIT picks the unit's state at start:
-//   unset  a unit that is set up;   "none"  no unit connected;   "new"  a new unit, systems unset.
+//   unset  a unit that is set up;   "none"  no unit connected;   "new"  a new unit, systems unset;
+//   "ainet"  a unit that is set up, behind an Ai-NET head unit (connect status bit 0x20).
 // A set-up unit holds what the program's first-time setup leaves: aux input and output system 1,
 // that system's speakers (front 1 tweeter, front 3, rear, subwoofers 1 and 2 on), each crossover at
 // its speaker type's default (tweeter HPF 4 kHz/12 dB, front 3 LPF 400 Hz/12 dB, subwoofer LPF
@@ -49,7 +50,7 @@ namespace Device_Manager_forWinDriver
         readonly byte[,] tcr = new byte[11, 2];         // delay high/low per SPEAKER_LR_CODE
         readonly byte[] auxLevel = new byte[7];
         byte dlState = 1, dlArea, frontState;
-        byte setupStatus, statusAfter;
+        byte setupStatus, statusAfter, measured;
         int busyPolls;
         float[] capture = new float[SAMPLES];
         static float[] tsp;
@@ -61,6 +62,7 @@ namespace Device_Manager_forWinDriver
             for (int i = 0; i < reply.Length; i++) reply[i] = new byte[24];
             string state = Environment.GetEnvironmentVariable("H800_SIM_UNIT");
             connected = state != "none";
+            if (state == "ainet") reply[0x08][0] = 0x20;    // connect status: Ai-NET head unit
             if (state == "new") allFunc[0] = allFunc[1] = 0xFF;
             else
             {
@@ -241,17 +243,24 @@ namespace Device_Manager_forWinDriver
             if (attach != null) attach();
         }
 
-        // A measurement captures the test sweep through the car: for a speaker, delayed by its
-        // time correction and scaled by the level sent (or the volume); for antEQ, scaled by the
-        // selected input's level.
+        // A measurement captures the test sweep through the car: for a speaker, delayed by the
+        // sound path and its time correction and scaled by the level sent (or the volume); for
+        // antEQ, scaled by the selected input's level.
+        // The sound path, from the unit's output through its buffers and converters, the speaker
+        // and the air to the microphone and back into the unit, takes a fixed 1680 samples (35 ms).
+        // A subwoofer is captured at one sample in 8 (ImprintEQ's SW_FS; Speaker.cs scales its
+        // delay by 8), where the sweep arrives after 210 samples.
+        const int SOUND_PATH = 1680;
+
         void Measure(byte req, byte speaker, byte level)
         {
             int[] toTcr = { 0, 1, 6, 7, 8, 9, 10 };
             int delay = 0;
+            measured = req;
             byte code = req == 0xE5 ? level : reply[0x30][0];
             if (req >= 0xEC) code = auxLevel[reply[0x20][0] % auxLevel.Length];
             if ((req == 0xE4 || req == 0xE5) && speaker < toTcr.Length)
-                delay = (int)((tcr[toTcr[speaker], 0] + tcr[toTcr[speaker], 1] * 0.05) * FS / 1000);
+                delay = (SOUND_PATH + (int)((tcr[toTcr[speaker], 0] + tcr[toTcr[speaker], 1] * 0.05) * FS / 1000)) / (speaker >= 5 ? 8 : 1);
             double dB = code / 2.0 - 99.5;
             float gain = (float)Math.Pow(10, dB / 20);
             float[] s = Sweep();
@@ -280,6 +289,10 @@ namespace Device_Manager_forWinDriver
                 case 0xE2:
                     byte s = setupStatus;
                     if (busyPolls > 0 && --busyPolls == 0) setupStatus = statusAfter;
+                    if (s == 3 && setupStatus == 1 && measured == 0xE1)
+                    {   // Road EQ's good end: on in mode 1, for the output system and speakers it measured
+                        allFunc[49] = 1; allFunc[1034] = allFunc[1]; Array.Copy(allFunc, 24, allFunc, 1035, 7);
+                    }
                     return new byte[] { s };
                 case 0xE6:
                     byte[] d = new byte[22];

@@ -205,6 +205,7 @@ namespace H800.Tests
         {
             MF01_MainMenu menu = MainMenu(true);
             ApplicationSettings settings = menu.ApplicationSettings;
+            byte[] image = (byte[])Field(Unit, "allFunc"), kept = (byte[])image.Clone();
             try
             {
                 List<string> seen = Drive(() => Call(menu, "cBtn_RoadEQ_Setup_Click", menu, EventArgs.Empty));
@@ -212,6 +213,11 @@ namespace H800.Tests
                 Assert.Equal(SW.ON, settings.RoadEQ_OnOff);
                 Assert.Equal(ROAD_EQ_MODE_IDX.MODE_1, settings.RoadEQ_Mode);
                 Assert.Equal(settings.OutputSystem, settings.RoadEQ_OutputSystem);
+                // The unit itself switched Road EQ on in mode 1 (the program sends no mode Set) and
+                // kept the speakers it measured.
+                Assert.Equal(1, image[49]);
+                Assert.Equal(image.Skip(24).Take(7), image.Skip(1035).Take(7));
+                image[49] = 0;
 
                 // CANCEL while measuring: the unit's setup is ended and Road EQ is off.
                 seen = Drive(() => Call(menu, "cBtn_RoadEQ_Setup_Click", menu, EventArgs.Empty),
@@ -219,11 +225,12 @@ namespace H800.Tests
                 Assert.Equal("Cancel", seen.Last());
                 Assert.Equal(SW.OFF, settings.RoadEQ_OnOff);
                 Assert.Equal(OUTPUT_SYS.NONE, settings.RoadEQ_OutputSystem);
+                Assert.Equal(0, image[49]);
                 byte[] status = new byte[5];
                 Device.GetSetupStatus(status);
                 Assert.Equal(0, status[0]);
             }
-            finally { Reset(menu); }
+            finally { Array.Copy(kept, image, image.Length); Reset(menu); }
         }
 
         // Mode "Other" (no antEQ), ALL area, one mic position (measured, reset, measured again),
@@ -234,8 +241,9 @@ namespace H800.Tests
         {
             MF01_MainMenu menu = MainMenu(true);
             ApplicationSettings settings = menu.ApplicationSettings;
-            // Front speakers only: the front left and right are measured.
+            // Front speakers only: the front left and right are measured, the left 1 ms later.
             settings.SpeakerSetup = new SPK_SETUP[] { SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE };
+            Device.TCRDelay((int)SPEAKER_LR_CODE.FRONT_HIGH_L, 1.00f);
             Recorder rec = Record();
             try
             {
@@ -257,6 +265,8 @@ namespace H800.Tests
                     f => f is ST100_D18 || mode(f) || memory(f) || linear(f) || screen(f));
                 Assert.Equal(2, seen.Count(t => t == "IMPRINT EQ End"));
                 Assert.Equal(0, afterReset);
+                // The delays found in the captures follow the time correction: the right 1 ms more.
+                Assert.Equal(1.0, Manager.Delay_ms[1] - Manager.Delay_ms[0], 6);
                 // The filter follows the target curve chosen (REFERENCE, then LINEAR), and LINEAR's
                 // taps are the ones sent.
                 Assert.NotEqual(reference, flat);
@@ -276,6 +286,7 @@ namespace H800.Tests
             finally
             {
                 StopRecording(rec);
+                Device.TCRClear();
                 Reset(menu);
             }
         }
