@@ -164,10 +164,11 @@ namespace NorbeTra.PXA_H800.SoundManager
                 cCbx_2chPlaybackMode.ComboBox.SelectedIndex = (int)tempMode;
             }
 
-            // With neither a center nor a rear speaker there is nothing to upmix to, so the
-            // playback mode cannot be chosen. The stored mode is still shown.
-            if ((m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) == SPK_SETUP.OFF) &&
-                (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.REAR) == SPK_SETUP.OFF))
+            // With neither a center nor a rear speaker on (OFF, or NONE where the output system
+            // has none) there is nothing to upmix to, so the playback mode cannot be chosen. The
+            // stored mode is still shown.
+            if ((m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) != SPK_SETUP.ON) &&
+                (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.REAR) != SPK_SETUP.ON))
             {
                 cCbx_2chPlaybackMode.Enabled = false;
             }
@@ -306,8 +307,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 cRbt_DPL2_Music.Checked = true;
                 // Center Width is only available in MUSIC mode and only when a center speaker is
-                // set up. In MOVIE mode it is always disabled.
-                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) == SPK_SETUP.OFF)
+                // set up (ON). In MOVIE mode it is always disabled.
+                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) != SPK_SETUP.ON)
                 {
                     pnl_CenterWidth.Enabled = false;
                 }
@@ -690,9 +691,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                 pnl_Fader.Enabled = true;
 
                 // The subwoofer panel is enabled as long as at least one of the two subwoofer
-                // channels is not OFF.
-                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SETUP.OFF
-                    && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPK_SETUP.OFF)
+                // channels is ON (not OFF, nor NONE where the output system has none).
+                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_SETUP.ON
+                    && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) != SPK_SETUP.ON)
                 {
                     pnl_SubW.Enabled = false;
                 }

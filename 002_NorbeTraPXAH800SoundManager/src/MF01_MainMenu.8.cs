@@ -277,9 +277,10 @@ namespace NorbeTra.PXA_H800.SoundManager
             // left as it was.
             if (m_ApplicationSettings.AiNet_State == AINET_STATE.STANDALONE)
             {
-                // The subwoofer level is disabled only when both subwoofer channels are OFF.
-                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) == SPK_SETUP.OFF
-                && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) == SPK_SETUP.OFF)
+                // The subwoofer level is disabled only when neither subwoofer channel is ON (OFF,
+                // or NONE where the output system has none).
+                if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_SETUP.ON
+                && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) != SPK_SETUP.ON)
                 {
                     pnl_SubW.Enabled = false;
                 }

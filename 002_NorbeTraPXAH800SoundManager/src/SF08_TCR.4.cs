@@ -65,11 +65,12 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 //　最大値の取得
                 float dsMax = float.MinValue;
-                // Only channels that are not OFF take part. If every channel is OFF, dsMax
-                // stays float.MinValue and the second loop sends nothing.
+                // Only channels that are neither OFF nor NONE (missing from the output system)
+                // take part. If none is, dsMax stays float.MinValue and the second loop sends
+                // nothing.
                 for (int i = (int)SPK_CH_LR.FRONT_HIGH_L; i < iArrayMax; i++)
                 {
-                    if (m_ApplicationSettings.Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.OFF)
+                    if (m_ApplicationSettings.Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.OFF && m_ApplicationSettings.Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.NONE)
                     {
                         dsMax = Math.Max(dsMax, form.TCR_Data[i]);
                     }
@@ -78,7 +79,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 //　最大値を基準に遅延値を計算
                 for (int i = (int)SPK_CH_LR.FRONT_HIGH_L; i < iArrayMax; i++)
                 {
-                    if (m_ApplicationSettings.Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.OFF)
+                    if (m_ApplicationSettings.Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.OFF && m_ApplicationSettings.Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.NONE)
                     {
 
                         // Every delay is measured against the farthest connected speaker, so that

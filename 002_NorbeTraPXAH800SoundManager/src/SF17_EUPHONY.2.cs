@@ -291,7 +291,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         private void Initial_Panel()
         {
             //セットアップ無効時
-            if (SPK_SETUP.OFF == m_ApplicationSettings.Get_SpeakerSetup((SPK_SETUP_CH.CENTER)))
+            if (SPK_SETUP.ON != m_ApplicationSettings.Get_SpeakerSetup((SPK_SETUP_CH.CENTER)))
             {
                 pnl_CenterLevel.Enabled = false;
                 pbx_Center.BackgroundImage = H800_PC_Application.Properties.Resources.EUPHONY_OFF_Center;
@@ -381,9 +381,10 @@ namespace NorbeTra.PXA_H800.SoundManager
             // floats, so drawing here does not depend on the order.
             Initialize_EUPHONY_CenterMix_Param();
             EUPHONY_GraphDrawing();
-            // The speaker setup decides the mode. With no centre speaker, the amount is sent as
-            // centre-to-front (flag 0); otherwise it uses the centre-image split (flag 1).
-            if (SPK_SETUP.OFF == m_ApplicationSettings.Get_SpeakerSetup(SPK_CH.CENTER))
+            // The speaker setup decides the mode. With no centre speaker on (OFF, or NONE where
+            // the output system has none), the amount is sent as centre-to-front (flag 0);
+            // otherwise it uses the centre-image split (flag 1).
+            if (SPK_SETUP.ON != m_ApplicationSettings.Get_SpeakerSetup(SPK_CH.CENTER))
             {
                 // Floats 0, 4 and 1 hold the centre terms f_CtoC, f_OtoC and f_CtoF. These are the
                 // same indices Initialize_EUPHONY_CenterMix_Param clears.
@@ -440,7 +441,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             Initialize_EUPHONY_FrontMix_Param();
             EUPHONY_GraphDrawing();
             //フロントセットアップ無効時
-            if (SPK_SETUP.OFF == m_ApplicationSettings.Get_SpeakerSetup(SPK_CH.CENTER))
+            if (SPK_SETUP.ON != m_ApplicationSettings.Get_SpeakerSetup(SPK_CH.CENTER))
             {
                 FrontMix(Spec_Parameter.EUPHONY_LOC_AMB_ADJ_PRM[cTbr_EUPHONY_LR_Parameter.Value], 0
                     , ref m_ApplicationSettings.EUPNOHY_Param_Floats[5]

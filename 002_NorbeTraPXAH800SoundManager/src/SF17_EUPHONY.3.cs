@@ -132,8 +132,8 @@ namespace NorbeTra.PXA_H800.SoundManager
         public static void AllMix_Calc(ApplicationSettings settings)
         {
             // The flag passed to CenterMix and FrontMix depends on whether the center speaker is
-            // set up as OFF (no centre speaker), which gives 0, or as anything else, which gives 1.
-            if (settings.Get_SpeakerSetup(SPK_CH.CENTER) == SPK_SETUP.OFF)
+            // on: OFF or NONE (no centre speaker) gives 0, ON gives 1.
+            if (settings.Get_SpeakerSetup(SPK_CH.CENTER) != SPK_SETUP.ON)
             {
                 CenterMix(Spec_Parameter.EUPHONY_LOC_AMB_ADJ_PRM[settings.EUPHONY_C_Param], 0
                     , ref settings.EUPNOHY_Param_Floats[0], ref settings.EUPNOHY_Param_Floats[4], ref settings.EUPNOHY_Param_Floats[1]);
@@ -514,7 +514,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     // Mute全落とす
                     m_ApplicationSettings.ChMute_AllOnToOFF_Foucus(BaseForm.m_DeviceIF);
-                    if (m_ApplicationSettings.Get_SpeakerSetup(OUTPUT_LEVEL_CH.CENTER) != SPK_SETUP.OFF)
+                    if (m_ApplicationSettings.Get_SpeakerSetup(OUTPUT_LEVEL_CH.CENTER) == SPK_SETUP.ON)
                     {
                         cBtn_C_Mute.PressHold = false;
                     }
@@ -562,7 +562,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     UsersChanged();
                     // Mute全落とす
                     m_ApplicationSettings.ChMute_AllOnToOFF_Foucus(BaseForm.m_DeviceIF);
-                    if (m_ApplicationSettings.Get_SpeakerSetup(OUTPUT_LEVEL_CH.CENTER) != SPK_SETUP.OFF)
+                    if (m_ApplicationSettings.Get_SpeakerSetup(OUTPUT_LEVEL_CH.CENTER) == SPK_SETUP.ON)
                     {
                         cBtn_C_Mute.PressHold = false;
                     }

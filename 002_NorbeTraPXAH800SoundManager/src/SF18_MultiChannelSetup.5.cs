@@ -179,10 +179,10 @@ namespace NorbeTra.PXA_H800.SoundManager
             for (int numb = 0; numb < m_Panel_List.Length; numb++)
             {
                 //SpeakerSetupなしはOFFのまま
-                if (m_ApplicationSettings.Get_SpeakerSetup((OUTPUT_LEVEL_CH)numb) != SPK_SETUP.OFF)
+                if (m_ApplicationSettings.Get_SpeakerSetup((OUTPUT_LEVEL_CH)numb) == SPK_SETUP.ON)
                 {
-                    // Channels whose speaker setup is NONE keep their panel and radio button
-                    // disabled while the tone plays.
+                    // Channels not ON (OFF, or NONE where the output system has none) keep their
+                    // panel and radio button disabled while the tone plays.
                     m_Panel_List[numb].Enabled = true;
                     m_cRbt_CH_List[numb].Enabled = true;
                 }

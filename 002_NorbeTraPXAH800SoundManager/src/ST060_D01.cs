@@ -58,8 +58,10 @@ namespace NorbeTra.PXA_H800.SoundManager
                 int row = (i < (int)SPK_CH_LR.CENTER) ? i / 2 : (i == (int)SPK_CH_LR.CENTER) ? 4 : 5;
                 int col = (i < (int)SPK_CH_LR.CENTER) ? i % 2 : (i == (int)SPK_CH_LR.CENTER) ? 0 : i - (int)SPK_CH_LR.SUBWOOFER1;
                 Point pos = new Point(24 + col * 238, 92 + row * 22);
-                // Only channels that are set up are used by the TCR calculation.
-                bool used = (settings.Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.OFF);
+                // Only channels that are set up (neither OFF nor NONE, which a channel the output
+                // system lacks holds) are used by the TCR calculation.
+                SPK_SETUP setup = settings.Get_SpeakerSetup((SPK_CH_LR)i);
+                bool used = (setup != SPK_SETUP.OFF && setup != SPK_SETUP.NONE);
 
                 Label label = new Label();
                 label.Text = CH_TEXT[i];

@@ -48,13 +48,12 @@ namespace NorbeTra.PXA_H800.SoundManager
             // FileButton_Enable is read here at Load, so the caller must set it after construction
             // and before the dialog is shown; later changes have no effect.
             cBtn_Select3.Enabled = FileButton_Enable;
-            // The offline check runs after FileButton_Enable is applied, so offline always wins:
-            // all three choices stay disabled even when the caller allowed the file button.
+            // Offline there is no unit memory to write, so only the two memory choices are
+            // disabled; the file choice follows FileButton_Enable.
             if (m_ApplicationSettings.Online_State == LINE_STATE.OFFLINE)
             {
                 cBtn_Select1.Enabled = false;
                 cBtn_Select2.Enabled = false;
-                cBtn_Select3.Enabled = false;
             }
         }
 

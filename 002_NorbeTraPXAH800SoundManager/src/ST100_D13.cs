@@ -426,7 +426,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						m_Mode = m_Mode + 1;
 					}
 					else {
-						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_Filter_SpeakerCh_Idx) != SPK_SETUP.OFF ) {
+						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_Filter_SpeakerCh_Idx) == SPK_SETUP.ON ) {
 							// スピーカセットアップがONに設定されている場合のみ適用する
                             ret = BaseForm.m_DeviceIF.ImprintEQFilterSave( (int)this.m_MemoryNo, (int)this.m_Filter_SpeakerCh_Idx, this.m_FilterDatas[ (int)this.m_Filter_SpeakerCh_Idx ] );
                             // A nonzero return only triggers a read of the device error status.
@@ -450,7 +450,8 @@ namespace NorbeTra.PXA_H800.SoundManager
 						m_Mode = m_Mode + 1;
 					}
 					else {
-						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.OFF ) {
+						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.OFF
+							&& this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.NONE ) {
 							// スピーカセットアップがONに設定されている場合のみ適用する
                             ret = BaseForm.m_DeviceIF.ImprintEQDelaySave((int)this.m_MemoryNo, (int)this.m_SpeakerCh_Idx, this.m_DelayDatas_ms[(int)this.m_SpeakerCh_Idx]);
                             if (ret != 0)
@@ -471,7 +472,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 						m_Mode = m_Mode + 1;
 					}
 					else {
-						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_OutputLevel_SpeakerCh_Idx) != SPK_SETUP.OFF ) {
+						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_OutputLevel_SpeakerCh_Idx) == SPK_SETUP.ON ) {
 							// スピーカセットアップがONに設定されている場合のみ適用する
                             ret = BaseForm.m_DeviceIF.ImprintEQLevelSave((int)this.m_MemoryNo, (int)this.m_OutputLevel_SpeakerCh_Idx, this.m_OutputLevelDatas[(int)this.m_OutputLevel_SpeakerCh_Idx]);
                             if (ret != 0)
@@ -490,7 +491,8 @@ namespace NorbeTra.PXA_H800.SoundManager
 						m_Mode = m_Mode + 1;
 					}
 					else {
-						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.OFF ) {
+						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.OFF
+							&& this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.NONE ) {
 							// スピーカセットアップがONに設定されている場合のみ適用する
                             ret = BaseForm.m_DeviceIF.ImprintEQXOverSave((int)this.m_MemoryNo, (int)this.m_SpeakerCh_Idx, this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][0], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][1], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][2], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][3], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][4]);
                             if (ret != 0)
@@ -509,7 +511,8 @@ namespace NorbeTra.PXA_H800.SoundManager
 						m_Mode = IMPRINTEQ_SAVEDATA_MODE.EQC_SEND_FL ;
 					}
 					else {
-						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.OFF ) {
+						if( this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.OFF
+							&& this.m_ApplicationSettings.Get_SpeakerSetup(this.m_SpeakerCh_Idx) != SPK_SETUP.NONE ) {
 							// スピーカセットアップがONに設定されている場合のみ適用する
                             ret = BaseForm.m_DeviceIF.ImprintEQPhaseSave((int)this.m_MemoryNo, (int)this.m_SpeakerCh_Idx, this.m_PhaseDatas[(int)this.m_SpeakerCh_Idx]);
                             if (ret != 0)

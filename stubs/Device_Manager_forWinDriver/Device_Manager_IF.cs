@@ -67,7 +67,7 @@ namespace Device_Manager_forWinDriver
                 // Image offsets as BaseForm.GetAllFunction_DataCopy reads them: speaker setups 24-30;
                 // crossovers with Imprint EQ off at 818, on at 873: per SPK_CH the L then R row (the
                 // center one row) of HPF fc, HPF slope, LPF fc, LPF slope (XO_FRQ/XO_SLP index), gain.
-                Array.Copy(new byte[] { 2, 0, 1, 1, 0, 1, 1 }, 0, allFunc, 24, 7);
+                Array.Copy(new byte[] { 2, 0xFF, 1, 1, 0xFF, 1, 1 }, 0, allFunc, 24, 7);   // 0xFF: front 2, center (system 1 has none)
                 byte[][] xo = { new byte[] { 46, 2, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 26, 2 },
                     new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 12, 4 } };
                 for (int at = 818, i = 0; i < 12; i++)

@@ -234,8 +234,6 @@ namespace H800.Tests
         {
             MF01_MainMenu menu = MainMenu(true);
             ApplicationSettings settings = menu.ApplicationSettings;
-            // Front speakers only: the front left and right are measured.
-            settings.SpeakerSetup = new SPK_SETUP[] { SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE };
             Recorder rec = Record();
             try
             {
@@ -288,7 +286,6 @@ namespace H800.Tests
         {
             MF01_MainMenu menu = MainMenu(true);
             ApplicationSettings settings = menu.ApplicationSettings;
-            settings.SpeakerSetup = new SPK_SETUP[] { SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE };
             Recorder rec = Record();
             try
             {
@@ -337,19 +334,19 @@ namespace H800.Tests
         }
 
         // Off line, on the sample captures: antEQ on the EQC_RX_* captures (the source's EQ a
-        // gain of 0.5 .. 0.8), ImprintEQ on FRONT_L / FRONT_R, the result saved as an .ieq file.
+        // gain of 0.5 .. 0.8), ImprintEQ on system 1's speakers, the result saved as an .ieq file.
         [Fact]
         public void OfflineImprintEqWithAntEqIsSavedAsFile()
         {
             MF01_MainMenu menu = MainMenu(false);
             ApplicationSettings settings = menu.ApplicationSettings;
-            settings.SpeakerSetup = new SPK_SETUP[] { SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.ON, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE, SPK_SETUP.NONE };
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h800-meas-" + Guid.NewGuid().ToString("N") + ".ieq");
             try
             {
                 Func<Form, bool> mode = Steps<ST100_D00>(d => Click(Field(d, "cBtn_Select1")));
                 int remeasured = -1;
-                Func<Form, bool> target = Steps<ST100_D12>(d => { Click(Field(d, "cBtn_Select3")); Click(Field(d, "cBtn_Left")); });
+                bool[] choices = null;      // Memory 1, Memory 2, File: only File is open off line
+                Func<Form, bool> target = Steps<ST100_D12>(d => { choices = new[] { "cBtn_Select1", "cBtn_Select2", "cBtn_Select3" }.Select(b => ((Control)Field(d, b)).Enabled).ToArray(); Click(Field(d, "cBtn_Select3")); Click(Field(d, "cBtn_Left")); });
                 Func<Form, bool> level = f =>
                 {
                     if (!(f is ST090_D03)) return false;
@@ -380,6 +377,7 @@ namespace H800.Tests
                 Assert.Equal("Re Measure?", seen.Last());
                 Assert.Equal(0, remeasured);
                 Assert.Contains("IMPRINT EQ End", seen);
+                Assert.Equal(new[] { false, false, true }, choices);
 
                 // The source's EQ was a gain of 0.5 on FL .. 0.8 on RR: the cancel filters undo it.
                 float[][] eqc = (float[][])Field(Field(typeof(BaseForm), "EQC"), "FirFilter");
@@ -393,6 +391,8 @@ namespace H800.Tests
                 Assert.Equal(new CRC4Byte_CheckCalculator().CalculateCheckData(body), ieq.Take(4).ToArray());
                 Assert.Equal("PXA-H800        1000", System.Text.Encoding.ASCII.GetString(body, 0, 20));
                 Assert.Equal((int)SW.ON, BitConverter.ToInt32(ieq, 44));
+                // The speaker setups as Send ImprintEQ Data checks them: NONE where system 1 has no channel.
+                Assert.Equal(Enumerable.Range(0, 7).Select(ch => (byte)settings.Get_SpeakerSetup(ch)), ieq.Skip(48).Take(7));
                 int taps = 62, eqcTaps = taps + 7 * 512 * 8 + 44 + 44 + 432;
                 Assert.Contains(Enumerable.Range(0, 512), i => BitConverter.ToDouble(ieq, taps + 8 * i) != 0);
                 Assert.Equal(eqc[0][0], BitConverter.ToSingle(ieq, eqcTaps));

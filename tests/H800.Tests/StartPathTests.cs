@@ -146,9 +146,9 @@ namespace H800.Tests
             byte[] image = Field<byte[]>(Field<object>(unit, "mTargetDeviceManager"), "allFunc");
             Assert.Equal(new byte[] { (byte)AUX_INPUT_SYS.SYSTEM_3, (byte)OUTPUT_SYS.SYSTEM_2 }, image.Take(2).ToArray());
             // System 2 drives a 3-way front and no rear: the speaker setup starts with all three
-            // front units on and the rear off.
+            // front units on and the rear missing (NONE).
             Assert.Equal(SPK_SETUP.ON, settings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3));
-            Assert.Equal(SPK_SETUP.OFF, settings.Get_SpeakerSetup(SPK_SETUP_CH.REAR));
+            Assert.Equal(SPK_SETUP.NONE, settings.Get_SpeakerSetup(SPK_SETUP_CH.REAR));
         }
 
         static Process Run(string exe)

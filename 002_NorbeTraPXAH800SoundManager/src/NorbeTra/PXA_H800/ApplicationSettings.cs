@@ -1829,11 +1829,12 @@ namespace NorbeTra.PXA_H800
             m_Xover_Group_ImprintEQ_OFF = LR_GRP.GRP_LtoR;
             m_Xover_Group_ImprintEQ_ON = LR_GRP.GRP_LtoR;
 
-            // These arrays are allocated but left at default values. The *_is_OK checks compare
-            // against these defaults until real values are stored.
-            m_RoadEQ_SpeakerSetup = new SPK_SETUP[Spec_Parameter.SPK_SETUP_CH_MAX];
-            m_ImprintEQ_Memory1_SpeakerSetup = new SPK_SETUP[Spec_Parameter.SPK_SETUP_CH_MAX];
-            m_ImprintEQ_Memory2_SpeakerSetup = new SPK_SETUP[Spec_Parameter.SPK_SETUP_CH_MAX];
+            // These arrays start with every channel NONE, the value the unit's blocks hold for a
+            // channel the output system lacks: GetAllFunction_DataCopy skips those 0xFF bytes, so
+            // such a channel keeps this start. The *_is_OK checks compare against these arrays.
+            m_RoadEQ_SpeakerSetup = (SPK_SETUP[])Spec_Parameter.SPK_SETUP_START.Clone();
+            m_ImprintEQ_Memory1_SpeakerSetup = (SPK_SETUP[])Spec_Parameter.SPK_SETUP_START.Clone();
+            m_ImprintEQ_Memory2_SpeakerSetup = (SPK_SETUP[])Spec_Parameter.SPK_SETUP_START.Clone();
             m_ImprintEQ_Memory1_FileID = new byte[Spec_Parameter.PROD_ID_MAX];
             m_ImprintEQ_Memory2_FileID = new byte[Spec_Parameter.PROD_ID_MAX];
         }
@@ -2309,7 +2310,8 @@ namespace NorbeTra.PXA_H800
 
             for (int i = 0; i < (int)SPK_CH_LR.MAX; ++i)
             {
-                if (Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.OFF)
+                // A channel the output system lacks (NONE) is not on either.
+                if (Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.OFF && Get_SpeakerSetup((SPK_CH_LR)i) != SPK_SETUP.NONE)
                 {
                     retVal++;
                 }
@@ -2319,7 +2321,7 @@ namespace NorbeTra.PXA_H800
         }
         /// <summary>
         /// Only an exact ON counts here. Get_OnSpeakerCount instead counts every value other than
-        /// OFF.
+        /// OFF and NONE.
         /// </summary>
         public int Get_OnSubwooferCount()
         {

@@ -81,12 +81,13 @@ namespace NorbeTra.PXA_H800
         /// </summary>
         public static readonly bool[,] SPEAKER_ENABLE_DEFAULT = Fill2((int)OUTPUT_SYS.MAX, SPK_SETUP_CH_MAX, HasChannel);
         public static readonly SPK_TYPE[,] SPK_TYPE_DEFAULT = Fill2((int)OUTPUT_SYS.MAX, SPK_SETUP_CH_MAX, DefaultSpeakerType);
-        /// <summary>FRONT_1 starts as a tweeter, a missing channel OFF, every other channel ON.</summary>
+        /// <summary>FRONT_1 starts as a tweeter, a missing channel NONE (as the unit reports it),
+        /// every other channel ON.</summary>
         public static readonly SPK_SETUP[,] SPK_SETUP_DEFAULT = Fill2((int)OUTPUT_SYS.MAX, SPK_SETUP_CH_MAX,
-            (sys, ch) => !SPEAKER_ENABLE_DEFAULT[sys, ch] ? SPK_SETUP.OFF
+            (sys, ch) => !SPEAKER_ENABLE_DEFAULT[sys, ch] ? SPK_SETUP.NONE
                        : ch == (int)SPK_SETUP_CH.FRONT_1 ? SPK_SETUP.TWEETER : SPK_SETUP.ON);
-        /// <summary>Speaker setups while no output system is chosen.</summary>
-        public static readonly SPK_SETUP[] SPK_SETUP_START = Fill(SPK_SETUP_CH_MAX, i => SPK_SETUP.OFF);
+        /// <summary>Speaker setups while no output system is chosen: every channel is missing.</summary>
+        public static readonly SPK_SETUP[] SPK_SETUP_START = Fill(SPK_SETUP_CH_MAX, i => SPK_SETUP.NONE);
 
         /// <summary>Crossover defaults per SPK_TYPE: a tweeter is high-passed at 4 kHz, a 3-way
         /// mid band runs 400 Hz to 4 kHz, a low band and the subwoofer are low-passed (400 Hz,
