@@ -179,7 +179,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             for (int numb = 0; numb < m_Panel_List.Length; numb++)
             {
                 //SpeakerSetupなしはOFFのまま
-                if (m_ApplicationSettings.Get_SpeakerSetup((OUTPUT_LEVEL_CH)numb) != SPK_SETUP.OFF)
+                if (m_ApplicationSettings.Get_SpeakerSetup((OUTPUT_LEVEL_CH)numb) != SPK_SETUP.NONE)
                 {
                     // Channels whose speaker setup is NONE keep their panel and radio button
                     // disabled while the tone plays.
