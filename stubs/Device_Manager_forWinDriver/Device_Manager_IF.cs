@@ -14,7 +14,8 @@
 //   unset  a unit that is set up;   "none"  no unit connected;   "new"  a new unit, systems unset;
 //   "ainet"  a unit that is set up, behind an Ai-NET head unit (connect status bit 0x20).
 // A set-up unit holds what the program's first-time setup leaves: aux input and output system 1,
-// that system's speakers (front 1 tweeter, front 3, rear, subwoofers 1 and 2 on), each crossover at
+// that system's speakers (front 1 tweeter, front 3, rear, subwoofers 1 and 2 on; front 2 and center,
+// which system 1 lacks, NONE: 0xFF), each crossover at
 // its speaker type's default (tweeter HPF 4 kHz/12 dB, front 3 LPF 400 Hz/12 dB, subwoofer LPF
 // 80 Hz/24 dB, the rest 20 Hz-20 kHz, all 0 dB), and it plays a plain L/R stereo PCM source
 // (decode status 0x01, program format 0x06: front L and R).
