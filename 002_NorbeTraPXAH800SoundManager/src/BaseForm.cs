@@ -1348,7 +1348,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (output_Overwrite_Enable == true)
             {
                 // Speaker Setup
-                if (temp_AllFunctionSetting[data_index] < 3)
+                if (temp_AllFunctionSetting[data_index] < 3 || temp_AllFunctionSetting[data_index] == 0xFF)
                 {
                     // While the output system is NONE, the byte is consumed but not applied, and
                     // the settings keep what they already hold. This check uses the OutputSystem
@@ -1384,7 +1384,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     data_index++;
                 }
 
-                if (temp_AllFunctionSetting[data_index] < 3)
+                if (temp_AllFunctionSetting[data_index] < 3 || temp_AllFunctionSetting[data_index] == 0xFF)
                 {
                     if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.NONE)
                     {
@@ -1400,7 +1400,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 {
                     data_index++;
                 }
-                if (temp_AllFunctionSetting[data_index] < 3)
+                if (temp_AllFunctionSetting[data_index] < 3 || temp_AllFunctionSetting[data_index] == 0xFF)
                 {
                     if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.NONE)
                     {
@@ -1416,7 +1416,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 {
                     data_index++;
                 }
-                if (temp_AllFunctionSetting[data_index] < 3)
+                if (temp_AllFunctionSetting[data_index] < 3 || temp_AllFunctionSetting[data_index] == 0xFF)
                 {
                     if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.NONE)
                     {
@@ -1432,7 +1432,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 {
                     data_index++;
                 }
-                if (temp_AllFunctionSetting[data_index] < 3)
+                if (temp_AllFunctionSetting[data_index] < 3 || temp_AllFunctionSetting[data_index] == 0xFF)
                 {
                     if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.NONE)
                     {
@@ -1448,7 +1448,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 {
                     data_index++;
                 }
-                if (temp_AllFunctionSetting[data_index] < 3)
+                if (temp_AllFunctionSetting[data_index] < 3 || temp_AllFunctionSetting[data_index] == 0xFF)
                 {
                     if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.NONE)
                     {
@@ -1464,7 +1464,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 {
                     data_index++;
                 }
-                if (temp_AllFunctionSetting[data_index] < 3)
+                if (temp_AllFunctionSetting[data_index] < 3 || temp_AllFunctionSetting[data_index] == 0xFF)
                 {
                     if (m_ApplicationSettings.OutputSystem == OUTPUT_SYS.NONE)
                     {

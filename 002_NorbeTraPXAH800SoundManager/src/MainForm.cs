@@ -196,8 +196,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 
         /// <summary>
         /// Builds the read-only table shown in the grid. Each speaker group adds rows only when its
-        /// setup is not OFF, so the row count varies from 0 to 9. Rows are always added in the same
-        /// order: front high, mid and low, then rear, center and subwoofers.
+        /// setup is neither OFF nor NONE (a channel the output system lacks), so the row count varies
+        /// from 0 to 9. Rows are always added in the same order: front high, mid and low, then rear,
+        /// center and subwoofers.
         /// </summary>
         public SF07_X_OverData():base()
         {
@@ -229,7 +230,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // The first Xover_Parameter index selects the speaker group (0 to 5). The second index
             // is 1 for the left side and 2 for the right side. Index 0 of the second dimension is
             // never read here.
-            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1) != SPK_SETUP.OFF)
+            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1) != SPK_SETUP.OFF && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1) != SPK_SETUP.NONE)
             {
                 #region Front High
                 s_Ch = "Front High L";
@@ -270,7 +271,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 #endregion
             }
 
-            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_2) != SPK_SETUP.OFF)
+            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_2) != SPK_SETUP.OFF && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_2) != SPK_SETUP.NONE)
             {
                 #region Front Mid
                 s_Ch = "Front Mid L";
@@ -311,7 +312,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 #endregion
             }
 
-            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3) != SPK_SETUP.OFF)
+            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3) != SPK_SETUP.OFF && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3) != SPK_SETUP.NONE)
             {
                 #region Front Low
                 s_Ch = "Front Low L";
@@ -352,7 +353,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 #endregion
             }
 
-            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.REAR) != SPK_SETUP.OFF)
+            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.REAR) != SPK_SETUP.OFF && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.REAR) != SPK_SETUP.NONE)
             {
                 #region Rear
                 s_Ch = "Rear L";
@@ -395,7 +396,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // Center has no right side, so only [4, 1] is shown. The trailing space in the name is
             // part of the displayed text.
-            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) != SPK_SETUP.OFF)
+            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) != SPK_SETUP.OFF && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.CENTER) != SPK_SETUP.NONE)
             {
                 #region Center
                 s_Ch = "Center ";
@@ -420,7 +421,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // Subwoofers 1 and 2 share group 5 and differ only by side index. Their labels depend
             // on SubwooferSetup: MONO gives numbered names, otherwise they are shown as L and R.
-            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_SETUP.OFF)
+            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_SETUP.OFF && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER1) != SPK_SETUP.NONE)
             {
                 #region SW1
                 if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)
@@ -459,7 +460,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 #endregion
             }
 
-            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) != SPK_SETUP.OFF)
+            if (m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) != SPK_SETUP.OFF && m_ApplicationSettings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2) != SPK_SETUP.NONE)
             {
                 #region SW2
                 if (m_ApplicationSettings.SubwooferSetup == SUBW_CH.MONO)

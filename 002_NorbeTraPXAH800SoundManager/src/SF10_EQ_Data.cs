@@ -316,7 +316,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			//////////////////////////////////////////
 			// Rear
 			//////////////////////////////////////////
-			if ( (int)m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.REAR ) != 0 )
+			if ( (int)m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.REAR ) != 0 && m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.REAR ) != SPK_SETUP.NONE )
 			{
 				ch	= "Rear L";
 				flg	= false;
@@ -391,7 +391,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			//////////////////////////////////////////
 			// Center
 			//////////////////////////////////////////
-			if ( (int)m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.CENTER ) != 0 )
+			if ( (int)m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.CENTER ) != 0 && m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.CENTER ) != SPK_SETUP.NONE )
 			{
 				ch	= "Center";
 				flg	= false;
@@ -434,7 +434,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			//////////////////////////////////////////
 			// SUB 1ch
 			//////////////////////////////////////////
-			if ( (int)m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.SUBWOOFER1 ) != 0 )
+			if ( (int)m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.SUBWOOFER1 ) != 0 && m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.SUBWOOFER1 ) != SPK_SETUP.NONE )
 			{
 				// A SubwooferSetup of 0 gives numbered names, and any other value gives L/R names.
 				// Under SYSTEM_4 the first subwoofer is called just "Subwoofer".
@@ -492,7 +492,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			//////////////////////////////////////////
 			// SUB 2ch
 			//////////////////////////////////////////
-			if ( (int)m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.SUBWOOFER2 ) != 0 )
+			if ( (int)m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.SUBWOOFER2 ) != 0 && m_ApplicationSettings.Get_SpeakerSetup( SPK_SETUP_CH.SUBWOOFER2 ) != SPK_SETUP.NONE )
 			{
 				if ( (int)m_ApplicationSettings.SubwooferSetup == 0 )
 				{

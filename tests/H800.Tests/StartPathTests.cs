@@ -100,6 +100,11 @@ namespace H800.Tests
         public void UnitConnected_DataLinkShowsVersionsAndMainMenuOpensOnline()
         {
             Mechanism_IF unit = Plug(null);
+            // A unit on output system 3 (no center, no subwoofers), which reports those channels as
+            // missing (NONE) before the program's first read.
+            byte[] image = Field<byte[]>(Field<object>(unit, "mTargetDeviceManager"), "allFunc");
+            image[1] = (byte)OUTPUT_SYS.SYSTEM_3;
+            for (int ch = 0; ch < 7; ch++) image[24 + ch] = (byte)Spec_Parameter.SPK_SETUP_DEFAULT[(int)OUTPUT_SYS.SYSTEM_3, ch];
             SF00_Opening splash = null;
             Start(new Dictionary<Type, Action<Form>> { { typeof(SF00_Opening), f => splash = (SF00_Opening)f } });
 
@@ -109,9 +114,19 @@ namespace H800.Tests
             Assert.True(Field<bool>(unit, "isOnline"));
             Assert.Equal("1.100", Field<Label>(splash, "label_cComVerNum").Text);
             Assert.Equal("1.000", Field<Label>(splash, "label_FrontVerNum").Text);
-            // The set-up unit's settings reach the program: system 1's speakers, full-range rear.
+            // The unit's settings reach the program: system 3's speakers, full-range rear; the
+            // X-Over and EQ data tables leave out the channels it lacks.
             Assert.Equal(SPK_SETUP.TWEETER, settings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_1));
+            Assert.Equal(SPK_SETUP.NONE, settings.Get_SpeakerSetup(SPK_SETUP_CH.SUBWOOFER2));
             Assert.Equal((int)XO_FRQ_IDX.FRQ_20000_0, settings.Xover_Parameter[(int)SPK_CH.REAR, 1].LpfFc_index);
+            foreach (Form table in new Form[] { new SF07_X_OverData(), new SF10_EQ_Data() })
+                using (table)
+                {
+                    string[] rows = ((System.Data.DataTable)Field<DataGridView>(table, "dGV_Paramter").DataSource).Rows
+                        .Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToArray();
+                    Assert.Contains("Rear L", rows);
+                    Assert.DoesNotContain(rows, r => r.StartsWith("Center") || r.StartsWith("Subwoofer"));
+                }
         }
 
         [Fact]
