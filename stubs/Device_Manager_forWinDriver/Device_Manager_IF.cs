@@ -19,8 +19,16 @@
 // its speaker type's default (tweeter HPF 4 kHz/12 dB, front 3 LPF 400 Hz/12 dB, subwoofer LPF
 // 80 Hz/24 dB, the rest 20 Hz-20 kHz, all 0 dB), and it plays a plain L/R stereo PCM source
 // (decode status 0x01, program format 0x06: front L and R).
+// Set 20 (output system 1-4) also sets the speaker setups to that system's channels as the
+// program's defaults (Spec_Parameter.SPK_SETUP_DEFAULT).
 // H800_SIM_PLUG=N pulls the unit out (or plugs it in, with "none") N seconds after start.
+// H800_SIM_MEMORY=file keeps the unit's memory (image, presets, EUPHONY data and user memories,
+// time correction, input levels, mode replies) in that file: read at start if it exists, in place
+// of the state above ("none" still connects no unit), and written whenever a request changes it.
+// Unset: every start is fresh.
 using System;
+using System.IO;
+using System.Linq;
 using System.Threading;
 
 namespace Device_Manager_forWinDriver
@@ -62,6 +70,12 @@ namespace Device_Manager_forWinDriver
         int busyPolls;
         float[] capture = new float[SAMPLES];
         static float[] tsp;
+        // Speaker setups (SPK_SETUP_CH order) of output systems 1-4 as SPK_SETUP_DEFAULT: front 1
+        // tweeter (2), the others on (1), NONE (0xFF) for a channel the system lacks.
+        static readonly byte[][] spkSetup = { new byte[] { 2, 0xFF, 1, 1, 0xFF, 1, 1 }, new byte[] { 2, 1, 1, 0xFF, 0xFF, 1, 1 },
+            new byte[] { 2, 1, 1, 1, 0xFF, 0xFF, 0xFF }, new byte[] { 2, 0xFF, 1, 1, 1, 1, 0xFF } };
+        readonly string memoryFile = Environment.GetEnvironmentVariable("H800_SIM_MEMORY");
+        byte[] written;                                 // the memory as last read or written
 
         public Device_Manager_IF(D_EXTERN_ATTACH_EVENT_CALLBACK attachCallback, D_EXTERN_DETACH_EVENT_CALLBACK detachCallback)
         {
@@ -77,7 +91,7 @@ namespace Device_Manager_forWinDriver
                 // Image offsets as BaseForm.GetAllFunction_DataCopy reads them: speaker setups 24-30;
                 // crossovers with Imprint EQ off at 818, on at 873: per SPK_CH the L then R row (the
                 // center one row) of HPF fc, HPF slope, LPF fc, LPF slope (XO_FRQ/XO_SLP index), gain.
-                Array.Copy(new byte[] { 2, 0xFF, 1, 1, 0xFF, 1, 1 }, 0, allFunc, 24, 7);   // 0xFF: front 2, center (system 1 has none)
+                Array.Copy(spkSetup[0], 0, allFunc, 24, 7);
                 byte[][] xo = { new byte[] { 46, 2, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 26, 2 },
                     new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 12, 4 } };
                 for (int at = 818, i = 0; i < 12; i++)
@@ -97,9 +111,39 @@ namespace Device_Manager_forWinDriver
             reply[0x0B][0] = 0x01;                          // measurement microphone plugged in
             for (int i = 0; i < auxLevel.Length; i++) auxLevel[i] = 199;   // AUX input levels at 0 dB
             for (int i = 999; i < 1002; i++) allFunc[i] = 0xFF;             // EUPHONY user memories not saved
+            if (memoryFile != null && File.Exists(memoryFile))
+                Memory(new BinaryReader(new MemoryStream(written = File.ReadAllBytes(memoryFile))), null);
             int plug;
             if (int.TryParse(Environment.GetEnvironmentVariable("H800_SIM_PLUG"), out plug))
                 new Thread(() => { Thread.Sleep(plug * 1000); Plug(); }) { IsBackground = true }.Start();
+        }
+
+        // Reads the unit's memory from r, or writes it to w: each array as its length (-1: none) and bytes.
+        void Memory(BinaryReader r, BinaryWriter w)
+        {
+            Func<byte[], byte[]> io = a =>
+            {
+                if (w == null) { int n = r.ReadInt32(); return n < 0 ? null : r.ReadBytes(n); }
+                w.Write(a == null ? -1 : a.Length); if (a != null) w.Write(a);
+                return a;
+            };
+            byte[] t = new byte[tcr.Length];
+            Buffer.BlockCopy(tcr, 0, t, 0, t.Length);
+            io(allFunc).CopyTo(allFunc, 0);
+            Buffer.BlockCopy(io(t), 0, tcr, 0, t.Length);
+            io(auxLevel).CopyTo(auxLevel, 0);
+            euphony = io(euphony);
+            for (int i = 0; i < preset.Length; i++) preset[i] = io(preset[i]);
+            for (int i = 0; i < euphonySlot.Length; i++) euphonySlot[i] = io(euphonySlot[i]);
+            for (int i = 0x20; i <= 0x35; i++) reply[i] = io(reply[i]);
+        }
+
+        void Save()
+        {
+            if (memoryFile == null) return;
+            MemoryStream m = new MemoryStream();
+            Memory(null, new BinaryWriter(m));
+            if (written == null || !written.SequenceEqual(m.ToArray())) File.WriteAllBytes(memoryFile, written = m.ToArray());
         }
 
         void Plug()
@@ -141,6 +185,7 @@ namespace Device_Manager_forWinDriver
                     successLength = ioData == null ? 0 : ioData.Length;
                     reply[0x06][0] = 0;                         // NG factor of the last Set
                     Set(req, vH, vL, iH, setupPacket[4], data);
+                    Save();
                     return reply[0x06][0] == 0 ? SUCCESS : STALL;
                 }
                 if (setupPacket[0] != 0xC0) return STALL;
@@ -214,7 +259,7 @@ namespace Device_Manager_forWinDriver
                 case 0x82: outputCh = vH; break;
                 case 0x83: if (outputCh < 5) allFunc[951 + 5 * Bank + outputCh] = vH; break;
                 case 0x10: allFunc[0] = vH; break;
-                case 0x20: allFunc[1] = vH; break;
+                case 0x20: allFunc[1] = vH; if (vH < spkSetup.Length) Array.Copy(spkSetup[vH], 0, allFunc, 24, 7); break;
                 case 0x21: if (vH < 7) allFunc[24 + vH] = vL; break;   // speaker setup by SPK_SETUP_CH
                 case 0x12: Store(0x20, vH, 0x80); break;
                 case 0x15: if (vH < auxLevel.Length) auxLevel[vH] = vL; break;
@@ -352,7 +397,7 @@ namespace Device_Manager_forWinDriver
                     if (busyPolls > 0 && --busyPolls == 0) setupStatus = statusAfter;
                     if (s == 3 && setupStatus == 1 && measured == 0xE1)
                     {   // Road EQ's good end: on in mode 1, for the output system and speakers it measured
-                        allFunc[49] = 1; allFunc[1034] = allFunc[1]; Array.Copy(allFunc, 24, allFunc, 1035, 7);
+                        allFunc[49] = 1; allFunc[1034] = allFunc[1]; Array.Copy(allFunc, 24, allFunc, 1035, 7); Save();
                     }
                     return new byte[] { s };
                 case 0xE6:

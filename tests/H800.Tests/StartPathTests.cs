@@ -49,17 +49,19 @@ namespace H800.Tests
             instanceField.SetValue(null, savedSettings);
         }
 
-        // A unit in the given state behind the program's device link (as BaseForm creates it).
-        Mechanism_IF Plug(string unitState)
+        // A unit in the given state (keeping its memory in the file given) behind the program's
+        // device link (as BaseForm creates it).
+        Mechanism_IF Plug(string unitState, string memory = null)
         {
             Environment.SetEnvironmentVariable("H800_SIM_UNIT", unitState);
+            Environment.SetEnvironmentVariable("H800_SIM_MEMORY", memory);
             try
             {
                 Mechanism_IF m = new Mechanism_IF();
                 deviceField.SetValue(null, m);
                 return m;
             }
-            finally { Environment.SetEnvironmentVariable("H800_SIM_UNIT", null); }
+            finally { Environment.SetEnvironmentVariable("H800_SIM_UNIT", null); Environment.SetEnvironmentVariable("H800_SIM_MEMORY", null); }
         }
 
         // Runs the program's start, answering each modal form of a listed type once; every modal
@@ -129,7 +131,8 @@ namespace H800.Tests
         [Fact]
         public void NewUnit_FirstTimeSetupRunsOutputSpeakerAndInputSetupThenExits()
         {
-            Mechanism_IF unit = Plug("new");
+            string memory = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mem");
+            Mechanism_IF unit = Plug("new", memory);
             Start(new Dictionary<Type, Action<Form>>
             {
                 { typeof(ST000_D03), Press("cBtn_Left") },
@@ -149,6 +152,11 @@ namespace H800.Tests
             // front units on and the rear missing (NONE).
             Assert.Equal(SPK_SETUP.ON, settings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3));
             Assert.Equal(SPK_SETUP.NONE, settings.Get_SpeakerSetup(SPK_SETUP_CH.REAR));
+            // The unit keeps its memory: the next start holds system 2 and that system's speakers.
+            byte[] next = Field<byte[]>(Field<object>(Plug(null, memory), "mTargetDeviceManager"), "allFunc");
+            File.Delete(memory);
+            Assert.Equal((byte)OUTPUT_SYS.SYSTEM_2, next[1]);
+            Assert.Equal(new byte[] { 2, 1, 1, 0xFF, 0xFF, 1, 1 }, next.Skip(24).Take(7).ToArray());
         }
 
         static Process Run(string exe)
