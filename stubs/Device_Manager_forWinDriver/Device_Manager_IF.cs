@@ -7,7 +7,13 @@
 // time correction, crossover, phase, multi-channel levels, DAC/PLL) in its 1046-byte all-function
 // image where BaseForm.GetAllFunction_DataCopy reads it (the Imprint EQ off or on copy, by the
 // Imprint EQ mode it holds), and Get 51/52 read the EQ bands back. A preset keeps the image's first
-// 980 bytes; a Set that changes them makes the current preset 0 and raises interrupt byte 2 bit 0x01.
+// 980 bytes; a Set that changes them makes the current preset 0 and raises interrupt byte 2 bit 0x01,
+// as does a restore (Set B1) of the current preset's slot.
+// The EQ bands start as the program resets its own (GEQ 0 dB; PEQ fc every 6th step, subwoofers
+// every 4th, Q 1.4, 0 dB); EQ clear (Set 55, one speaker or F0 all) puts them back in the current
+// Imprint EQ bank, an L->R or R->L group (54) copies the bands of the EQ in use to the other side,
+// and X-Over clear (5F) puts crossover rows and phase back to the set-up unit's.
+// antEQ's reference read (Get E1, target 0) is the sweep as played, its measured read the capture.
 // An EUPHONY user memory is stored by Set 92 and recalled by the EUPHONY mode (8C, users 1-3); the
 // image reports it unsaved (0xFF) until stored.
 // Environment variable H800_SIM_UNIT picks the unit's state at start:
@@ -78,11 +84,7 @@ namespace Device_Manager_forWinDriver
                 // crossovers with Imprint EQ off at 818, on at 873: per SPK_CH the L then R row (the
                 // center one row) of HPF fc, HPF slope, LPF fc, LPF slope (XO_FRQ/XO_SLP index), gain.
                 Array.Copy(new byte[] { 2, 0xFF, 1, 1, 0xFF, 1, 1 }, 0, allFunc, 24, 7);   // 0xFF: front 2, center (system 1 has none)
-                byte[][] xo = { new byte[] { 46, 2, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 26, 2 },
-                    new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 12, 4 } };
-                for (int at = 818, i = 0; i < 12; i++)
-                    for (int row = i % 6 == 4 ? 1 : 0; row < 2; row++, at += 5)
-                    { Array.Copy(xo[i % 6], 0, allFunc, at, 4); allFunc[at + 4] = 199; }
+                for (int i = 0; i < 22; i++) XoClear(i / 11, i % 11);
                 reply[0x01][0] = 0x01; reply[0x02][0] = 0x06;
             }
             // Identity: main 1.100, front unit 1.000, map 1100/1000, power OK, 25.3 C, 13.8 V,
@@ -97,6 +99,7 @@ namespace Device_Manager_forWinDriver
             reply[0x0B][0] = 0x01;                          // measurement microphone plugged in
             for (int i = 0; i < auxLevel.Length; i++) auxLevel[i] = 199;   // AUX input levels at 0 dB
             for (int i = 999; i < 1002; i++) allFunc[i] = 0xFF;             // EUPHONY user memories not saved
+            for (int i = 0; i < 14; i++) EqFlat(i / 7, i % 7);              // EQ bands as the program resets its own
             int plug;
             if (int.TryParse(Environment.GetEnvironmentVariable("H800_SIM_PLUG"), out plug))
                 new Thread(() => { Thread.Sleep(plug * 1000); Plug(); }) { IsBackground = true }.Start();
@@ -184,11 +187,33 @@ namespace Device_Manager_forWinDriver
 
         // Offset of a band of SPEAKER_7CH_LR speaker s: GEQ gains from 58 (31 bands, subwoofers 10),
         // PEQ fc, Q, gain from 408 (10 bands, subwoofers 5); -1 for no such band.
-        int EqAt(bool peq, int s, int band)
+        int EqAt(bool peq, int s, int band) { return EqAt(peq, s, band, Bank); }
+        int EqAt(bool peq, int s, int band, int bank)
         {
             int full = peq ? 10 : 31, sub = peq ? 5 : 10, w = peq ? 3 : 1;
             if (s >= 7 || band < 0 || band >= (s < 5 ? full : sub)) return -1;
-            return (peq ? 408 : 58) + (Bank * (5 * full + 2 * sub) + (s < 5 ? s * full : 5 * full + (s - 5) * sub) + band) * w;
+            return (peq ? 408 : 58) + (bank * (5 * full + 2 * sub) + (s < 5 ? s * full : 5 * full + (s - 5) * sub) + band) * w;
+        }
+
+        // Speaker s's bands in bank b as the program resets them: GEQ 0 dB; PEQ fc every 6th step
+        // from 31.5 Hz (subwoofers every 4th), Q 1.4 (index 3), 0 dB.
+        void EqFlat(int b, int s)
+        {
+            int at;
+            for (int band = 0; (at = EqAt(false, s, band, b)) >= 0; band++) allFunc[at] = 199;
+            for (int band = 0; (at = EqAt(true, s, band, b)) >= 0; band++)
+            { allFunc[at] = (byte)(4 + (s < 5 ? 6 : 4) * band); allFunc[at + 1] = 3; allFunc[at + 2] = 199; }
+        }
+
+        // The set-up unit's crossover per SPK_CH (front 1-3, rear, center, subwoofer): HPF fc, HPF
+        // slope, LPF fc, LPF slope (XO_FRQ/XO_SLP index); XoClear puts SPEAKER_LR_CODE c's row
+        // (and 0 dB, phase 0) back in bank b.
+        static readonly byte[][] xo = { new byte[] { 46, 2, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 26, 2 },
+            new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 12, 4 } };
+        void XoClear(int b, int c)
+        {
+            Array.Copy(xo[c < 9 ? c / 2 : 5], 0, allFunc, 818 + 55 * b + 5 * c, 4);
+            allFunc[822 + 55 * b + 5 * c] = 199; allFunc[928 + 11 * b + c] = 0;
         }
 
         void Set(byte req, byte vH, byte vL, byte iH, byte iL, byte[] data)
@@ -204,7 +229,18 @@ namespace Device_Manager_forWinDriver
             {
                 case 0x13: case 0x14: if (vH < 7) allFunc[5 + (vH + 2) % 7] = vL; break;   // input on/off: digital 1-2, then 0-4
                 case 0x52: if (vH >= 0x10 && vH < 0x18) allFunc[mxSource[vH - 0x10]] = vL; break;
-                case 0x54: allFunc[(allFunc[52 + Bank] == 1 ? 54 : 56) + Bank] = vH; break;   // GEQ or PEQ L/R group
+                case 0x54:  // GEQ or PEQ L/R group; L->R (1) or R->L (2) copies that EQ's bands of front, rear and
+                            // subwoofers (not the mono ones of systems 1-2, nor R->L on system 4), as SF09 copies its own
+                    bool geq = allFunc[52 + Bank] == 1;
+                    allFunc[(geq ? 54 : 56) + Bank] = vH;
+                    foreach (int l in new[] { 0, 2, 5 })
+                        if ((vH == 1 || vH == 2) && (l < 5 || allFunc[1] == 2 || (allFunc[1] == 3 && vH == 1)))
+                            for (int b = 0; (at = EqAt(!geq, l, b)) >= 0; b++)
+                                if (vH == 1) Array.Copy(allFunc, at, allFunc, EqAt(!geq, l + 1, b), geq ? 1 : 3);
+                                else Array.Copy(allFunc, EqAt(!geq, l + 1, b), allFunc, at, geq ? 1 : 3);
+                    break;
+                case 0x55: for (int s = 0; s < 7; s++) if (vH == s || vH == 0xF0) EqFlat(Bank, s); break;       // EQ clear
+                case 0x5F: for (int c = 0; c < 11; c++) if (vH == c || vH == 0xF0) XoClear(Bank, c); break;     // crossover and phase clear
                 case 0x56: for (int b = 0; b < data.Length; b++) if ((at = EqAt(false, vH, b)) >= 0) allFunc[at] = data[b]; break;
                 case 0x57: if ((at = EqAt(false, vH, vL - 1)) >= 0) allFunc[at] = iH; break;
                 case 0x58:  // band + 1 and Q in vL, fc and gain in wIndex
@@ -253,7 +289,10 @@ namespace Device_Manager_forWinDriver
                     if (vH < 2) allFunc[992 + (req - 0xC3) * 2 + vH] = vL; break;
                 case 0xC7: case 0xC8: case 0xC9:                    // C-test entry, EEPROM/flash clear: counted (Get C0)
                     reply[0xC0][req - 0xC6]++; break;
-                case 0xB1: if (vH < preset.Length) preset[vH] = data; break;
+                case 0xB1:  // a restored preset; replacing the current one's slot leaves no preset current
+                    if (vH < preset.Length) preset[vH] = data;
+                    if (vH == reply[0x35][0]) Store(0x35, 0, 0x01);
+                    break;
                 case 0xD0: Download(vH, vL); break;
                 case 0xD1: interrupt[0] |= 0x02; break;             // link taken: SWDL_REQ_READ
                 case 0xD2: frontState = (byte)(vH == 1 ? 2 : 0); break;
@@ -342,10 +381,11 @@ namespace Device_Manager_forWinDriver
                 case 0xD0: return new byte[] { dlState, dlArea };
                 case 0xD1: case 0xD3: case 0xD4: return new byte[] { 0x00 };   // OK
                 case 0xD2: return new byte[] { frontState };
-                case 0xE0: case 0xE1:
+                case 0xE0: case 0xE1:   // the capture; antEQ's reference (E1, vH 0): the sweep as played
                     byte[] block = new byte[1024];
+                    float[] from = req == 0xE1 && vH == 0 ? Sweep() : capture;
                     for (int i = 0; i < 256 && wIndex * 256 + i < SAMPLES; i++)
-                        Array.Copy(BigEndian(capture[wIndex * 256 + i]), 0, block, i * 4, 4);
+                        Array.Copy(BigEndian(from[wIndex * 256 + i]), 0, block, i * 4, 4);
                     return block;
                 case 0xE2:
                     byte s = setupStatus;

@@ -291,7 +291,7 @@ namespace H800.Tests
         }
 
         // Factory audio: antEQ measures the source's reference and EQ'd captures per input
-        // channel (here the same sweep), EQ_Canceler computes the four FIR filters; closing the
+        // channel (here the sweep, then at the input's -6 dB), EQ_Canceler computes the four FIR filters; closing the
         // ImprintEQ screen unsaved is declined, the result goes to memory 2 with the filters.
         [Fact]
         public void AntEqComputesTheFourCancelFiltersAndSendsThem()
@@ -299,6 +299,9 @@ namespace H800.Tests
             MF01_MainMenu menu = MainMenu(true);
             ApplicationSettings settings = menu.ApplicationSettings;
             Recorder rec = Record();
+            byte[] input = new byte[8];
+            Device.GetInputSelect(input);
+            Device.AuxLevelAdjustment(input[0], -6f);           // the selected input's level
             try
             {
                 Func<Form, bool> mode = Steps<ST100_D00>(d => Click(Field(d, "cBtn_Select1")));
@@ -327,13 +330,14 @@ namespace H800.Tests
                 Assert.Equal(SW.ON, settings.antEQ_Measured);
                 Assert.Contains("Check", seen);         // closing unsaved asked, and declined
                 Assert.Equal(SW.ON, settings.antEQ_Memory2_OnOff);
-                // Input channels FR, RL, RR measured (FR with the reference); equal captures give
-                // four filters that pass the sweep unchanged: one main tap.
+                // Input channels FR, RL, RR measured (FR with the reference); captures at -6 dB
+                // from the reference sweep give filters of one main tap of 2 (FL, measured with
+                // the reference, 1).
                 Assert.Equal(new byte[] { 1, 2, 3 }, rec.Sets.Where(x => x.Item1 == 0xEE && x.Item2[3] == 1).Select(x => x.Item2[2]));
                 for (int ch = 0; ch < 4; ch++)
                 {
                     float peak = filters[ch].Max(Math.Abs);
-                    Assert.True(peak > 0.5f);
+                    Assert.Equal(ch == 0 ? 1 : 2, peak, 1);
                     Assert.True(filters[ch].Count(t => Math.Abs(t) > peak / 4) <= 3);
                     // Sent to memory 2 (EF), in links of payload + 4 check bytes, floats high byte first.
                     byte[] sent = rec.Sets.Where(x => x.Item1 == 0xEF && x.Item2[3] == 2 && x.Item2[2] == ch)
@@ -342,7 +346,7 @@ namespace H800.Tests
                     Assert.Equal(filters[ch], taps);
                 }
             }
-            finally { StopRecording(rec); Reset(menu); }
+            finally { Device.AuxLevelAdjustment(input[0], 0f); StopRecording(rec); Reset(menu); }
         }
 
         // Off line, on the sample captures: antEQ on the EQC_RX_* captures (the source's EQ a
