@@ -12,7 +12,9 @@
 // The EQ bands start as the program resets its own (GEQ 0 dB; PEQ fc every 6th step, subwoofers
 // every 4th, Q 1.4, 0 dB); EQ clear (Set 55, one speaker or F0 all) puts them back in the current
 // Imprint EQ bank, an L->R or R->L group (54) copies the bands of the EQ in use to the other side,
-// and X-Over clear (5F) puts crossover rows and phase back to the set-up unit's.
+// and while it stands a band write (56-58) to the left speaker, the side the program sends, is
+// written to the right one too. X-Over clear (5F) puts crossover rows and phase back to the
+// defaults of the output system's speaker types.
 // antEQ's reference read (Get E1, target 0) is the sweep as played, its measured read the capture.
 // An EUPHONY user memory is stored by Set 92 and recalled by the EUPHONY mode (8C, users 1-3); the
 // image reports it unsaved (0xFF) until stored.
@@ -25,8 +27,11 @@
 // its speaker type's default (tweeter HPF 4 kHz/12 dB, front 3 LPF 400 Hz/12 dB, subwoofer LPF
 // 80 Hz/24 dB, the rest 20 Hz-20 kHz, all 0 dB), and it plays a plain L/R stereo PCM source
 // (decode status 0x01, program format 0x06: front L and R).
-// Set 20 (output system 1-4) also sets the speaker setups to that system's channels as the
-// program's defaults (Spec_Parameter.SPK_SETUP_DEFAULT).
+// Set 20 (output system 1-4) puts the unit's output, audio-processing and theater settings back as
+// the program's ApplicationSettings.OUTPUT_Initialize puts its own copy: speaker setups to that
+// system's channels (Spec_Parameter.SPK_SETUP_DEFAULT), crossovers at its speaker types' defaults,
+// EQ bands flat, groups L->R, modes off, delays 0, levels 0 dB (both Imprint EQ copies); the input
+// side, volume, presets and EUPHONY user memories stay.
 // H800_SIM_PLUG=N pulls the unit out (or plugs it in, with "none") N seconds after start.
 // H800_SIM_MEMORY=file keeps the unit's memory (image, presets, EUPHONY data and user memories,
 // time correction, input levels, mode replies) in that file: read at start if it exists, in place
@@ -250,15 +255,40 @@ namespace Device_Manager_forWinDriver
             { allFunc[at] = (byte)(4 + (s < 5 ? 6 : 4) * band); allFunc[at + 1] = 3; allFunc[at + 2] = 199; }
         }
 
-        // The set-up unit's crossover per SPK_CH (front 1-3, rear, center, subwoofer): HPF fc, HPF
-        // slope, LPF fc, LPF slope (XO_FRQ/XO_SLP index); XoClear puts SPEAKER_LR_CODE c's row
-        // (and 0 dB, phase 0) back in bank b.
-        static readonly byte[][] xo = { new byte[] { 46, 2, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 26, 2 },
+        // Whether left speaker l's (front, rear, subwoofer) bands are linked to its right one by group
+        // g: L->R (1) or R->L (2), not the mono subwoofers of systems 1-2, nor R->L on system 4.
+        bool Linked(int l, int g)
+        {
+            return (g == 1 || g == 2) && (l == 0 || l == 2 || l == 5) && (l < 5 || allFunc[1] == 2 || (allFunc[1] == 3 && g == 1));
+        }
+
+        // Crossover per SPK_CH (front 1-3, rear, center, subwoofer) at the program's defaults for its
+        // speaker type (SPK_TYPE_DEFAULT): HPF fc, HPF slope, LPF fc, LPF slope (XO_FRQ/XO_SLP index):
+        // tweeter, 3-way mid, low, full range (also a channel the system lacks), subwoofer.
+        // XoClear puts SPEAKER_LR_CODE c's row (and 0 dB, phase 0) back in bank b.
+        static readonly byte[][] xo = { new byte[] { 46, 2, 60, 0 }, new byte[] { 26, 2, 46, 2 }, new byte[] { 0, 0, 26, 2 },
             new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 60, 0 }, new byte[] { 0, 0, 12, 4 } };
         void XoClear(int b, int c)
         {
-            Array.Copy(xo[c < 9 ? c / 2 : 5], 0, allFunc, 818 + 55 * b + 5 * c, 4);
+            int ch = c < 9 ? c / 2 : 5;
+            Array.Copy(spkSetup[allFunc[1] < 4 ? allFunc[1] : 0][ch] == 0xFF ? xo[3] : xo[ch], 0, allFunc, 818 + 55 * b + 5 * c, 4);
             allFunc[822 + 55 * b + 5 * c] = 199; allFunc[928 + 11 * b + c] = 0;
+        }
+
+        // Output system allFunc[1]'s speaker setups, and image bytes 31-977 (and the TCR distance unit)
+        // as OUTPUT_Initialize leaves them: 0 but for groups L->R, 2ch playback rear fill, center
+        // bass split 315 Hz, levels 0 dB, EQ bands and crossovers.
+        void OutputInit()
+        {
+            Array.Copy(spkSetup[allFunc[1]], 0, allFunc, 24, 7);
+            Array.Clear(allFunc, 31, 947);
+            allFunc[998] = 0;
+            Array.Clear(tcr, 0, tcr.Length);
+            foreach (int i in new[] { 54, 55, 56, 57, 770, 771, 816, 817, 963 }) allFunc[i] = 1;
+            foreach (int i in new[] { 951, 952, 953, 954, 955, 956, 957, 958, 959, 960, 962, 972, 973, 974, 975, 976, 977 }) allFunc[i] = 199;
+            allFunc[965] = 7;
+            for (int i = 0; i < 22; i++) XoClear(i / 11, i % 11);
+            for (int i = 0; i < 14; i++) EqFlat(i / 7, i % 7);
         }
 
         void Set(byte req, byte vH, byte vL, byte iH, byte iL, byte[] data)
@@ -274,28 +304,30 @@ namespace Device_Manager_forWinDriver
             {
                 case 0x13: case 0x14: if (vH < 7) allFunc[5 + (vH + 2) % 7] = vL; break;   // input on/off: digital 1-2, then 0-4
                 case 0x52: if (vH >= 0x10 && vH < 0x18) allFunc[mxSource[vH - 0x10]] = vL; break;
-                case 0x54:  // GEQ or PEQ L/R group; L->R (1) or R->L (2) copies that EQ's bands of front, rear and
-                            // subwoofers (not the mono ones of systems 1-2, nor R->L on system 4), as SF09 copies its own
+                case 0x54:  // GEQ or PEQ L/R group; a linked one copies that EQ's bands, as SF09 copies its own
                     bool geq = allFunc[52 + Bank] == 1;
                     allFunc[(geq ? 54 : 56) + Bank] = vH;
                     foreach (int l in new[] { 0, 2, 5 })
-                        if ((vH == 1 || vH == 2) && (l < 5 || allFunc[1] == 2 || (allFunc[1] == 3 && vH == 1)))
+                        if (Linked(l, vH))
                             for (int b = 0; (at = EqAt(!geq, l, b)) >= 0; b++)
                                 if (vH == 1) Array.Copy(allFunc, at, allFunc, EqAt(!geq, l + 1, b), geq ? 1 : 3);
                                 else Array.Copy(allFunc, EqAt(!geq, l + 1, b), allFunc, at, geq ? 1 : 3);
                     break;
                 case 0x55: for (int s = 0; s < 7; s++) if (vH == s || vH == 0xF0) EqFlat(Bank, s); break;       // EQ clear
                 case 0x5F: for (int c = 0; c < 11; c++) if (vH == c || vH == 0xF0) XoClear(Bank, c); break;     // crossover and phase clear
-                case 0x56: for (int b = 0; b < data.Length; b++) if ((at = EqAt(false, vH, b)) >= 0) allFunc[at] = data[b]; break;
-                case 0x57: if ((at = EqAt(false, vH, vL - 1)) >= 0) allFunc[at] = iH; break;
-                case 0x58:  // band + 1 and Q in vL, fc and gain in wIndex
-                    if ((at = EqAt(true, vH, (vL >> 4) - 1)) >= 0) { allFunc[at] = iH; allFunc[at + 1] = (byte)(vL & 0x0F); allFunc[at + 2] = iL; }
+                case 0x56: case 0x57: case 0x58:    // GEQ all bands, one band; PEQ band + 1 and Q in vL, fc and gain in wIndex
+                    foreach (int s in Linked(vH, allFunc[(req == 0x58 ? 56 : 54) + Bank]) ? new[] { vH, vH + 1 } : new int[] { vH })
+                    {
+                        if (req == 0x56) for (int b = 0; b < data.Length; b++) if ((at = EqAt(false, s, b)) >= 0) allFunc[at] = data[b];
+                        if (req == 0x57 && (at = EqAt(false, s, vL - 1)) >= 0) allFunc[at] = iH;
+                        if (req == 0x58 && (at = EqAt(true, s, (vL >> 4) - 1)) >= 0) { allFunc[at] = iH; allFunc[at + 1] = (byte)(vL & 0x0F); allFunc[at + 2] = iL; }
+                    }
                     break;
                 case 0x60: case 0x61: if (vH < 11 && vL < 2) allFunc[818 + 55 * Bank + 5 * vH + 2 * vL + req - 0x60] = iH; break;
                 case 0x82: outputCh = vH; break;
                 case 0x83: if (outputCh < 5) allFunc[951 + 5 * Bank + outputCh] = vH; break;
                 case 0x10: allFunc[0] = vH; break;
-                case 0x20: allFunc[1] = vH; if (vH < spkSetup.Length) Array.Copy(spkSetup[vH], 0, allFunc, 24, 7); break;
+                case 0x20: allFunc[1] = vH; if (vH < spkSetup.Length) OutputInit(); break;
                 case 0x21: if (vH < 7) allFunc[24 + vH] = vL; break;   // speaker setup by SPK_SETUP_CH
                 case 0x12: Store(0x20, vH, 0x80); break;
                 case 0x15: if (vH < auxLevel.Length) auxLevel[vH] = vL; break;

@@ -235,8 +235,8 @@ namespace H800.Tests
             unit.GetErrorStatus(ref ng);
             Assert.Equal((byte)ERROR_CODE.PRESET_SYSTEM_MISMATCH, ng);
 
-            // G.EQ front band 1: R at -6 dB, L at -3 dB then Ch. Flat, grouped L->R, stored in
-            // preset 3, L changed, called back and ungrouped: both sides flat (EQ clear, group copy).
+            // G.EQ front band 1: R at -6 dB, L at -3 dB then Ch. Flat, grouped L->R, L at -2 dB (sent
+            // for L only), stored in preset 3, L changed, called back and ungrouped: both sides -2 dB.
             Click(Ctl<Control>("cRbt_EQ_GEQ"));
             Call(menu, "cBtn_EQ_Click", menu, EventArgs.Empty);
             SF09_EQ eq = Ctl<SF09_EQ>("m_SF09_EQ_Form");
@@ -245,8 +245,9 @@ namespace H800.Tests
             l.SelectedIndex = 30;
             Run(() => Call(eq, "cBtn_Ch_Flat_Click", eq, EventArgs.Empty), d => Click(Field<Control>(d, "cBtn_Left")));
             Run(() => Call(eq, "cBtn_Link_Click", eq, EventArgs.Empty), d => Click(Field<Control>(d, "cBtn_Left")));
-            Run(() => Call(menu, "cBtn_Preset_WRITE_Click", menu, EventArgs.Empty), PressPreset(3, shown));
             l.SelectedIndex = 28;
+            Run(() => Call(menu, "cBtn_Preset_WRITE_Click", menu, EventArgs.Empty), PressPreset(3, shown));
+            l.SelectedIndex = 30;
             Run(() => Call(menu, "cBtn_Preset_CALL_Click", menu, EventArgs.Empty), d =>
             {
                 Call(d, "cBtn_PRESET_CommonProcessing_Click", Field<Control>(d, "cBtn_Preset3"), EventArgs.Empty);
@@ -254,7 +255,7 @@ namespace H800.Tests
                 Click(Field<Control>(d, "cBtn_Left"));
             });
             Call(eq, "cBtn_Link_Click", eq, EventArgs.Empty);
-            Assert.Equal(new[] { "0.0dB", "0.0dB" }, new[] { l.Text, r.Text });
+            Assert.Equal(new[] { "-2.0dB", "-2.0dB" }, new[] { l.Text, r.Text });
         }
 
         // The watcher (MF01_D11) follows a preset recalled on the head unit.

@@ -167,11 +167,13 @@ namespace H800.Tests
             // front units on and the rear missing (NONE).
             Assert.Equal(SPK_SETUP.ON, settings.Get_SpeakerSetup(SPK_SETUP_CH.FRONT_3));
             Assert.Equal(SPK_SETUP.NONE, settings.Get_SpeakerSetup(SPK_SETUP_CH.REAR));
-            // The unit keeps its memory: the next start holds system 2 and that system's speakers.
+            // The unit keeps its memory: the next start holds system 2, that system's speakers and
+            // front 2's crossover at the 3-way mid default (400 Hz-4 kHz, 12 dB/oct, 0 dB).
             byte[] next = Field<byte[]>(Field<object>(Plug(null, memory), "mTargetDeviceManager"), "allFunc");
             File.Delete(memory);
             Assert.Equal((byte)OUTPUT_SYS.SYSTEM_2, next[1]);
             Assert.Equal(new byte[] { 2, 1, 1, 0xFF, 0xFF, 1, 1 }, next.Skip(24).Take(7).ToArray());
+            Assert.Equal(new byte[] { 26, 2, 46, 2, 199 }, next.Skip(828).Take(5).ToArray());
         }
 
         static Process Run(string exe)
