@@ -73,6 +73,12 @@ namespace NorbeTra.PXA_H800.SoundManager
                 {
                     // カーソルを保存しておく。
                     Cursor curSav = Cursor.Current;
+                    // Grouped modes first copy the LR data the cursor or trace wrote to L and R,
+                    // so the curve sent below and both graphs are the new one.
+                    if (GEQ_GroupInfo != LR_GRP.UNG_LorR)
+                    {
+                        CopyLtoRData();
+                    }
                     // マウスドラッグ中かどうか判定
                     if (m_geqMouseTracing)
                     {
@@ -133,15 +139,11 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // エラー内容を表す吹きだしを非表示に変更
                     tip_BAND_DATA.Hide(this);
 
-                    // グラフ表示更新処理
+                    // グラフ表示更新処理: the curve went out above, and a Level handler fired by
+                    // the refill would store one L band's value in another band of the LR data.
+                    NoCommandFlag = true;
                     Initial_EqParameter();
-
-                    // After the settings are reloaded, grouped modes copy the left data to the
-                    // right, so both graphs show the same curve.
-                    if (GEQ_GroupInfo != LR_GRP.UNG_LorR)
-                    {
-                        CopyLtoRData();
-                    }
+                    NoCommandFlag = false;
 
                     // グラフ再描画
                     DrawEqGraph();

@@ -34,14 +34,14 @@ namespace NorbeTra.PXA_H800.SoundManager
             // Stays None if no inner dialog exists, and the caller then gets None back.
             DialogResult ret = DialogResult.None;
 
-            // ボタン結果を Result(RESULT.RETRY or RESULT.CANCEL)に移していく
+            // ボタン結果を Result(RESULT.OK or RESULT.RETRY)に移していく
             BUTTON_RESULT tmp_button_result = BUTTON_RESULT.MAX;
 
 
             // 親ウィンドウを保持
             m_Owner = owner;
 
-            // ダイアログを ShowDialogして　DialogResultと RESULT.RETRY/RESULT.CANCELを取得
+            // ダイアログを ShowDialogして　DialogResultと RESULT.OK/RESULT.RETRYを取得
             if (m_Dialog_Message_Type2 != null)
             {
                 // Blocks until the inner dialog closes; Button_Result is read only afterwards.
@@ -50,14 +50,13 @@ namespace NorbeTra.PXA_H800.SoundManager
                 var tmp = m_Dialog_Message_Type2.Result;
                 tmp_button_result = m_Dialog_Message_Type2.Button_Result;
 
-                // 出力を RESULT に(RESULT has RETRY and CANCEL) 
+                // 出力を RESULT に(RESULT has OK and RETRY) 
                 switch (tmp_button_result)
                 {
-                    // The mapping here is reversed: the left button, labelled YES, gives CANCEL,
-                    // and the right, labelled NO, gives RETRY. Changing labels or order changes
-                    // what callers do.
+                    // The left button, labelled YES, gives OK (callers then quit), and the right,
+                    // labelled NO, gives RETRY. Changing labels or order changes what callers do.
                     case BUTTON_RESULT.LEFT:
-                        Result = RESULT.CANCEL;
+                        Result = RESULT.OK;
                         break;
                     case BUTTON_RESULT.RIGHT:
                         Result = RESULT.RETRY;

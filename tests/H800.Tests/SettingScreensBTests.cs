@@ -190,6 +190,21 @@ namespace H800.Tests
             Assert.Equal(0f, settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.L, 0].Gain);
             Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Link")));
             Assert.Equal((int)LR_GRP.GRP_LtoR, Sent(0x54)[3]);
+            // Grouped, a level change on L, then two falling traces: the last traced curve reaches
+            // the unit (front L, the side sent) and the screen's L and R data.
+            Combo(eq, "cCbx_L_Level").SelectedIndex = plus3;
+            for (int y = 5; y < 60; y += 50)
+            {
+                Mouse(eq, "pbx_GRAPH_MouseDown", graphL, 5, y);
+                for (int x = 5; x < graphL.Width; x += 3) Mouse(eq, "pbx_GRAPH_MouseMove", graphL, x, y + x / 4);
+                Mouse(eq, "pbx_GRAPH_MouseUp", graphL, graphL.Width - 1, y + graphL.Width / 4);
+            }
+            byte[] traced = Enumerable.Range(0, 31).Select(b => Spec_Command.Change_dB_ToLevelCode(settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.LR, b].Gain)).ToArray();
+            Assert.True(traced[0] > traced[30]);
+            Assert.Equal(traced.OrderByDescending(v => v), traced);        // falling as drawn
+            Assert.Equal(traced, Field<byte[]>(Field<object>(rec, "unit"), "allFunc").Skip(58).Take(31).ToArray());
+            foreach (LR_CH ch in new[] { LR_CH.L, LR_CH.R })
+                Assert.Equal(traced, Enumerable.Range(0, 31).Select(b => Spec_Command.Change_dB_ToLevelCode(settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)ch, b].Gain)).ToArray());
             Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Link")));
             Assert.Equal(0, Sent(0x54)[3]);
 

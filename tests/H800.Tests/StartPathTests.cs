@@ -147,7 +147,22 @@ namespace H800.Tests
         public void NewUnit_FirstTimeSetupRunsOutputSpeakerAndInputSetupThenExits()
         {
             string memory = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mem");
+            // SF03's Close, YES in ST001_D01 ("close this application?"): the program ends with
+            // nothing sent, and the next start (the unit's memory kept) offers the setup again.
             Mechanism_IF unit = Plug("new", memory);
+            Start(new Dictionary<Type, Action<Form>>
+            {
+                { typeof(ST000_D03), Press("cBtn_Left") },
+                { typeof(SF03_OutputSystemSelect), Press("cBtn_Close") },
+                { typeof(DialogBase_Message_Type2), Press("cBtn_Left") },
+            });
+            Assert.Equal(new[] { "SF00_Opening", "ST000_D03", "SF03_OutputSystemSelect", "DialogBase_Message_Type2" }, seen);
+            Assert.IsType<ClosingDummyForm>(context.MainForm);
+            Assert.Equal(new byte[] { 0xFF, 0xFF }, Field<byte[]>(Field<object>(unit, "mTargetDeviceManager"), "allFunc").Take(2).ToArray());
+            context.MainForm.Dispose();
+            seen.Clear();
+
+            unit = Plug("new", memory);
             Start(new Dictionary<Type, Action<Form>>
             {
                 { typeof(ST000_D03), Press("cBtn_Left") },
