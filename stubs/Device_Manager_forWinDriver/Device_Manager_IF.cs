@@ -8,7 +8,8 @@
 // image where BaseForm.GetAllFunction_DataCopy reads it (the Imprint EQ off or on copy, by the
 // Imprint EQ mode it holds), and Get 51/52 read the EQ bands back. A preset keeps the image's first
 // 980 bytes; a Set that changes them makes the current preset 0 and raises interrupt byte 2 bit 0x01,
-// as does a restore (Set B1) of the current preset's slot.
+// as does a restore (Set B1) of the current preset's slot; a restored block of all zeros (the
+// backup of an empty slot) leaves its slot empty.
 // The EQ bands start as the program resets its own (GEQ 0 dB; PEQ fc every 6th step, subwoofers
 // every 4th, Q 1.4, 0 dB); EQ clear (Set 55, one speaker or F0 all) puts them back in the current
 // Imprint EQ bank, an L->R or R->L group (54) copies the bands of the EQ in use to the other side,
@@ -16,8 +17,8 @@
 // written to the right one too. X-Over clear (5F) puts crossover rows and phase back to the
 // defaults of the output system's speaker types.
 // antEQ's reference read (Get E1, target 0) is the sweep as played, its measured read the capture.
-// An EUPHONY user memory is stored by Set 92 and recalled by the EUPHONY mode (8C, users 1-3); the
-// image reports it unsaved (0xFF) until stored.
+// An EUPHONY user memory is stored by Set 92, which makes it the EUPHONY mode, and recalled by the
+// EUPHONY mode (8C, users 1-3 as 4-6); the image reports it unsaved (0xFF) until stored.
 // Environment variable H800_SIM_UNIT picks the unit's state at start:
 //   unset  a unit that is set up;   "none"  no unit connected;   "new"  a new unit, systems unset;
 //   "ainet"  a unit that is set up, behind an Ai-NET head unit (connect status bit 0x20).
@@ -356,8 +357,8 @@ namespace Device_Manager_forWinDriver
                 case 0x90: euphony[4] = vH; break;
                 case 0x91: if (vH < 5) euphony[5 + vH] = vL; break;
                 case 0x8C: if (vH >= 4 && vH < 7 && euphonySlot[vH - 3] != null) euphony = (byte[])euphonySlot[vH - 3].Clone(); break;   // recall user 1-3
-                case 0x92:  // store user 1-3; the image marks it saved for the output system
-                    if (vH >= 1 && vH < euphonySlot.Length) { euphonySlot[vH] = (byte[])euphony.Clone(); allFunc[998 + vH] = allFunc[1]; }
+                case 0x92:  // store user 1-3, now the EUPHONY mode (4-6); the image marks it saved for the output system
+                    if (vH >= 1 && vH < euphonySlot.Length) { euphonySlot[vH] = (byte[])euphony.Clone(); allFunc[998 + vH] = allFunc[1]; allFunc[969] = (byte)(vH + 3); }
                     break;
                 case 0xB0: Array.Copy(data, 0, allFunc, 2, Math.Min(data.Length, allFunc.Length - 2)); break;
                 case 0xC0: case 0xC1: case 0xC2:                    // DAC 1-4 filter, dither, anti-clip
@@ -366,8 +367,8 @@ namespace Device_Manager_forWinDriver
                     if (vH < 2) allFunc[992 + (req - 0xC3) * 2 + vH] = vL; break;
                 case 0xC7: case 0xC8: case 0xC9:                    // C-test entry, EEPROM/flash clear: counted (Get C0)
                     reply[0xC0][req - 0xC6]++; break;
-                case 0xB1:  // a restored preset; replacing the current one's slot leaves no preset current
-                    if (vH < preset.Length) preset[vH] = data;
+                case 0xB1:  // a restored preset, none if all zero (an empty slot's backup); replacing the current one's slot leaves no preset current
+                    if (vH < preset.Length) preset[vH] = data.Any(b => b != 0) ? data : null;
                     if (vH == reply[0x35][0]) Store(0x35, 0, 0x01);
                     break;
                 case 0xD0: Download(vH, vL); break;

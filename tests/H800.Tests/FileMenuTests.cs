@@ -235,13 +235,14 @@ namespace H800.Tests
                 presets[n][0] = (byte)Settings.AuxInputSystem;
                 presets[n][1] = (byte)Settings.OutputSystem;
             }
+            presets[4] = null;                                  // an empty slot: backed up as zeros, restored empty
             byte[][] expected = presets.Select(b => b == null ? null : (byte[])b.Clone()).ToArray();
             string abk = Path.Combine(dir, "presets.abk");
             dialogs.Files.Enqueue(abk);
             Menu("backupPresetDataToolStripMenuItem");
 
             byte[] file = File.ReadAllBytes(abk);
-            Assert.Equal(Signed(Settings.PC_Application_ProductName, "1100", expected.Skip(1).SelectMany(b => b).ToArray()), file);
+            Assert.Equal(Signed(Settings.PC_Application_ProductName, "1100", expected.Skip(1).SelectMany(b => b ?? new byte[980]).ToArray()), file);
 
             for (int n = 1; n <= 6; n++) presets[n] = null;
             dialogs.Files.Enqueue(abk);

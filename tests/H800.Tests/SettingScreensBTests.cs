@@ -298,7 +298,7 @@ namespace H800.Tests
         public void EuphonyCustomSetsModeParametersLevelsMuteAndStoresAndRecallsUserMemory()
         {
             CustomizedTrackBar cParam = null, lLevel = null;
-            int recalled = -1, stored = -1;
+            int recalled = -1, stored = -1, storedMode = -1;
             string shown = null;
             Action<Form> selectSlot2 = d => { Click(Field<Control>(d, "cBtn_Select2")); Click(Field<Control>(d, "cBtn_Center")); };
             Menu();
@@ -312,6 +312,7 @@ namespace H800.Tests
                     Click(Field<Control>(f, "cBtn_L_Mute"));
                     Click(Field<Control>(f, "cBtn_EUPHONY_Store"));         // -> ST130_D01, Custom 2
                     stored = settings.EUPHONY_C_Param;
+                    storedMode = Field<byte[]>(Field<object>(rec, "unit"), "allFunc")[969];   // the unit's EUPHONY mode
                     cParam.Value = 3;
                     lLevel.Value = lLevel.Maximum;
                     Click(Field<Control>(f, "cBtn_EUPHONY_Call"));          // -> ST130_D01, Custom 2
@@ -328,6 +329,7 @@ namespace H800.Tests
             Assert.Contains(rec.Sets, x => x[1] == 0x38 && x[3] == 1);              // a channel muted ON
             Assert.Equal(2, Sent(0x92)[3]);
             Assert.Equal(15, stored);
+            Assert.Equal((int)EUPHONY_MODE_IDX.USERS_2, storedMode);
             Assert.Equal(15, recalled);                                               // read back from the unit's memory 2
             Assert.Equal("-10.5dB", shown);
             Assert.Equal(-10.5f, settings.EUPHONY_L_Level);
