@@ -12,9 +12,11 @@
 // The EQ bands start as the program resets its own (GEQ 0 dB; PEQ fc every 6th step, subwoofers
 // every 4th, Q 1.4, 0 dB); EQ clear (Set 55, one speaker or F0 all) puts them back in the current
 // Imprint EQ bank, an L->R or R->L group (54) copies the bands of the EQ in use to the other side,
-// and while it stands a band write (56-58) to the left speaker, the side the program sends, is
-// written to the right one too. X-Over clear (5F) puts crossover rows and phase back to the
-// defaults of the output system's speaker types.
+// and while it stands a band write (56-58) or EQ clear to the left speaker, the side the program
+// sends, reaches the right one too. X-Over clear (5F) puts crossover rows and phase back to the
+// defaults of the output system's speaker types; the X-Over group (5E) copies them likewise, and
+// while it stands a crossover write (5F-63) to a left code reaches the right one. Subwoofers are
+// linked where SF09 and SF06 copy them (on systems 1-2 stereo ones only).
 // antEQ's reference read (Get E1, target 0) is the sweep as played, its measured read the capture.
 // An EUPHONY user memory is stored by Set 92 and recalled by the EUPHONY mode (8C, users 1-3); the
 // image reports it unsaved (0xFF) until stored.
@@ -255,11 +257,19 @@ namespace Device_Manager_forWinDriver
             { allFunc[at] = (byte)(4 + (s < 5 ? 6 : 4) * band); allFunc[at + 1] = 3; allFunc[at + 2] = 199; }
         }
 
-        // Whether left speaker l's (front, rear, subwoofer) bands are linked to its right one by group
-        // g: L->R (1) or R->L (2), not the mono subwoofers of systems 1-2, nor R->L on system 4.
+        // Whether left speaker l (SPEAKER_7CH_LR front, rear, subwoofer; SPEAKER_LR_CODE c is speaker
+        // c < 4 ? c % 2 : c - 4) is linked to its right one by group g: L->R (1) or R->L (2), the
+        // subwoofers where SF09 and SF06 copy them: on systems 1-2 stereo ones only, not R->L on system 4.
         bool Linked(int l, int g)
         {
-            return (g == 1 || g == 2) && (l == 0 || l == 2 || l == 5) && (l < 5 || allFunc[1] == 2 || (allFunc[1] == 3 && g == 1));
+            return (g == 1 || g == 2) && (l == 0 || l == 2 || l == 5) && (l < 5 || (allFunc[1] < 2 ? allFunc[31] == 1 : allFunc[1] != 3 || g == 1));
+        }
+
+        // Copies SPEAKER_LR_CODE from's crossover row and phase to code to in the current bank.
+        void XoCopy(int from, int to)
+        {
+            Array.Copy(allFunc, 818 + 55 * Bank + 5 * from, allFunc, 818 + 55 * Bank + 5 * to, 5);
+            allFunc[928 + 11 * Bank + to] = allFunc[928 + 11 * Bank + from];
         }
 
         // Crossover per SPK_CH (front 1-3, rear, center, subwoofer) at the program's defaults for its
@@ -313,7 +323,13 @@ namespace Device_Manager_forWinDriver
                                 if (vH == 1) Array.Copy(allFunc, at, allFunc, EqAt(!geq, l + 1, b), geq ? 1 : 3);
                                 else Array.Copy(allFunc, EqAt(!geq, l + 1, b), allFunc, at, geq ? 1 : 3);
                     break;
-                case 0x55: for (int s = 0; s < 7; s++) if (vH == s || vH == 0xF0) EqFlat(Bank, s); break;       // EQ clear
+                case 0x55:  // EQ clear; a linked left speaker's right one too
+                    for (int s = 0; s < 7; s++)
+                        if (vH == s || vH == 0xF0 || (s == vH + 1 && Linked(vH, allFunc[(allFunc[52 + Bank] == 1 ? 54 : 56) + Bank]))) EqFlat(Bank, s);
+                    break;
+                case 0x5E:  // X-Over L/R group: a linked pair's crossover row and phase copied, as SF06 copies its own
+                    foreach (int l in new[] { 0, 2, 4, 6, 9 }) if (Linked(l < 4 ? l % 2 : l - 4, vH)) XoCopy(vH == 1 ? l : l + 1, vH == 1 ? l + 1 : l);
+                    break;
                 case 0x5F: for (int c = 0; c < 11; c++) if (vH == c || vH == 0xF0) XoClear(Bank, c); break;     // crossover and phase clear
                 case 0x56: case 0x57: case 0x58:    // GEQ all bands, one band; PEQ band + 1 and Q in vL, fc and gain in wIndex
                     foreach (int s in Linked(vH, allFunc[(req == 0x58 ? 56 : 54) + Bank]) ? new[] { vH, vH + 1 } : new int[] { vH })
@@ -386,6 +402,8 @@ namespace Device_Manager_forWinDriver
                     Status(2, 1, 1);
                     break;
             }
+            // While the X-Over group stands, a crossover write (5F-63) to a left code reaches its right one.
+            if (req >= 0x5F && req <= 0x63 && Linked(vH < 4 ? vH % 2 : vH - 4, allFunc[816 + Bank])) XoCopy(vH, vH + 1);
             // A setting that a preset holds (the image's first 980 bytes) changed: no preset matches.
             for (int i = 0; i < 980 && req != 0x37; i++)
                 if (before[i] != allFunc[i]) { Store(0x35, 0, 0x01); break; }

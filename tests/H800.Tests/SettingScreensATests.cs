@@ -231,6 +231,11 @@ namespace H800.Tests
             byte fl = (byte)Spec_Parameter.Change_To_SPK_CH_LR(SPK_CH.FRONT_1, LR_CH.L);
             Assert.Equal(new byte[] { fl, 0, (byte)Array.IndexOf(Spec_Parameter.XO_FRQ_PRM, after) }, rec.Of(0x60).Last());
             Assert.Equal(after, settings.Xover_Parameter[(int)SPK_CH.FRONT_1, (int)LR_CH.R].HpfFc);
+            // The unit's R row (HPF fc, slope, LPF fc, slope, level) and phase follow L's.
+            byte[] image = new byte[1046];
+            BaseForm_Device().GetAllFunctionSetting(image);
+            Assert.Equal(Array.IndexOf(Spec_Parameter.XO_FRQ_PRM, after), image[818 + 5 * fl]);
+            Assert.Equal(image.Skip(818 + 5 * fl).Take(5).Concat(new[] { image[928 + fl] }), image.Skip(823 + 5 * fl).Take(5).Concat(new[] { image[929 + fl] }));
 
             string shown = null;
             Answer(f => { shown = (string)Field<DataGridView>(f, "dGV_Paramter").Rows[1].Cells["HPF Freq [Hz]"].Value; Click(Field<Control>(f, "cBtn_Close")); });
@@ -240,6 +245,8 @@ namespace H800.Tests
             Answer(Press("cBtn_Left"));
             Mouse(x, "cBtn_Ch_Flat_MouseDown", x, MouseButtons.Left, Point.Empty);
             Assert.Equal((byte)Spec_Parameter.Change_To_SPK_CH_LR(SPK_CH.FRONT_1, LR_CH.LR), rec.Of(0x5F).Last()[0]);
+            BaseForm_Device().GetAllFunctionSetting(image);
+            Assert.Equal((int)XO_FRQ_IDX.FRQ_04000_0, image[823 + 5 * fl]);
             Answer(Press("cBtn_Left"));
             Mouse(x, "cBtn_Ch_Reset_MouseDown", x, MouseButtons.Left, Point.Empty);
             Assert.Equal(0xF0, rec.Of(0x5F).Last()[0]);

@@ -159,6 +159,7 @@ namespace H800.Tests
         public void EqSetsGeqAndPeqBandsByComboDragAndTraceFlatResetAndLink()
         {
             settings.EQ_Mode = EQ_MODE_IDX.G_EQ;
+            ((I_Mechanism)deviceField.GetValue(null)).EQMode((int)EQ_MODE_IDX.G_EQ);   // the unit in G.EQ too
             settings.GEQ_Group = settings.PEQ_Group = LR_GRP.UNG_LorR;
             SF09_EQ eq = Open<SF09_EQ>("cBtn_ShortcutIcon_02_Click", "m_SF09_EQ_Form");   // the G-EQ shortcut
             int plus3 = Array.IndexOf(Spec_Parameter.EQ_LV_PRM, 3.0f);
@@ -184,12 +185,16 @@ namespace H800.Tests
             Assert.Equal(0x56, rec.Sets.Last()[1]);
             Assert.True(settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.L, 0].Gain > 0);
 
-            // Flat (this speaker) and link (left to right).
+            // Link (left to right, the traced bands copied to R) and flat (this speaker, both sides
+            // while linked, also on the unit).
+            Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Link")));
+            Assert.Equal((int)LR_GRP.GRP_LtoR, Sent(0x54)[3]);
             Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Ch_Flat")));
             Assert.Equal(0x55, rec.Sets.Last()[1]);
             Assert.Equal(0f, settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.L, 0].Gain);
-            Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Link")));
-            Assert.Equal((int)LR_GRP.GRP_LtoR, Sent(0x54)[3]);
+            byte[] band = new byte[5];
+            ((I_Mechanism)deviceField.GetValue(null)).GetGEQ((int)SPEAKER_7CH_LR.FRONT_R, 0, band);
+            Assert.Equal(Spec_Command.Change_dB_ToLevelCode(0), band[0]);
             Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Link")));
             Assert.Equal(0, Sent(0x54)[3]);
 
