@@ -599,7 +599,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             Initialized_DisplayData();
             Initialize = false;
 
-            if (m_SF06_X_Over_Form != null)
+            if (m_SF06_X_Over_Form != null && !m_SF06_X_Over_Form.IsDisposed)
             {
                 m_SF06_X_Over_Form.Change_SpeakerSetup();
             }
@@ -626,7 +626,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// </summary>
         public void Change_SubwooferSetup(Object call_form)
         {
-            if (m_SF06_X_Over_Form != null)
+            if (m_SF06_X_Over_Form != null && !m_SF06_X_Over_Form.IsDisposed)
             {
                 m_SF06_X_Over_Form.Change_SpeakerSetup();
             }

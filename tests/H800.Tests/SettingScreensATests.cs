@@ -333,10 +333,15 @@ namespace H800.Tests
             Assert.True(Field<Com.ZENVATEC.CustomControl.CustomizedButton>(s, "cBtn_Front1_FullRange").PressHold);
         }
 
-        // SF04: rear off and the subwoofers to stereo go out as Set 21 and 22 and show again.
+        // SF04: rear off and the subwoofers to stereo go out as Set 21 and 22 and show again,
+        // with SF06 closed on the subwoofer (grouped) before: the closed form is not refreshed.
         [Fact]
         public void SpeakerSetupSendsChannelAndSubwooferMode()
         {
+            settings.Xover_Group = LR_GRP.GRP_LtoR;
+            SF06_X_Over x = Open<SF06_X_Over>("cBtn_XOver_Click", "m_SF06_X_Over_Form");
+            Call(x, "cBtn_Channel_CommonProcessing_Click", Field<Control>(x, "cBtn_Ch_SubW"), EventArgs.Empty);
+            Call(x, "cBtn_Close_or_Cancel_Click", x, EventArgs.Empty);
             SF04_SpeakerSetup f = Open<SF04_SpeakerSetup>("cBtn_SpeakerSetup_Click", "m_SF04_SpeakerSetup_Form");
             Click(Field<Control>(f, "cBtn_Rear_OFF"));
             Click(Field<Control>(f, "cBtn_SubW_Output_Stereo"));
