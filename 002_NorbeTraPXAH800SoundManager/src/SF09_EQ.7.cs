@@ -139,8 +139,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // エラー内容を表す吹きだしを非表示に変更
                     tip_BAND_DATA.Hide(this);
 
-                    // グラフ表示更新処理: the curve went out above, and a Level handler fired by
-                    // the refill would store one L band's value in another band of the LR data.
+                    // グラフ表示更新処理
+                    // The curve went out above; a Level handler fired by the refill would send
+                    // and store one L band's value in another band of the LR data.
                     NoCommandFlag = true;
                     Initial_EqParameter();
                     NoCommandFlag = false;
