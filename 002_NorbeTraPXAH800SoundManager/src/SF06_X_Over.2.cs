@@ -556,7 +556,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (setFreq < m_ApplicationSettings.Xover_Parameter[(int)m_chSPK, (int)channel_LR].LpfFc)
                 {
                     // While grouped, edits to the R side are neither sent nor stored, so only L
-                    // (or an ungrouped side) drives the device. CopyData() then mirrors the
+                    // (or an ungrouped side) drives the device. CopyData(true) then mirrors the
                     // change to the partner side.
                     if (GroupInfo == LR_GRP.UNG_LorR || channel_LR != LR_CH.R)
                     {
@@ -576,7 +576,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                         if (GroupInfo == LR_GRP.GRP_RtoL || GroupInfo == LR_GRP.GRP_LtoR)
                         {
-                            CopyData();
+                            CopyData(true);
                         }
                     }
                 }
@@ -613,7 +613,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                         if (GroupInfo == LR_GRP.GRP_RtoL || GroupInfo == LR_GRP.GRP_LtoR)
                         {
-                            CopyData();
+                            CopyData(true);
                         }
                     }
                 }
@@ -735,7 +735,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     if (GroupInfo == LR_GRP.GRP_RtoL || GroupInfo == LR_GRP.GRP_LtoR)
                     {
-                        CopyData();
+                        CopyData(true);
                     }
                 }
 
@@ -760,7 +760,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                     if (GroupInfo == LR_GRP.GRP_RtoL || GroupInfo == LR_GRP.GRP_LtoR)
                     {
-                        CopyData();
+                        CopyData(true);
                     }
                 }
             }
@@ -838,7 +838,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
             BaseForm.Log.Write("[SF06] XO_LV " + channel_LR.ToString() + " " + Spec_Parameter.XO_LV_PRM[comboBox.SelectedIndex].ToString());
             // The level uses the same gate as frequency and slope. While grouped, R-side changes
-            // are dropped, and L-side changes are copied across by CopyData().
+            // are dropped, and L-side changes are copied across by CopyData(true).
             if (GroupInfo == LR_GRP.UNG_LorR || channel_LR != LR_CH.R)
             {
                 ///////////////////////////////////////////////////////////////////////////////////////////
@@ -868,7 +868,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 if (GroupInfo == LR_GRP.GRP_RtoL || GroupInfo == LR_GRP.GRP_LtoR)
                 {
-                    CopyData();
+                    CopyData(true);
                 }
             }
 

@@ -442,9 +442,10 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// <summary>
         /// グループ状態に応じてデータをコピーする
         /// </summary>
-        private void CopyData()
+        /// <param name="edited">true after an edit: the edited L side is copied across, whatever the group's direction</param>
+        private void CopyData(bool edited = false)
         {
-            switch (m_ApplicationSettings.Xover_Group)
+            switch (edited && m_ApplicationSettings.Xover_Group != LR_GRP.UNG_LorR ? LR_GRP.GRP_LtoR : m_ApplicationSettings.Xover_Group)
             {
                 case LR_GRP.GRP_LtoR:
                     for (int i = 0; i < (int)SPK_CH.MAX; ++i)

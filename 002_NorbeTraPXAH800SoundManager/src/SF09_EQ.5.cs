@@ -527,6 +527,14 @@ namespace NorbeTra.PXA_H800.SoundManager
                     if (cursorOnMouse)
                     {
                         m_geqBandIdx[(int)m_chSPK, (int)this.ChLRInfo] = bandIdx;
+                        // Grouped, the L, R and LR slots take the grabbed band, as the band
+                        // combo does, so the drag and the level control act on the band shown.
+                        if (GEQ_GroupInfo != LR_GRP.UNG_LorR)
+                        {
+                            m_geqBandIdx[(int)m_chSPK, (int)LR_CH.LR] = bandIdx;
+                            m_geqBandIdx[(int)m_chSPK, (int)LR_CH.L] = bandIdx;
+                            m_geqBandIdx[(int)m_chSPK, (int)LR_CH.R] = bandIdx;
+                        }
 
                         // Only the gain range is needed for GEQ, since the frequency of a band
                         // cannot change.

@@ -469,6 +469,13 @@ namespace NorbeTra.PXA_H800.SoundManager
                                 // 周波数一致
                                 m_geqBandIdx[(int)m_chSPK, (int)eLRCh] = findIdx;
                                 m_geqBandIdx[(int)m_chSPK, 0] = findIdx;
+                                // Grouped, L and R take the traced band too, so the level control and
+                                // a later trace or cursor drag act on the band shown.
+                                if (eLRCh == LR_CH.LR)
+                                {
+                                    m_geqBandIdx[(int)m_chSPK, (int)LR_CH.L] = findIdx;
+                                    m_geqBandIdx[(int)m_chSPK, (int)LR_CH.R] = findIdx;
+                                }
 
                                 break;
                             }

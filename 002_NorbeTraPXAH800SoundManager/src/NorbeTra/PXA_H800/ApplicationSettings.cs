@@ -2965,7 +2965,7 @@ namespace NorbeTra.PXA_H800
 
             for (int eq_no = 0; eq_no < Spec_Parameter.GEQ_NUM; ++eq_no)
             {
-                if (thisGrp == LR_GRP.GRP_LtoR)
+                if (thisGrp != LR_GRP.UNG_LorR)
                 {
                     for (int grpIndex = (int)LR_CH.LR; grpIndex < (int)LR_CH.MAX; ++grpIndex)
                     {
@@ -3069,7 +3069,7 @@ namespace NorbeTra.PXA_H800
 
             for (int eq_no = 0; eq_no < peqNum; ++eq_no)
             {
-                if (thisGrp == LR_GRP.GRP_LtoR)
+                if (thisGrp != LR_GRP.UNG_LorR)
                 {
                     for (int grpIndex = (int)LR_CH.LR; grpIndex < (int)LR_CH.MAX; ++grpIndex)
                     {
