@@ -236,6 +236,13 @@ namespace H800.Tests
             Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Ch_Reset")));
             Assert.Equal(new byte[] { 0x55, 0, 240 }, Sent(0x55).Skip(1).Take(3).ToArray());
             Assert.Equal(0f, settings.PEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.L, 1].Gain);
+            // Grouped right to left, Ch. Flat flattens both sides, which stay flat (program and unit) after Ungroup.
+            Combo(eq, "cCbx_R_Level").SelectedIndex = plus3;
+            Run(new[] { Press("cBtn_Center") }, () => Click(Field<Control>(eq, "cBtn_Link")));
+            Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Ch_Flat")));
+            Click(Field<Control>(eq, "cBtn_Link"));
+            Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(0f, settings.PEQ_Parameter[(int)SPK_CH_EQ.FRONT, 1 + i / 10, i % 10].Gain));
+            Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(199, Field<byte[]>(Field<object>(rec, "unit"), "allFunc")[410 + 3 * i]));   // front L, R gains 0 dB
 
             // Defeat from the main menu greys the open screen with its snapshot and gives it back.
             Click(Field<Control>(menu, "cRbt_Defeat_ON"));
