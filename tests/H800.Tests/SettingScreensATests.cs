@@ -208,7 +208,8 @@ namespace H800.Tests
         }
 
         // SF06: link L to R (ST050_D01), drag the L high-pass cursor up the graph, the data table
-        // (SF07), flat (ST050_D02) of the speaker and reset (ST050_D03) of all.
+        // (SF07), flat (ST050_D02) of the speaker and reset (ST050_D03) of all; then link R to L
+        // and change L.
         [Fact]
         public void XOverLinkDragTableFlatAndReset()
         {
@@ -252,6 +253,18 @@ namespace H800.Tests
             Assert.Equal(0xF0, rec.Of(0x5F).Last()[0]);
             Assert.Equal(Spec_Parameter.XO_FRQ_PRM[(int)XO_FRQ_IDX.FRQ_04000_0], settings.Xover_Parameter[(int)SPK_CH.FRONT_1, (int)LR_CH.L].HpfFc);
             Assert.Equal((int)XO_FRQ_IDX.FRQ_04000_0, SelectedId(Combo(x, "cCbx_L_HPF_Freq")));
+
+            // Ungrouped, then grouped R to L (ST050_D01's centre button): an L change stays on both
+            // sides and in the unit's R row.
+            Call(x, "cBtn_Link_Click", x, EventArgs.Empty);
+            Answer(Press("cBtn_Center"));
+            Call(x, "cBtn_Link_Click", x, EventArgs.Empty);
+            Assert.Equal(LR_GRP.GRP_RtoL, settings.Xover_Group);
+            SelectId(Combo(x, "cCbx_L_HPF_Freq"), (int)XO_FRQ_IDX.FRQ_05000_0);
+            foreach (LR_CH lr in new[] { LR_CH.L, LR_CH.R })
+                Assert.Equal(Spec_Parameter.XO_FRQ_PRM[(int)XO_FRQ_IDX.FRQ_05000_0], settings.Xover_Parameter[(int)SPK_CH.FRONT_1, (int)lr].HpfFc);
+            BaseForm_Device().GetAllFunctionSetting(image);
+            Assert.Equal((int)XO_FRQ_IDX.FRQ_05000_0, image[823 + 5 * fl]);
         }
 
         // SF01: System 2 picked, the change confirmed (ST020_D02), AUX2 gain set Low in ST001_D03,
