@@ -517,8 +517,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                     }
 
                     // GEQ bands have fixed frequencies, so a grabbed cursor only moves up and
-                    // down, which the up/down cursor shape shows.
-                    cursorOnMouse = IsOnGeqCursor(clickPoint, chSPK, this.ChLRInfo, graph, ref bandIdx);
+                    // down, which the up/down cursor shape shows. Grouped, the cursors shown are
+                    // the LR ones (ChLRInfo is L after a level change).
+                    cursorOnMouse = IsOnGeqCursor(clickPoint, chSPK, (GEQ_GroupInfo != LR_GRP.UNG_LorR) ? LR_CH.LR : this.ChLRInfo, graph, ref bandIdx);
                     if (!cursorOnMouse)
                     {
                         curveOnMouse = IsOnGeqCurve(clickPoint, graph, ref chSPK);

@@ -399,6 +399,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                 {   // geq
                     if (m_geqCursorIsMoving)
                     {	// 捕まえているカーソルあり
+                        // Grouped, each step reads and refills from the LR data it edits, so the
+                        // Level handler sends it; ChLRInfo goes back to L after the refill.
+                        if (eLRCh == LR_CH.LR) ChLRInfo = LR_CH.LR;
                         // カーソルの左隣にあるカーソルを置き換える
                         EQ_CURSOR c_New = GetApproximateGeqCursor(new Point(e.X, e.Y));
 
@@ -436,6 +439,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         // In graphic mode, only the cursor-drag branch calls Initial_EqParameter.
                         // The trace branch below does not.
                         Initial_EqParameter();
+                        if (eLRCh == LR_CH.LR) ChLRInfo = LR_CH.L;
                     }
                     // This is an independent if, not an else if, so a cursor drag and trace mode
                     // can both run in the same event.

@@ -149,9 +149,9 @@ namespace H800.Tests
         }
 
         // X, Y of the EQ screen's cursor of a band on the L graph of the selected speaker.
-        static int[] CursorAt(Form eq, string field, int band)
+        static int[] CursorAt(Form eq, string field, int band, LR_CH lr = LR_CH.L)
         {
-            object c = Field<Array>(eq, field).GetValue((int)Field<SPK_CH_EQ>(eq, "m_chSPK"), (int)LR_CH.L, band);
+            object c = Field<Array>(eq, field).GetValue((int)Field<SPK_CH_EQ>(eq, "m_chSPK"), (int)lr, band);
             return new[] { (int)c.GetType().GetField("X").GetValue(c), (int)c.GetType().GetField("Y").GetValue(c) };
         }
 
@@ -210,6 +210,26 @@ namespace H800.Tests
             Assert.Equal(traced, Field<byte[]>(Field<object>(rec, "unit"), "allFunc").Skip(58).Take(31).ToArray());
             foreach (LR_CH ch in new[] { LR_CH.L, LR_CH.R })
                 Assert.Equal(traced, Enumerable.Range(0, 31).Select(b => Spec_Command.Change_dB_ToLevelCode(settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)ch, b].Gain)).ToArray());
+            // A half trace: the band shown is its last band, and a level change, then a drag of its
+            // cursor (grouped, the LR one is shown), reach that band in the unit and in L, R and LR.
+            Mouse(eq, "pbx_GRAPH_MouseDown", graphL, 5, 5);
+            for (int x = 5; x < graphL.Width / 2; x += 3) Mouse(eq, "pbx_GRAPH_MouseMove", graphL, x, 5);
+            Mouse(eq, "pbx_GRAPH_MouseUp", graphL, graphL.Width / 2, 5);
+            int shown = Combo(eq, "cCbx_L_Band").SelectedIndex;
+            Assert.Equal(12f, settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.L, shown].Gain);
+            Action<float> reached = db =>
+            {
+                Assert.Equal(Spec_Command.Change_dB_ToLevelCode(db), Field<byte[]>(Field<object>(rec, "unit"), "allFunc")[58 + shown]);
+                foreach (LR_CH ch in new[] { LR_CH.LR, LR_CH.L, LR_CH.R }) Assert.Equal(db, settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)ch, shown].Gain);
+            };
+            Combo(eq, "cCbx_L_Level").SelectedIndex = plus3;
+            reached(3);
+            at = CursorAt(eq, "m_geqCursor", shown, LR_CH.LR);
+            Mouse(eq, "pbx_GRAPH_MouseDown", graphL, at[0], at[1]);
+            Mouse(eq, "pbx_GRAPH_MouseMove", graphL, at[0], at[1] + 30);
+            Mouse(eq, "pbx_GRAPH_MouseUp", graphL, at[0], at[1] + 30);
+            Assert.True(settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.LR, shown].Gain < 3);
+            reached(settings.GEQ_Parameter[(int)SPK_CH_EQ.FRONT, (int)LR_CH.LR, shown].Gain);
             Run(new[] { Press("cBtn_Left") }, () => Click(Field<Control>(eq, "cBtn_Link")));
             Assert.Equal(0, Sent(0x54)[3]);
 
