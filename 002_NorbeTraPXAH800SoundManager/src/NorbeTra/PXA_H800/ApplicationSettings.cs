@@ -2924,8 +2924,9 @@ namespace NorbeTra.PXA_H800
             }
         }
         /// <summary>
-        /// The grouping rules are the same as in Flat_Xover_Parameter. The default gain is a fixed
-        /// index into a level table, and that table differs between ImprintEQ OFF and ON.
+        /// The subwoofer and center rules are the same as in Flat_Xover_Parameter; a group in either
+        /// direction resets all three slots. The default gain is a fixed index into a level table,
+        /// and that table differs between ImprintEQ OFF and ON.
         /// </summary>
         public void Flat_GEQ_Parameter(SW multEQ, int spk_ch, int chLR)
         {
