@@ -117,6 +117,8 @@ namespace Utility.Graph
 
 			points_0.Y = offsetY;
 			points_1.Y = bitmap.Height - offsetY;
+			points_0.X = offsetX;
+			points_1.X = bitmap.Width - offsetX;
 
 			points_0.Y = points_1.Y = offsetY;
 			graphic.DrawLine(pen, points_0, points_1);
@@ -166,7 +168,7 @@ namespace Utility.Graph
 			// Sizes the array for bins below 20 kHz; for example fs = 48000 with Length = 4800
 			// gives 10 Hz bins and 2000 slots.
 			double numberOfPoints = 20000 / numberOfDiscrete;
-			// Slots past the last kept bin stay at (0, 0) and are still passed to DrawLines.
+			// Slots past the last kept bin are trimmed before DrawLines.
 			Point[] points = new Point[(int)numberOfPoints];
 			int addend = 0;
 
@@ -192,6 +194,7 @@ namespace Utility.Graph
 				}
 
 			}
+			System.Array.Resize(ref points, addend);
 			graphic.DrawLines(graphicPen, points);
 
 			graphicPen.Dispose();
