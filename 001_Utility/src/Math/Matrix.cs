@@ -760,7 +760,7 @@ namespace Utility.Math
             {
                 ret = Inverse(Matrix.Transpose(m) * m) * Matrix.Transpose(m);
             }
-            else if (m.row < m.column) // 横長でused_xxx = right_inverse × ytの場合の最小ノルム解
+            else if (m.row < m.column && nRank == m.row) // 横長でused_xxx = right_inverse × ytの場合の最小ノルム解
             {
                 ret = Matrix.Transpose(m) * Inverse(m * Matrix.Transpose(m));
             }
