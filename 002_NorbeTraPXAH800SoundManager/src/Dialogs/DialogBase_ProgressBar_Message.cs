@@ -231,6 +231,7 @@ namespace NorbeTra.PXA_H800.SoundManager.Dialogs
             // The strip is restored before DataInitialize reads its position and width again.
             // Without this, the shrunken size would become the new full width.
             this.pbx_OverWrite.Size = new Size(this.m_progressWidthSize, pbx_OverWrite.Height);
+            this.pbx_OverWrite.Visible = true;
             this.Refresh();
 
             //初期化
