@@ -645,7 +645,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             sub_AutoTCR_Setup_CANCEL();
 
             // TCR Ch選択画面を開いていたら、今回計測データを反映する。
-            if (m_SF08_TCR_Form != null)
+            if (m_SF08_TCR_Form != null && !m_SF08_TCR_Form.IsDisposed)
             {
                 m_SF08_TCR_Form.Change_TCR_Mode();
             }
