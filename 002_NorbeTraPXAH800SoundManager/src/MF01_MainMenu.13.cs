@@ -352,6 +352,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 byte errCode = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
+                return;
             }
             bool input = true;
             bool output = true;
