@@ -291,7 +291,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         Disp_String = Disp_String + "PXA-H800 Over 85'C" + System.Environment.NewLine;
                     }
 
-                    if ((0x60 & this.m_ApplicationSettings.AP_State) == 0x01)
+                    if ((0x60 & this.m_ApplicationSettings.AP_State) == 0x00)
                     {
                         //Hi-Temp BIT OFF
                         this.m_TempWarning_Flag = false;
@@ -351,6 +351,11 @@ namespace NorbeTra.PXA_H800.SoundManager
                         }
                         this.OperationLimitation_Setted = false;
                     }
+                }
+                else
+                {
+                    //Hi-Temp BIT OFF
+                    this.m_TempWarning_Flag = false;
                 }
             }
 
