@@ -520,9 +520,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             dGV_Paramter.Columns["Phase"].HeaderCell.Style.WrapMode = DataGridViewTriState.True;
 
             // Stretches the rows to fill the grid height using integer division. For example, 462
-            // / 6 = 77 pixels per row. When no channel is active, RowCount is 0 and this division
-            // throws DivideByZeroException.
-            int i = dGV_Paramter.Size.Height / dGV_Paramter.RowCount;
+            // / 6 = 77 pixels per row. When no channel is active, RowCount is 0 and there are no
+            // rows to size.
+            int i = dGV_Paramter.RowCount > 0 ? dGV_Paramter.Size.Height / dGV_Paramter.RowCount : 0;
             foreach (DataGridViewRow dr in dGV_Paramter.Rows)
             {
                 dr.Height = i;
