@@ -209,14 +209,14 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 // PEQ最新バンド情報を取得
                 List<int> tempBands = new List<int>(10);
-                // Looks in the first four layers for this channel's band history. If none matches,
+                // Looks in all layers for this channel's band history. If none matches,
                 // tempBands stays a new empty list.
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < m_peqCurveLayer.Count; i++)
                 {
                     if (m_peqCurveLayer[i].eqChSpk == ch_spk)
                     {
                         tempBands = m_peqCurveLayer[i].bandIdxs;
-                        m_peqCurveLayer.RemoveAt(i);
+                        m_peqCurveLayer.RemoveAll(layer => layer.eqChSpk == ch_spk);
                         break;
                     }
                 }
@@ -236,12 +236,12 @@ namespace NorbeTra.PXA_H800.SoundManager
                 List<int> tempBands = new List<int>(31);
                 // Same search as the PEQ branch. GEQ falls back to an empty 31-capacity list when
                 // no layer matches.
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < m_geqCurveLayer.Count; i++)
                 {
                     if (m_geqCurveLayer[i].eqChSpk == ch_spk)
                     {
                         tempBands = m_geqCurveLayer[i].bandIdxs;
-                        m_geqCurveLayer.RemoveAt(i);
+                        m_geqCurveLayer.RemoveAll(layer => layer.eqChSpk == ch_spk);
                         break;
                     }
                 }
