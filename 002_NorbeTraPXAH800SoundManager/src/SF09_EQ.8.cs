@@ -671,7 +671,9 @@ namespace NorbeTra.PXA_H800.SoundManager
 			}
 
 			/* この中で指定座標に最も近いIndex */
-			band_idx = GetApproximateValueIdx(peq_cursor_x_ary, point.X);
+			int[] sorted_x_ary = (int[])peq_cursor_x_ary.Clone();
+			int sorted_idx = GetApproximateValueIdx(sorted_x_ary, point.X);
+			band_idx = Array.IndexOf(peq_cursor_x_ary, sorted_x_ary[sorted_idx]);
 
 			/* そのPEQ　X座標と同期しているPEQ Y座標のカーソル座標を返す */			
 			neareset_peq_cursor = m_peqCursor[(int)m_chSPK, (int)ChLRInfo, band_idx];
