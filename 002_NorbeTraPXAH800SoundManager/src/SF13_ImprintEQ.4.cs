@@ -372,6 +372,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				if(ret != 0){
 					byte errorcode = 0;
 					BaseForm.m_DeviceIF.GetErrorStatus(ref errorcode);
+					return;
 				}
 
 				if(m_MemoryNo == IMPRINTEQ_MODE_IDX.MEMORY_1){
