@@ -715,9 +715,10 @@ namespace NorbeTra.PXA_H800.SoundManager
                 peqCursorX[i] = m_peqCursor[(int)m_chSPK, (int)ChLRInfo, i].X;
             }
 
-            // peqCursorX is a fresh local array, so sorting inside GetApproximateValueIdx leaves
-            // m_peqCursor untouched.
-            band_idx = GetApproximateValueIdx(peqCursorX, point.X);
+            // sortedX is a local copy, so sorting inside GetApproximateValueIdx leaves peqCursorX
+            // and m_peqCursor untouched.
+            int[] sortedX = (int[])peqCursorX.Clone();
+            band_idx = Array.IndexOf(peqCursorX, sortedX[GetApproximateValueIdx(sortedX, point.X)]);
 
             result = m_peqCursor[(int)m_chSPK, (int)ChLRInfo, band_idx];
 
