@@ -251,7 +251,10 @@ namespace NorbeTra.PXA_H800.SoundManager
                 // Cancelling the group dialog returns at once, so nothing is sent to the device
                 // and the stored group is left as it was.
                 if (drst05 == DialogResult.Cancel)
+                {
+                    Initialize = false;
                     return;
+                }
                 BaseForm.Log.Write("[SF17] EUPHONY *Group* " + sf17_st05.LrGrp);
                 cBtn_Link.PressHold = true;
 
@@ -399,6 +402,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         //128 IF Alarm
                         byte bSource = 0x00;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bSource);
+                        return;
                     }
 
                     // The preset bytes are read in this order: mode, LR, C and LsRs parameters,
