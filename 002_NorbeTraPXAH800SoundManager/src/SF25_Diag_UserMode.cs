@@ -280,6 +280,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 byte err = 0;
                 m_DeviceIF.GetErrorStatus(ref err);
+                return;
             }
 
             int ix = 0;
