@@ -59,12 +59,13 @@ namespace NorbeTra.PXA_H800.SoundManager
             int _status = 0;
             Byte[] _ap_Status = new byte[5];
             // A nonzero status only triggers a read of the error code, which is then discarded;
-            // the byte array is still read below whatever the status was.
+            // the byte array is not read and the check waits for the next tick.
             _status = m_DeviceIF.GetAPStatus(_ap_Status);
             if( _status!=0 )
             {
                 Byte _setErrorCode = 0;
                 m_DeviceIF.GetErrorStatus(ref _setErrorCode);
+                return;
             }
             m_ApplicationSettings.AP_State = _ap_Status[0];
 
