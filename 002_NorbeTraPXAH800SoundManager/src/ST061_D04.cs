@@ -317,6 +317,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             // blocking cancel sequence runs.
             timer_Progress.Enabled = false;
 
+            //AutoTCR MEASURE(CANCEL)
+            sub_AutoTCR_Measure_CANCEL();
+
             //AutoTCR SETUP(CANCEL)
             sub_AutoTCR_Setup_CANCEL();
 
