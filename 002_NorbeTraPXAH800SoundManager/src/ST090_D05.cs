@@ -696,6 +696,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         DialogResult = DialogResult.OK;
                         
                         this.Close();
+                        return;
                     }
                     m_100PercentDispCount++;
                     break;
