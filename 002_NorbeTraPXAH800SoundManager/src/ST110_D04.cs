@@ -73,6 +73,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // tick may poll or close the form meanwhile.
             this.timer_Progress.Enabled = false;
 
+            sub_RoadEQ_Measure_CANCEL();
             sub_RoadEQ_Setup_CANCEL();
 
             ST110_D06 dlg = new ST110_D06();
