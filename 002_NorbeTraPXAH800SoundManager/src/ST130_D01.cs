@@ -644,6 +644,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (ret != 0)
             {
                 BaseForm.m_DeviceIF.GetErrorStatus(ref errorstat);
+                MessageBox.Show(this, "The memory could not be stored. Error status: " + errorstat.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
