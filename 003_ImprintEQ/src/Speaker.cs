@@ -563,9 +563,9 @@ namespace ImprintEQ
 
             /* SubW */
             double maxLow = mFreqBandInfo[ImprintEQ_SPEC.BAND_LOW].LvAvr;
-            int lowPoint = 0;
+            int lowPoint = ImprintEQ_SPEC.BAND_LOW;
             // Length - 1 leaves the last band out of the search. maxLow starts at BAND_LOW, and if
-            // that band stays the maximum, lowPoint remains 0 rather than BAND_LOW.
+            // that band stays the maximum, lowPoint remains BAND_LOW.
             for (int k = 0; k < mFreqBandInfo.Length - 1; k++)
             {
                 if (maxLow < mFreqBandInfo[k].LvAvr)
@@ -658,10 +658,11 @@ namespace ImprintEQ
                 delayPoint = mMaxIRLvPoint - (int)ImprintEQ_SPEC.IR512_OFFSET_POINT;
             }
 
-            // Reads FIR_TAP_COUNT samples from startPoint, so startPoint + FIR_TAP_COUNT must not
-            // exceed the IR length. A peak near the end of the record overruns the array.
+            // Reads up to FIR_TAP_COUNT samples from startPoint. Taps past the end of the IR
+            // record stay zero.
             for (int i = 0; i < ImprintEQ_SPEC.FIR_TAP_COUNT; i++)
             {
+                if (startPoint + i >= mIR_Data.Length) break;
                 mIR512_Data[i].r = mIR_Data[startPoint + i].r;
                 mIR512_Data_Real[i] = mIR_Data[startPoint + i].r;
             }
