@@ -831,7 +831,7 @@ namespace Com.ZENVATEC.CustomControl {
 			// Composition needs all three pieces, and with any piece null the combined image is
 			// set to null. Each piece is made transparent in place with TransparencyKey, so the
 			// caller's own Bitmap objects are changed.
-			if (left != null && center != null && right != null) {
+			if (left != null && center != null && right != null && Width > 0) {
 				left.MakeTransparent(TransparencyKey);
 				center.MakeTransparent(TransparencyKey);
 				right.MakeTransparent(TransparencyKey);
@@ -868,7 +868,7 @@ namespace Com.ZENVATEC.CustomControl {
 			// This is the vertical counterpart of the horizontal composition. All three pieces
 			// must be present or the combined image is set to null, and each piece is made
 			// transparent in place.
-			if (top != null && middle != null && bottom != null) {
+			if (top != null && middle != null && bottom != null && Height > 0) {
 				top.MakeTransparent(TransparencyKey);
 				middle.MakeTransparent(TransparencyKey);
 				bottom.MakeTransparent(TransparencyKey);
