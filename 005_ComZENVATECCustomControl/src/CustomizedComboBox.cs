@@ -124,7 +124,7 @@ namespace Com.ZENVATEC.CustomControl
             // An index of -1, as when the selection is cleared, leaves the last text shown.
             if (cbx_Base.SelectedIndex >= 0)
             {
-                cPbx_ComboBox_Fore.LabelText = cbx_Base.Items[cbx_Base.SelectedIndex].ToString();
+                cPbx_ComboBox_Fore.LabelText = cbx_Base.GetItemText(cbx_Base.Items[cbx_Base.SelectedIndex]);
             }
         }
 
