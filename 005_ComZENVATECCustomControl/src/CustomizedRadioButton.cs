@@ -47,6 +47,7 @@ namespace Com.ZENVATEC.CustomControl {
             m_pictureBox.Margin = new Padding(0);
             m_pictureBox.Padding = new Padding(0);
             m_pictureBox.Size = new Size(14, 14);
+            this.CustomizedRadioButton_SizeChanged(this, EventArgs.Empty);
             m_pictureBox.TabStop = false;
             m_pictureBox.TabIndex = 0;
             this.Controls.Add(m_pictureBox);
@@ -295,7 +296,7 @@ namespace Com.ZENVATEC.CustomControl {
             int x = 0;
 
             // Centres the mark vertically at the left edge. For example, a height of 18 and a mark
-            // height of 14 give y = 2. It is placed again only when this control's size changes.
+            // height of 14 give y = 2. It is placed again when this control's size changes.
             int y = (this.Height - this.m_pictureBox.Height) / 2;
             this.m_pictureBox.Location = new Point(x, y);
         }
