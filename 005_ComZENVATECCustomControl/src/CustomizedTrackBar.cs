@@ -119,6 +119,24 @@ namespace Com.ZENVATEC.CustomControl
             }
         }
 
+        /// <summary>
+        /// TrackBarの最大値を取得、設定します。
+        /// </summary>
+        public new int Maximum
+        {
+            get { return base.Maximum; }
+            set { base.Maximum = value; SetSliderLocation(); }
+        }
+
+        /// <summary>
+        /// TrackBarの最小値を取得、設定します。
+        /// </summary>
+        public new int Minimum
+        {
+            get { return base.Minimum; }
+            set { base.Minimum = value; SetSliderLocation(); }
+        }
+
         #region 背景画像
         /// <summary>
         /// 背景画像を取得、設定します。
