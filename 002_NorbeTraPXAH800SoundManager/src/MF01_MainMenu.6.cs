@@ -547,7 +547,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 {
                     titleText = titleText + "PXA-H800 Over 85'C" + Environment.NewLine;
                 }
-                if ((m_ApplicationSettings.AP_State & 0x60) == 1)
+                if ((m_ApplicationSettings.AP_State & 0x60) == 0)
                 {
                     this.m_TempWarning_Flag = false;
                 }
