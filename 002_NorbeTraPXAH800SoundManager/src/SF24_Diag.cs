@@ -1204,12 +1204,12 @@ namespace NorbeTra.PXA_H800.SoundManager
             byte[] ReturnData = new byte[183];
             //Input--
             ret = BaseForm.m_DeviceIF.GetDiagInfo(ReturnData);
-            // Parsing goes on even when the read fails, so the report then shows whatever is left
-            // in the zero-initialized buffer.
+            // A failed read shows nothing, so the zero-initialized buffer is not parsed.
             if (ret != 0)
             {
                 mode = 0x00;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref mode);
+                return;
             }
 
             //--Display preparation--
