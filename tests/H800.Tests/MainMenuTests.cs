@@ -341,6 +341,18 @@ namespace H800.Tests
             Assert.Equal("25.3'C", Text("label_Temp_C"));
             Assert.Equal("77.5'F", Text("label_Temp_F"));
 
+            // A high temperature colours the readout red until the unit reports it cleared.
+            Replies[0x0A][0] = 0x41;
+            Interrupt[0] |= 0x20;
+            Poll();
+            Poll();
+            Assert.Equal(System.Drawing.Color.Red, Ctl<Control>("label_Temp_C").ForeColor);
+            Replies[0x0A][0] = 0x01;
+            Interrupt[0] |= 0x20;
+            Poll();
+            Poll();
+            Assert.Equal(System.Drawing.Color.Gold, Ctl<Control>("label_Temp_C").ForeColor);
+
             Replies[0x03][0] = 1;                           // input overflow
             Interrupt[1] |= 0x80;
             Poll();

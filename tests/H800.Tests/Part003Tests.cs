@@ -54,6 +54,12 @@ namespace H800.Tests
             Assert.Equal(0, spk[1].DelayPointShift);
             Assert.Equal(80.0 / 48, spk[0].DelayPointShift_ms, 6);
             Assert.Equal(1, mgr.MeasuredPositionCount);
+
+            // A peak near the end of the record: the taps past its end stay zero and the measurement ends.
+            ImprintEQ_Manager late = new ImprintEQ_Manager();
+            late.Set_MeasuredDatas(0, -60f, 0f, Tsp(8000, 1.0f));
+            WaitFor(() => late.NowPositionData.Speakers[0].Measure_Percent == 100);
+            Assert.Equal(8000, late.NowPositionData.Speakers[0].MaxIRLvPoint);
         }
 
         [Fact]

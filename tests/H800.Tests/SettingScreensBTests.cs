@@ -341,6 +341,7 @@ namespace H800.Tests
         }
 
         // SF17 is modal: its steps run inside its dialog loop, and so do the user-memory dialogs.
+        // A Link cancelled in ST050_D01 leaves the screen's controls sending.
         [Fact]
         public void EuphonyCustomSetsModeParametersLevelsMuteAndStoresAndRecallsUserMemory()
         {
@@ -353,6 +354,8 @@ namespace H800.Tests
             {
                 f =>
                 {
+                    Click(Field<Control>(f, "cBtn_Link"));                  // ungroups L->R
+                    Click(Field<Control>(f, "cBtn_Link"));                  // -> ST050_D01, cancelled
                     Click(Field<Control>(f, "cRbt_EUPHONY_Wide"));
                     (cParam = Field<CustomizedTrackBar>(f, "cTbr_EUPHONY_C_Parameter")).Value = 15;
                     (lLevel = Field<CustomizedTrackBar>(f, "cTbr_EUPHONY_L_Level")).Value = 3;   // -10.5 dB
@@ -367,7 +370,7 @@ namespace H800.Tests
                     shown = Field<Control>(f, "label_L_dB").Text;
                     Click(Field<Control>(f, "cBtn_Close"));
                 },
-                selectSlot2, selectSlot2,
+                Press("cBtn_Right"), selectSlot2, selectSlot2,
             }, () => Call(menu, "cBtn_EUPHONY_Custom_Click", menu, EventArgs.Empty));
             Assert.Equal((int)EUPHONY_SURROUND_MODE_IDX.WIDE, rec.Sets.First(x => x[1] == 0x8E)[3]);
             Assert.Contains(rec.Sets, x => x[1] == 0x8F);
