@@ -596,7 +596,7 @@ namespace ImprintEQ
             // Channels 5 and 6 use the subwoofer threshold. Both thresholds are scaled by the
             // noise level converted from dB to linear, so a louder room needs a stronger IR peak
             // before the channel counts as present.
-            if ((mSpeakerID == 5) || (mSpeakerID == 6))
+            if ((mSpeakerID == (int)ImprintEQ_SPEC.SPK_IDX.SUBWOOFER1) || (mSpeakerID == (int)ImprintEQ_SPEC.SPK_IDX.SUBWOOFER2))
             {
                 unknownThreshold = ImprintEQ_SPEC.SUBW_THRESHOLD_LV * (float)Math.Pow(10.0, (mNoiseLv_dB / 20f));
             }
@@ -637,7 +637,7 @@ namespace ImprintEQ
             double[] mIR512_Data_Real = new double[mIR512_Data.Length];
             int startPoint;
             int delayPoint;
-            if ((mSpeakerID != 5) && (mSpeakerID != 6))
+            if ((mSpeakerID != (int)ImprintEQ_SPEC.SPK_IDX.SUBWOOFER1) && (mSpeakerID != (int)ImprintEQ_SPEC.SPK_IDX.SUBWOOFER2))
             {
                 // Main channels round the peak down to a multiple of 8 samples, e.g. 1237 becomes
                 // 1232. Channels 5 and 6 keep the exact peak and are instead multiplied by 8 after
@@ -667,7 +667,7 @@ namespace ImprintEQ
             }
             mDelayPoint = delayPoint;
 
-            if ((mSpeakerID == 5) || (mSpeakerID == 6))
+            if ((mSpeakerID == (int)ImprintEQ_SPEC.SPK_IDX.SUBWOOFER1) || (mSpeakerID == (int)ImprintEQ_SPEC.SPK_IDX.SUBWOOFER2))
             {
                 // For channels 5 and 6 the delay is offset first and then scaled by 8, e.g. a
                 // delay of 100 with an offset of 4 gives (100 + 4) * 8 = 832. Main channels keep
@@ -694,7 +694,7 @@ namespace ImprintEQ
             // Channels 5 and 6 take the loudest band as their reference level. All other channels
             // use the main band, so each channel is normalised to the band it actually reproduces.
             double LvRef = 0.0;
-            if ((mSpeakerID == 5) || (mSpeakerID == 6))
+            if ((mSpeakerID == (int)ImprintEQ_SPEC.SPK_IDX.SUBWOOFER1) || (mSpeakerID == (int)ImprintEQ_SPEC.SPK_IDX.SUBWOOFER2))
             {
                 LvRef = mMaxLowBandLvl;
             }

@@ -8,8 +8,8 @@ namespace ImprintEQ
         public TargetCurve_Users() {
             // Both sets hold 512 values; single-value access outside 0..511 throws
             // IndexOutOfRangeException.
-            mParameters = new double[512];
-            mSWParameters = new double[512];
+            mParameters = new double[(int)ImprintEQ_SPEC.TARGETCURVE_PARAM_COUNT.MAX];
+            mSWParameters = new double[(int)ImprintEQ_SPEC.TARGETCURVE_PARAM_COUNT.MAX];
             // Explicit zeroing matches the defaults new double[] already gives.
             for (int i = 0; i < mParameters.Length; ++i) {
                 mParameters[i] = 0.0;

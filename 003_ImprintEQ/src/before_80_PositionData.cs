@@ -523,53 +523,53 @@ namespace ImprintEQ
 
             mTargetCurve = new TargetCurveSelector();
 
-            mFilterTaps = new double[7][];
+            mFilterTaps = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mFilterTaps.Length; idx++)
             {
                 mFilterTaps[idx] = new double[ImprintEQ_SPEC.FIR_TAP_COUNT];
             }
-            mDelay_ms = new double[7];
-            mTrimLevel = new double[7];
+            mDelay_ms = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX];
+            mTrimLevel = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX];
 
-            mBefore_F_Datas = new double[7][];
+            mBefore_F_Datas = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mBefore_F_Datas.Length; idx++)
             {
                 mBefore_F_Datas[idx] = new double[ImprintEQ_SPEC.FIR_TAP_COUNT];
             }
-            mAfter_F_Datas = new double[7][];
+            mAfter_F_Datas = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mAfter_F_Datas.Length; idx++)
             {
                 mAfter_F_Datas[idx] = new double[ImprintEQ_SPEC.FIR_TAP_COUNT];
             }
 
-            mBefore_IR_Datas = new double[7][];
+            mBefore_IR_Datas = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mBefore_IR_Datas.Length; idx++)
             {
                 mBefore_IR_Datas[idx] = new double[ImprintEQ_SPEC.FIR_TAP_COUNT];
             }
-            mAfter_IR_Datas = new double[7][];
+            mAfter_IR_Datas = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mAfter_IR_Datas.Length; idx++)
             {
                 mAfter_IR_Datas[idx] = new double[ImprintEQ_SPEC.FIR_TAP_COUNT];
             }
 
-            mBefore_F_Datas_Long = new double[7][];
+            mBefore_F_Datas_Long = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mBefore_F_Datas_Long.Length; idx++)
             {
                 mBefore_F_Datas_Long[idx] = new double[ImprintEQ_SPEC.MEASURE_DATA_COUNT];
             }
-            mAfter_F_Datas_Long = new double[7][];
+            mAfter_F_Datas_Long = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mAfter_F_Datas_Long.Length; idx++)
             {
                 mAfter_F_Datas_Long[idx] = new double[ImprintEQ_SPEC.MEASURE_DATA_COUNT];
             }
 
-            mBefore_IR_Datas_Long = new double[7][];
+            mBefore_IR_Datas_Long = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mBefore_IR_Datas_Long.Length; idx++)
             {
                 mBefore_IR_Datas_Long[idx] = new double[ImprintEQ_SPEC.MEASURE_DATA_COUNT];
             }
-            mAfter_IR_Datas_Long = new double[7][];
+            mAfter_IR_Datas_Long = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mAfter_IR_Datas_Long.Length; idx++)
             {
                 mAfter_IR_Datas_Long[idx] = new double[ImprintEQ_SPEC.MEASURE_DATA_COUNT];
@@ -708,7 +708,7 @@ namespace ImprintEQ
             Complex[][][] result_g = new Complex[totalMeasufre][][];
             for (idx = 0; idx < result_g.Length; idx++)
             {
-                result_g[idx] = new Complex[7][];
+                result_g[idx] = new Complex[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
                 for (Int32 jdx = 0; jdx < result_g[idx].Length; jdx++)
                 {
                     result_g[idx][jdx] = new Complex[MaxShort_FFT];
@@ -722,7 +722,7 @@ namespace ImprintEQ
             Complex[][][] result_a = new Complex[totalMeasufre][][];
             for (idx = 0; idx < result_a.Length; idx++)
             {
-                result_a[idx] = new Complex[7][];
+                result_a[idx] = new Complex[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
                 for (Int32 jdx = 0; jdx < result_a[idx].Length; jdx++)
                 {
                     result_a[idx][jdx] = new Complex[MaxShort_FFT];
@@ -734,7 +734,7 @@ namespace ImprintEQ
             }
 
 
-            Complex[][] dr = new Complex[7][];
+            Complex[][] dr = new Complex[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < dr.Length; idx++)
             {
                 dr[idx] = new Complex[MaxShort_FFT];
@@ -744,7 +744,7 @@ namespace ImprintEQ
                 }
             }
 
-            Complex[][] cr = new Complex[7][];
+            Complex[][] cr = new Complex[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < cr.Length; idx++)
             {
                 cr[idx] = new Complex[MaxShort_FFT];
@@ -753,14 +753,14 @@ namespace ImprintEQ
                     cr[idx][jdx] = new Complex();
                 }
             }
-            double[][] Fi = new double[7][];
+            double[][] Fi = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < Fi.Length; idx++)
             {
                 Fi[idx] = new double[MaxShort_FFT];
             }
 
             //各スピーカーごとに計算
-            for (int spk = 0; spk < 7; spk++)
+            for (int spk = 0; spk < (int)ImprintEQ_SPEC.SPK_IDX.MAX; spk++)
             {
                 // Cancel stops the calculation; CalculatingEnd_Flag then stays false.
                 if (mCancel) return;
@@ -1003,7 +1003,7 @@ namespace ImprintEQ
                 }
             }
 
-            for (int spk = 0; spk < 7; spk++)
+            for (int spk = 0; spk < (int)ImprintEQ_SPEC.SPK_IDX.MAX; spk++)
             {
                 for (int i = 0; i < Fi[spk].Length; i++)
                 {
@@ -1019,7 +1019,7 @@ namespace ImprintEQ
             }
 
 
-            for (int spk = 0; spk < 7; spk++)
+            for (int spk = 0; spk < (int)ImprintEQ_SPEC.SPK_IDX.MAX; spk++)
             {
                 // Delay and trim always come from the default position's shifts, never from an
                 // average across positions.
@@ -1027,7 +1027,7 @@ namespace ImprintEQ
 
             }
 
-            for (int spk = 0; spk < 7; spk++)
+            for (int spk = 0; spk < (int)ImprintEQ_SPEC.SPK_IDX.MAX; spk++)
             {
                 this.mTrimLevel[spk] =
                     this.mPositionDatas[ImprintEQ_SPEC.MEASURE_POSITION_DEFAULT].Speakers[spk].TrimLevelShift;
@@ -1153,7 +1153,7 @@ namespace ImprintEQ
         /// </summary>
         public MeasurePosition()
         {
-            mSpeakers = new Speaker[7];
+            mSpeakers = new Speaker[(int)ImprintEQ_SPEC.SPK_IDX.MAX];
 
             for (int i = 0; i < mSpeakers.Length; i++)
             {
@@ -1258,7 +1258,7 @@ namespace ImprintEQ
 
             if (ImprintEQ_SPEC.FILEOUT_MODE)
             {
-                for (ImprintEQ_SPEC.SPK_IDX idx = ImprintEQ_SPEC.SPK_IDX.FL; (int)idx < 7; idx = (ImprintEQ_SPEC.SPK_IDX)((int)idx + 1))
+                for (ImprintEQ_SPEC.SPK_IDX idx = ImprintEQ_SPEC.SPK_IDX.FL; (int)idx < (int)ImprintEQ_SPEC.SPK_IDX.MAX; idx = (ImprintEQ_SPEC.SPK_IDX)((int)idx + 1))
                 {
                     Utility.File.File_Access.TextFileWrite("NoiseLv_dB" + idx.ToString() + (mPositionNo + 1).ToString(), mSpeakers[(int)idx].NoiseLv_dB);
                     Utility.File.File_Access.TextFileWrite("LvdB_" + idx.ToString() + (mPositionNo + 1).ToString(), mSpeakers[(int)idx].SpeakerLv);

@@ -36,8 +36,8 @@ namespace Utility.Array
                     indexOfmaxPoint = i;
                 }
             }
-            ret[0] = maxPoint;
-            ret[1] = indexOfmaxPoint;
+            ret[SEARCH_FIND_VALUE_IDX] = maxPoint;
+            ret[SEARCH_FIND_POS_IDX] = indexOfmaxPoint;
 
             return ret;
 
@@ -69,8 +69,8 @@ namespace Utility.Array
                     indexOfmaxPoint  = i;
                 }
             }
-            ret[0] = maxPoint;
-            ret[1] = indexOfmaxPoint;
+            ret[SEARCH_FIND_VALUE_IDX] = maxPoint;
+            ret[SEARCH_FIND_POS_IDX] = indexOfmaxPoint;
 
             return ret;
 
@@ -99,8 +99,8 @@ namespace Utility.Array
                     indexOfminPoint = i;
                 }
             }
-            ret[0] = minPoint;
-            ret[1] = indexOfminPoint;
+            ret[SEARCH_FIND_VALUE_IDX] = minPoint;
+            ret[SEARCH_FIND_POS_IDX] = indexOfminPoint;
 
             return ret;
 
@@ -131,8 +131,8 @@ namespace Utility.Array
                     indexOfminPoint = i;
                 }
             }
-            ret[0] = minPoint;
-            ret[1] = indexOfminPoint;
+            ret[SEARCH_FIND_VALUE_IDX] = minPoint;
+            ret[SEARCH_FIND_POS_IDX] = indexOfminPoint;
 
             return ret;
 
