@@ -145,7 +145,6 @@ namespace ImprintEQ
 
             double fc, fs;
             double c, b0;
-            double erPad;
 
             fc = crossover;
 
@@ -233,8 +232,7 @@ namespace ImprintEQ
             {
                 // Scaling by 2^23 and rounding gives integer fixed-point values. For example, 0.25
                 // becomes 2097152.
-                erPad = System.Math.Round((tempresult[ax] * System.Math.Pow(2, 23)));
-                tempresult[ax] = erPad;
+                tempresult[ax] = System.Math.Round((tempresult[ax] * System.Math.Pow(2, 23)));
             }
 
             //負の係数を24ビットの2の補数表現(unsigned)へ変換
@@ -244,8 +242,7 @@ namespace ImprintEQ
                 {
                     // Negative values are stored as 24-bit two's complement written as a positive
                     // number. For example, -1 becomes 16777215 (2^24 - 1).
-                    erPad = System.Math.Pow(2, 24) - System.Math.Abs(tempresult[bx]);
-                    tempresult[bx] = erPad;
+                    tempresult[bx] = System.Math.Pow(2, 24) - System.Math.Abs(tempresult[bx]);
                 }
             }
 

@@ -337,7 +337,6 @@ namespace Utility.Filter
 		// Method to calc Biquad filter response
 		public static double CalcResp_Power(IIR_COEFF res, double f)
 		{
-			double resp_Power;
 			double ftemp, fCos1, fCos2, fSin1, fSin2;
 
 			double omega = 2 * System.Math.PI * f / m_fs;
@@ -349,9 +348,7 @@ namespace Utility.Filter
 
 			ftemp = System.Math.Sqrt((fCos1 * fCos1 + fSin1 * fSin1) / (fCos2 * fCos2 + fSin2 * fSin2));
 
-			resp_Power = ftemp;
-
-			return resp_Power;
+			return ftemp;
 		}
 
 		// Method to calc Biquad filter response
@@ -369,7 +366,6 @@ namespace Utility.Filter
 		// Method to calc Biquad filter response
 		public static double CalcResp_Power_SW(IIR_COEFF res, double f)
 		{
-			double resp_Power;
 			double ftemp, fCos1, fCos2, fSin1, fSin2;
 
 			double omega = 2 * System.Math.PI * f / m_fs_sw;
@@ -381,9 +377,7 @@ namespace Utility.Filter
 
 			ftemp = System.Math.Sqrt((fCos1 * fCos1 + fSin1 * fSin1) / (fCos2 * fCos2 + fSin2 * fSin2));
 
-			resp_Power = ftemp;
-
-			return resp_Power;
+			return ftemp;
 		}
 	}
 }
