@@ -153,29 +153,29 @@ namespace ImprintEQ
             // math below.
             if (fc <= 0)
             {
-                xover_iir_hpf[0] = (double)0;
-                xover_iir_hpf[1] = (double)0;
+                xover_iir_hpf[0] = 0;
+                xover_iir_hpf[1] = 0;
                 // 4194303 is 2^22 - 1, the largest value that fits in the scaled half-range, so
                 // this slot acts as a unity pass-through; every other coefficient is zero.
-                xover_iir_hpf[2] = (double)4194303;
-                xover_iir_hpf[3] = (double)0;
-                xover_iir_hpf[4] = (double)0;
-                xover_iir_hpf[5] = (double)0;
-                xover_iir_hpf[6] = (double)0;
-                xover_iir_hpf[7] = (double)4194303;
-                xover_iir_hpf[8] = (double)0;
-                xover_iir_hpf[9] = (double)0;
+                xover_iir_hpf[2] = 4194303;
+                xover_iir_hpf[3] = 0;
+                xover_iir_hpf[4] = 0;
+                xover_iir_hpf[5] = 0;
+                xover_iir_hpf[6] = 0;
+                xover_iir_hpf[7] = 4194303;
+                xover_iir_hpf[8] = 0;
+                xover_iir_hpf[9] = 0;
 
-                xover_iir_lpf[0] = (double)0;
-                xover_iir_lpf[1] = (double)0;
-                xover_iir_lpf[2] = (double)4194303;
-                xover_iir_lpf[3] = (double)0;
-                xover_iir_lpf[4] = (double)0;
-                xover_iir_lpf[5] = (double)0;
-                xover_iir_lpf[6] = (double)0;
-                xover_iir_lpf[7] = (double)4194303;
-                xover_iir_lpf[8] = (double)0;
-                xover_iir_lpf[9] = (double)0;
+                xover_iir_lpf[0] = 0;
+                xover_iir_lpf[1] = 0;
+                xover_iir_lpf[2] = 4194303;
+                xover_iir_lpf[3] = 0;
+                xover_iir_lpf[4] = 0;
+                xover_iir_lpf[5] = 0;
+                xover_iir_lpf[6] = 0;
+                xover_iir_lpf[7] = 4194303;
+                xover_iir_lpf[8] = 0;
+                xover_iir_lpf[9] = 0;
 
                 result_iir_hpf = xover_iir_hpf;
                 result_iir_lpf = xover_iir_lpf;
@@ -257,7 +257,7 @@ namespace ImprintEQ
             // slope.
             xover_iir_hpf[5] = 0;
             xover_iir_hpf[6] = 0;
-            xover_iir_hpf[7] = (double)4194303;
+            xover_iir_hpf[7] = 4194303;
             xover_iir_hpf[8] = 0;
             xover_iir_hpf[9] = 0;
 

@@ -63,7 +63,7 @@ namespace Utility.Graph
 			}
 
 			points_0.X = offsetX;
-			points_1.X = (int)((meshYWidth * System.Math.Log10((double)1000) / System.Math.Log10(2.0)) + offsetX);
+			points_1.X = (int)((meshYWidth * System.Math.Log10(1000) / System.Math.Log10(2.0)) + offsetX);
 			points_0.Y = points_1.Y= offsetY;
 			graphic.DrawLine(pen, points_0, points_1);
 
