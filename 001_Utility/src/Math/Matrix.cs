@@ -104,7 +104,7 @@ namespace Utility.Math
             // Starting at MinValue with a strict < keeps the first column when values are equal.
             // If no column is searched, MinValue and index 0 are returned.
             double dMax = double.MinValue; // 最大値探索用
-            double dMaxRow = 0; // 最大値があった列用
+            double dMaxColumn = 0; // 最大値があった列用
 
             for (int i = 0; i < this.Column; i++)
             {
@@ -120,12 +120,12 @@ namespace Utility.Math
                 if (dMax < dTmp)
                 {
                     dMax = dTmp;
-                    dMaxRow = (double)i;
+                    dMaxColumn = (double)i;
                 }
             }
 
             dRet[SEARCH_MAX_VALUE_IDX] = dMax;
-            dRet[SEARCH_MAX_FINDPOS_IDX] = dMaxRow;
+            dRet[SEARCH_MAX_FINDPOS_IDX] = dMaxColumn;
 
             return dRet;
         }
@@ -143,7 +143,7 @@ namespace Utility.Math
             double[] dRet = new double[2]; // 返却値用　要素0に最大値　要素1にその列数
             double dTmp = 0; // 絶対値取得用
             double dMax = double.MinValue; // 最大値探索用
-            double dMaxRow = 0; // 最大値があった列用
+            double dMaxColumn = 0; // 最大値があった列用
 
             for (int i = startColumn; i <= length; i++)
             {
@@ -154,6 +154,43 @@ namespace Utility.Math
                 else
                 {
                     dTmp = this.Element[targetRow, i];
+                }
+
+                if (dMax < dTmp)
+                {
+                    dMax = dTmp;
+                    dMaxColumn = (double)i;
+                }
+            }
+
+            dRet[SEARCH_MAX_VALUE_IDX] = dMax;
+            dRet[SEARCH_MAX_FINDPOS_IDX] = dMaxColumn;
+
+            return dRet;
+        }
+
+        /// <summary>
+        /// 指定列にある行列要素の最大値を探索
+        /// </summary>
+        /// <param name="absFlag">絶対値をとるか</param>
+        /// <param name="targetColumn">探査列数</param>
+        /// <returns>最大値と最大値がある行数</returns>
+        public double[] Search_Column_MaxAndIndex(bool absFlag, int targetColumn)
+        {
+            double[] dRet = new double[2]; // 返却値用　要素0に最大値　要素1にその行数
+            double dTmp = 0; // 絶対値取得用
+            double dMax = double.MinValue; // 最大値探索用
+            double dMaxRow = 0; // 最大値があった行用
+
+            for (int i = 0; i < this.Row; i++)
+            {
+                if (absFlag)
+                {
+                    dTmp = System.Math.Abs(this.Element[i, targetColumn]);
+                }
+                else
+                {
+                    dTmp = this.Element[i, targetColumn];
                 }
 
                 if (dMax < dTmp)
@@ -174,43 +211,6 @@ namespace Utility.Math
         /// </summary>
         /// <param name="absFlag">絶対値をとるか</param>
         /// <param name="targetColumn">探査列数</param>
-        /// <returns>最大値と最大値がある行数</returns>
-        public double[] Search_Column_MaxAndIndex(bool absFlag, int targetColumn)
-        {
-            double[] dRet = new double[2]; // 返却値用　要素0に最大値　要素1にその行数
-            double dTmp = 0; // 絶対値取得用
-            double dMax = double.MinValue; // 最大値探索用
-            double dMaxColumn = 0; // 最大値があった行用
-
-            for (int i = 0; i < this.Row; i++)
-            {
-                if (absFlag)
-                {
-                    dTmp = System.Math.Abs(this.Element[i, targetColumn]);
-                }
-                else
-                {
-                    dTmp = this.Element[i, targetColumn];
-                }
-
-                if (dMax < dTmp)
-                {
-                    dMax = dTmp;
-                    dMaxColumn = (double)i;
-                }
-            }
-
-            dRet[SEARCH_MAX_VALUE_IDX] = dMax;
-            dRet[SEARCH_MAX_FINDPOS_IDX] = dMaxColumn;
-
-            return dRet;
-        }
-
-        /// <summary>
-        /// 指定列にある行列要素の最大値を探索
-        /// </summary>
-        /// <param name="absFlag">絶対値をとるか</param>
-        /// <param name="targetColumn">探査列数</param>
         /// <param name="startRow">探査を始める行</param>
         /// <param name="length">探査する範囲</param>
         /// <returns>最大値と最大値がある行数</returns>
@@ -219,7 +219,7 @@ namespace Utility.Math
             double[] dRet = new double[2]; // 返却値用　要素0に最大値　要素1にその行数
             double dTmp = 0; // 絶対値取得用
             double dMax = double.MinValue; // 最大値探索用
-            double dMaxColumn = 0; // 最大値があった行用
+            double dMaxRow = 0; // 最大値があった行用
 
             for (int i = startRow; i <= length; i++)
             {
@@ -235,12 +235,12 @@ namespace Utility.Math
                 if (dMax < dTmp)
                 {
                     dMax = dTmp;
-                    dMaxColumn = (double)i;
+                    dMaxRow = (double)i;
                 }
             }
 
             dRet[SEARCH_MAX_VALUE_IDX] = dMax;
-            dRet[SEARCH_MAX_FINDPOS_IDX] = dMaxColumn;
+            dRet[SEARCH_MAX_FINDPOS_IDX] = dMaxRow;
 
             return dRet;
         }
@@ -258,7 +258,7 @@ namespace Utility.Math
             // Starting at MaxValue with a strict > keeps the first position when values are equal.
             // If nothing is searched, MaxValue and index 0 are returned.
             double dMin = double.MaxValue; // 最小値探索用
-            double dMinRow = 0; // 最小値があった列用
+            double dMinColumn = 0; // 最小値があった列用
 
             for (int i = 0; i < this.Column; i++)
             {
@@ -274,14 +274,14 @@ namespace Utility.Math
                 if (dMin > dTmp)
                 {
                     dMin = dTmp;
-                    dMinRow = (double)i;
+                    dMinColumn = (double)i;
                 }
             }
 
             // The MAX index constants are reused for the minimum, so the layout of the result is
             // the same as the max searches.
             dRet[SEARCH_MAX_VALUE_IDX] = dMin;
-            dRet[SEARCH_MAX_FINDPOS_IDX] = dMinRow;
+            dRet[SEARCH_MAX_FINDPOS_IDX] = dMinColumn;
 
             return dRet;
         }
@@ -299,7 +299,7 @@ namespace Utility.Math
             double[] dRet = new double[2]; // 返却値用　要素0に最小値　要素1にその列数
             double dTmp = 0; // 絶対値取得用
             double dMin = double.MaxValue; // 最小値探索用
-            double dMinRow = 0; // 最小値があった列用
+            double dMinColumn = 0; // 最小値があった列用
 
             for (int i = startColumn; i <= length; i++)
             {
@@ -310,6 +310,43 @@ namespace Utility.Math
                 else
                 {
                     dTmp = this.Element[targetRow, i];
+                }
+
+                if (dMin > dTmp)
+                {
+                    dMin = dTmp;
+                    dMinColumn = (double)i;
+                }
+            }
+
+            dRet[SEARCH_MAX_VALUE_IDX] = dMin;
+            dRet[SEARCH_MAX_FINDPOS_IDX] = dMinColumn;
+
+            return dRet;
+        }
+
+        /// <summary>
+        /// 指定列にある行列要素の最小値を探索
+        /// </summary>
+        /// <param name="absFlag">絶対値をとるか</param>
+        /// <param name="targetColumn">探査列数</param>
+        /// <returns>最小値と最小値がある行数</returns>
+        public double[] Search_Column_MinAndIndex(bool absFlag, int targetColumn)
+        {
+            double[] dRet = new double[2]; // 返却値用　要素0に最小値　要素1にその行数
+            double dTmp = 0; // 絶対値取得用
+            double dMin = double.MaxValue; // 最小値探索用
+            double dMinRow = 0; // 最小値があった行用
+
+            for (int i = 0; i < this.Row; i++)
+            {
+                if (absFlag)
+                {
+                    dTmp = System.Math.Abs(this.Element[i, targetColumn]);
+                }
+                else
+                {
+                    dTmp = this.Element[i, targetColumn];
                 }
 
                 if (dMin > dTmp)
@@ -330,43 +367,6 @@ namespace Utility.Math
         /// </summary>
         /// <param name="absFlag">絶対値をとるか</param>
         /// <param name="targetColumn">探査列数</param>
-        /// <returns>最小値と最小値がある行数</returns>
-        public double[] Search_Column_MinAndIndex(bool absFlag, int targetColumn)
-        {
-            double[] dRet = new double[2]; // 返却値用　要素0に最小値　要素1にその行数
-            double dTmp = 0; // 絶対値取得用
-            double dMin = double.MaxValue; // 最小値探索用
-            double dMinColumn = 0; // 最小値があった行用
-
-            for (int i = 0; i < this.Row; i++)
-            {
-                if (absFlag)
-                {
-                    dTmp = System.Math.Abs(this.Element[i, targetColumn]);
-                }
-                else
-                {
-                    dTmp = this.Element[i, targetColumn];
-                }
-
-                if (dMin > dTmp)
-                {
-                    dMin = dTmp;
-                    dMinColumn = (double)i;
-                }
-            }
-
-            dRet[SEARCH_MAX_VALUE_IDX] = dMin;
-            dRet[SEARCH_MAX_FINDPOS_IDX] = dMinColumn;
-
-            return dRet;
-        }
-
-        /// <summary>
-        /// 指定列にある行列要素の最小値を探索
-        /// </summary>
-        /// <param name="absFlag">絶対値をとるか</param>
-        /// <param name="targetColumn">探査列数</param>
         /// <param name="startRow">探査を始める行</param>
         /// <param name="length">探査する範囲</param>
         /// <returns>最小値と最小値がある行数</returns>
@@ -375,7 +375,7 @@ namespace Utility.Math
             double[] dRet = new double[2]; // 返却値用　要素0に最小値　要素1にその行数
             double dTmp = 0; // 絶対値取得用
             double dMin = double.MaxValue; // 最小値探索用
-            double dMinColumn = 0; // 最小値があった行用
+            double dMinRow = 0; // 最小値があった行用
 
             for (int i = startRow; i <= length; i++)
             {
@@ -391,12 +391,12 @@ namespace Utility.Math
                 if (dMin > dTmp)
                 {
                     dMin = dTmp;
-                    dMinColumn = (double)i;
+                    dMinRow = (double)i;
                 }
             }
 
             dRet[SEARCH_MAX_VALUE_IDX] = dMin;
-            dRet[SEARCH_MAX_FINDPOS_IDX] = dMinColumn;
+            dRet[SEARCH_MAX_FINDPOS_IDX] = dMinRow;
 
             return dRet;
         }
