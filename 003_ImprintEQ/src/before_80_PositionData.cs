@@ -145,7 +145,6 @@ namespace ImprintEQ
 
             double fc, fs;
             double c, b0;
-            double erPad;
 
             fc = crossover;
 
@@ -154,29 +153,29 @@ namespace ImprintEQ
             // math below.
             if (fc <= 0)
             {
-                xover_iir_hpf[0] = (double)0;
-                xover_iir_hpf[1] = (double)0;
+                xover_iir_hpf[0] = 0;
+                xover_iir_hpf[1] = 0;
                 // 4194303 is 2^22 - 1, the largest value that fits in the scaled half-range, so
                 // this slot acts as a unity pass-through; every other coefficient is zero.
-                xover_iir_hpf[2] = (double)4194303;
-                xover_iir_hpf[3] = (double)0;
-                xover_iir_hpf[4] = (double)0;
-                xover_iir_hpf[5] = (double)0;
-                xover_iir_hpf[6] = (double)0;
-                xover_iir_hpf[7] = (double)4194303;
-                xover_iir_hpf[8] = (double)0;
-                xover_iir_hpf[9] = (double)0;
+                xover_iir_hpf[2] = 4194303;
+                xover_iir_hpf[3] = 0;
+                xover_iir_hpf[4] = 0;
+                xover_iir_hpf[5] = 0;
+                xover_iir_hpf[6] = 0;
+                xover_iir_hpf[7] = 4194303;
+                xover_iir_hpf[8] = 0;
+                xover_iir_hpf[9] = 0;
 
-                xover_iir_lpf[0] = (double)0;
-                xover_iir_lpf[1] = (double)0;
-                xover_iir_lpf[2] = (double)4194303;
-                xover_iir_lpf[3] = (double)0;
-                xover_iir_lpf[4] = (double)0;
-                xover_iir_lpf[5] = (double)0;
-                xover_iir_lpf[6] = (double)0;
-                xover_iir_lpf[7] = (double)4194303;
-                xover_iir_lpf[8] = (double)0;
-                xover_iir_lpf[9] = (double)0;
+                xover_iir_lpf[0] = 0;
+                xover_iir_lpf[1] = 0;
+                xover_iir_lpf[2] = 4194303;
+                xover_iir_lpf[3] = 0;
+                xover_iir_lpf[4] = 0;
+                xover_iir_lpf[5] = 0;
+                xover_iir_lpf[6] = 0;
+                xover_iir_lpf[7] = 4194303;
+                xover_iir_lpf[8] = 0;
+                xover_iir_lpf[9] = 0;
 
                 result_iir_hpf = xover_iir_hpf;
                 result_iir_lpf = xover_iir_lpf;
@@ -233,8 +232,7 @@ namespace ImprintEQ
             {
                 // Scaling by 2^23 and rounding gives integer fixed-point values. For example, 0.25
                 // becomes 2097152.
-                erPad = System.Math.Round((tempresult[ax] * System.Math.Pow(2, 23)));
-                tempresult[ax] = erPad;
+                tempresult[ax] = System.Math.Round((tempresult[ax] * System.Math.Pow(2, 23)));
             }
 
             //負の係数を24ビットの2の補数表現(unsigned)へ変換
@@ -244,8 +242,7 @@ namespace ImprintEQ
                 {
                     // Negative values are stored as 24-bit two's complement written as a positive
                     // number. For example, -1 becomes 16777215 (2^24 - 1).
-                    erPad = System.Math.Pow(2, 24) - System.Math.Abs(tempresult[bx]);
-                    tempresult[bx] = erPad;
+                    tempresult[bx] = System.Math.Pow(2, 24) - System.Math.Abs(tempresult[bx]);
                 }
             }
 
@@ -260,7 +257,7 @@ namespace ImprintEQ
             // slope.
             xover_iir_hpf[5] = 0;
             xover_iir_hpf[6] = 0;
-            xover_iir_hpf[7] = (double)4194303;
+            xover_iir_hpf[7] = 4194303;
             xover_iir_hpf[8] = 0;
             xover_iir_hpf[9] = 0;
 
@@ -523,53 +520,53 @@ namespace ImprintEQ
 
             mTargetCurve = new TargetCurveSelector();
 
-            mFilterTaps = new double[7][];
+            mFilterTaps = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mFilterTaps.Length; idx++)
             {
                 mFilterTaps[idx] = new double[ImprintEQ_SPEC.FIR_TAP_COUNT];
             }
-            mDelay_ms = new double[7];
-            mTrimLevel = new double[7];
+            mDelay_ms = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX];
+            mTrimLevel = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX];
 
-            mBefore_F_Datas = new double[7][];
+            mBefore_F_Datas = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mBefore_F_Datas.Length; idx++)
             {
                 mBefore_F_Datas[idx] = new double[ImprintEQ_SPEC.FIR_TAP_COUNT];
             }
-            mAfter_F_Datas = new double[7][];
+            mAfter_F_Datas = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mAfter_F_Datas.Length; idx++)
             {
                 mAfter_F_Datas[idx] = new double[ImprintEQ_SPEC.FIR_TAP_COUNT];
             }
 
-            mBefore_IR_Datas = new double[7][];
+            mBefore_IR_Datas = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mBefore_IR_Datas.Length; idx++)
             {
                 mBefore_IR_Datas[idx] = new double[ImprintEQ_SPEC.FIR_TAP_COUNT];
             }
-            mAfter_IR_Datas = new double[7][];
+            mAfter_IR_Datas = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mAfter_IR_Datas.Length; idx++)
             {
                 mAfter_IR_Datas[idx] = new double[ImprintEQ_SPEC.FIR_TAP_COUNT];
             }
 
-            mBefore_F_Datas_Long = new double[7][];
+            mBefore_F_Datas_Long = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mBefore_F_Datas_Long.Length; idx++)
             {
                 mBefore_F_Datas_Long[idx] = new double[ImprintEQ_SPEC.MEASURE_DATA_COUNT];
             }
-            mAfter_F_Datas_Long = new double[7][];
+            mAfter_F_Datas_Long = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mAfter_F_Datas_Long.Length; idx++)
             {
                 mAfter_F_Datas_Long[idx] = new double[ImprintEQ_SPEC.MEASURE_DATA_COUNT];
             }
 
-            mBefore_IR_Datas_Long = new double[7][];
+            mBefore_IR_Datas_Long = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mBefore_IR_Datas_Long.Length; idx++)
             {
                 mBefore_IR_Datas_Long[idx] = new double[ImprintEQ_SPEC.MEASURE_DATA_COUNT];
             }
-            mAfter_IR_Datas_Long = new double[7][];
+            mAfter_IR_Datas_Long = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < mAfter_IR_Datas_Long.Length; idx++)
             {
                 mAfter_IR_Datas_Long[idx] = new double[ImprintEQ_SPEC.MEASURE_DATA_COUNT];
@@ -708,7 +705,7 @@ namespace ImprintEQ
             Complex[][][] result_g = new Complex[totalMeasufre][][];
             for (idx = 0; idx < result_g.Length; idx++)
             {
-                result_g[idx] = new Complex[7][];
+                result_g[idx] = new Complex[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
                 for (Int32 jdx = 0; jdx < result_g[idx].Length; jdx++)
                 {
                     result_g[idx][jdx] = new Complex[MaxShort_FFT];
@@ -722,7 +719,7 @@ namespace ImprintEQ
             Complex[][][] result_a = new Complex[totalMeasufre][][];
             for (idx = 0; idx < result_a.Length; idx++)
             {
-                result_a[idx] = new Complex[7][];
+                result_a[idx] = new Complex[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
                 for (Int32 jdx = 0; jdx < result_a[idx].Length; jdx++)
                 {
                     result_a[idx][jdx] = new Complex[MaxShort_FFT];
@@ -734,7 +731,7 @@ namespace ImprintEQ
             }
 
 
-            Complex[][] dr = new Complex[7][];
+            Complex[][] dr = new Complex[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < dr.Length; idx++)
             {
                 dr[idx] = new Complex[MaxShort_FFT];
@@ -744,7 +741,7 @@ namespace ImprintEQ
                 }
             }
 
-            Complex[][] cr = new Complex[7][];
+            Complex[][] cr = new Complex[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < cr.Length; idx++)
             {
                 cr[idx] = new Complex[MaxShort_FFT];
@@ -753,14 +750,14 @@ namespace ImprintEQ
                     cr[idx][jdx] = new Complex();
                 }
             }
-            double[][] Fi = new double[7][];
+            double[][] Fi = new double[(int)ImprintEQ_SPEC.SPK_IDX.MAX][];
             for (idx = 0; idx < Fi.Length; idx++)
             {
                 Fi[idx] = new double[MaxShort_FFT];
             }
 
             //各スピーカーごとに計算
-            for (int spk = 0; spk < 7; spk++)
+            for (int spk = 0; spk < (int)ImprintEQ_SPEC.SPK_IDX.MAX; spk++)
             {
                 // Cancel stops the calculation; CalculatingEnd_Flag then stays false.
                 if (mCancel) return;
@@ -1003,7 +1000,7 @@ namespace ImprintEQ
                 }
             }
 
-            for (int spk = 0; spk < 7; spk++)
+            for (int spk = 0; spk < (int)ImprintEQ_SPEC.SPK_IDX.MAX; spk++)
             {
                 for (int i = 0; i < Fi[spk].Length; i++)
                 {
@@ -1019,7 +1016,7 @@ namespace ImprintEQ
             }
 
 
-            for (int spk = 0; spk < 7; spk++)
+            for (int spk = 0; spk < (int)ImprintEQ_SPEC.SPK_IDX.MAX; spk++)
             {
                 // Delay and trim always come from the default position's shifts, never from an
                 // average across positions.
@@ -1027,7 +1024,7 @@ namespace ImprintEQ
 
             }
 
-            for (int spk = 0; spk < 7; spk++)
+            for (int spk = 0; spk < (int)ImprintEQ_SPEC.SPK_IDX.MAX; spk++)
             {
                 this.mTrimLevel[spk] =
                     this.mPositionDatas[ImprintEQ_SPEC.MEASURE_POSITION_DEFAULT].Speakers[spk].TrimLevelShift;
@@ -1153,7 +1150,7 @@ namespace ImprintEQ
         /// </summary>
         public MeasurePosition()
         {
-            mSpeakers = new Speaker[7];
+            mSpeakers = new Speaker[(int)ImprintEQ_SPEC.SPK_IDX.MAX];
 
             for (int i = 0; i < mSpeakers.Length; i++)
             {
@@ -1258,7 +1255,7 @@ namespace ImprintEQ
 
             if (ImprintEQ_SPEC.FILEOUT_MODE)
             {
-                for (ImprintEQ_SPEC.SPK_IDX idx = ImprintEQ_SPEC.SPK_IDX.FL; (int)idx < 7; idx = (ImprintEQ_SPEC.SPK_IDX)((int)idx + 1))
+                for (ImprintEQ_SPEC.SPK_IDX idx = ImprintEQ_SPEC.SPK_IDX.FL; (int)idx < (int)ImprintEQ_SPEC.SPK_IDX.MAX; idx = (ImprintEQ_SPEC.SPK_IDX)((int)idx + 1))
                 {
                     Utility.File.File_Access.TextFileWrite("NoiseLv_dB" + idx.ToString() + (mPositionNo + 1).ToString(), mSpeakers[(int)idx].NoiseLv_dB);
                     Utility.File.File_Access.TextFileWrite("LvdB_" + idx.ToString() + (mPositionNo + 1).ToString(), mSpeakers[(int)idx].SpeakerLv);
