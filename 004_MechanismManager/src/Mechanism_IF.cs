@@ -766,7 +766,7 @@ namespace Mechanism_Manager
                 controlMode = CONNECTION.CONNECT;
             }
 
-            COMMAND command = (COMMAND)Spec_Command.Set_Connect(controlMode);
+            COMMAND command = Spec_Command.Set_Connect(controlMode);
 
             // 要求
             ret = CommandRequest(command, null, ref successLength);
@@ -874,11 +874,11 @@ namespace Mechanism_Manager
             // example, source 5 goes to Set_DigitalAux and source 4 to Set_AuxIn.
             if (source > 4)
             {
-                command = (COMMAND)(Spec_Command.Set_DigitalAux((INPUTCODE)source, (ONOFFCODE)off_on));
+                command = Spec_Command.Set_DigitalAux((INPUTCODE)source, (ONOFFCODE)off_on);
             }
             else
             {
-                command = (COMMAND)(Spec_Command.Set_AuxIn((INPUTCODE)source, (ONOFFCODE)off_on));
+                command = Spec_Command.Set_AuxIn((INPUTCODE)source, (ONOFFCODE)off_on);
             }
 
             // 要求
@@ -3262,7 +3262,7 @@ namespace Mechanism_Manager
             }
 
             COMMAND command = Spec_Command.Set_ImprintEQXOverSave((IMPRINTEQ_MEMORY)memoryNo, (SPEAKER_LR_CODE)speaker);
-            byte[] sendData = new byte[(int)Spec_Command.IMPRINTEQ_XOVERSAVE_DATA_LENGTH];
+            byte[] sendData = new byte[Spec_Command.IMPRINTEQ_XOVERSAVE_DATA_LENGTH];
 
             sendData[0] = (byte)fc_LPF;
             sendData[1] = (byte)fc_HPF;

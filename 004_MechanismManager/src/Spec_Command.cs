@@ -1942,8 +1942,8 @@ namespace Mechanism_Manager
             {
                 bmRequestType = 0x40,
                 bRequest      = 0xD4,
-                bValue_H      = (byte)checksum_High,
-                bValue_L      = (byte)checksum_Low,
+                bValue_H      = checksum_High,
+                bValue_L      = checksum_Low,
                 wIndex        = 0,
                 wLength       = 0,
             };

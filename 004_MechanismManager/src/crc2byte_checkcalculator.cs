@@ -17,17 +17,17 @@ namespace Mechanism_Manager
             UInt32 _crcbyte = 0;
             for (long i = 0; i < sourceData.Length; i++)
             {
-                _crcbyte = (UInt32)(_crcbyte | sourceData[i]);
+                _crcbyte = _crcbyte | sourceData[i];
                 for (byte j = 0; j < 8; j++)
                 {
                     // After eight shifts the new byte has moved into the CRC field, so every byte
                     // is fully processed before the next one enters.
-                    _crcbyte = (UInt32)(_crcbyte << 1);
+                    _crcbyte = _crcbyte << 1;
                     // Bit 24 is the bit shifted out of the 16-bit field; when set, the field is
                     // XORed with 0x1021.
                     if ((_crcbyte & (UInt32)(0x01000000)) == 0x01000000)
                     {
-                        _crcbyte = (UInt32)(_crcbyte ^ (UInt32)(0x00102100));
+                        _crcbyte = _crcbyte ^ (UInt32)(0x00102100);
                     }
                 }
             }

@@ -16,15 +16,15 @@ namespace Mechanism_Manager
             UInt64 _crcbyte = 0;
             for (long i = 0; i < sourceData.Length; i++)
             {
-                _crcbyte = (UInt64)(_crcbyte | sourceData[i]);
+                _crcbyte = _crcbyte | sourceData[i];
                 for (byte j = 0; j < 8; j++)
                 {
-                    _crcbyte = (UInt64)(_crcbyte << 1);
+                    _crcbyte = _crcbyte << 1;
                     // Bit 40 is the bit shifted out of the 32-bit field; when set, the field is
                     // XORed with the polynomial.
                     if ((_crcbyte & 0x10000000000UL) == 0x10000000000UL)
                     {
-                        _crcbyte = (UInt64)(_crcbyte ^ 0x104C11DB700UL);
+                        _crcbyte = _crcbyte ^ 0x104C11DB700UL;
                     }
                 }
             }
