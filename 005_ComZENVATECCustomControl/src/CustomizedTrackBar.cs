@@ -63,7 +63,7 @@ namespace Com.ZENVATEC.CustomControl
             get { return m_ClickUpLimit_Value; }
             // Negative values are stored as they are. With a negative limit the upward check is
             // always true, because any positive move exceeds it.
-            set { m_ClickUpLimit_Value = (int)value; }
+            set { m_ClickUpLimit_Value = value; }
         }
         #endregion
 
@@ -75,7 +75,7 @@ namespace Com.ZENVATEC.CustomControl
         public CustomizedPanel CustomPanel
         {
             get { return m_panel; }
-            set { m_panel = (CustomizedPanel)value; }
+            set { m_panel = value; }
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Com.ZENVATEC.CustomControl
         public CustomizedPictureBox CustomImage_Slider
         {
             get { return m_customImage_Slider; }
-            set { m_customImage_Slider = (CustomizedPictureBox)value; }
+            set { m_customImage_Slider = value; }
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace Com.ZENVATEC.CustomControl
             // These pass straight through to the panel, so they show nothing while the panel is
             // replaced.
             get { return m_panel.Image_Normal; }
-            set { m_panel.Image_Normal = (Bitmap)value; }
+            set { m_panel.Image_Normal = value; }
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace Com.ZENVATEC.CustomControl
         public Bitmap BackgroundImage_Left
         {
             get { return m_panel.Image_Normal_Left; }
-            set { m_panel.Image_Normal_Left = (Bitmap)value; }
+            set { m_panel.Image_Normal_Left = value; }
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace Com.ZENVATEC.CustomControl
         public Bitmap BackgroundImage_Center
         {
             get { return m_panel.Image_Normal_Center; }
-            set { m_panel.Image_Normal_Center = (Bitmap)value; }
+            set { m_panel.Image_Normal_Center = value; }
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace Com.ZENVATEC.CustomControl
         public Bitmap BackgroundImage_Right
         {
             get { return m_panel.Image_Normal_Right; }
-            set { m_panel.Image_Normal_Right = (Bitmap)value; }
+            set { m_panel.Image_Normal_Right = value; }
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace Com.ZENVATEC.CustomControl
         public Bitmap BackgroundImage_Top
         {
             get { return m_panel.Image_Normal_Top; }
-            set { m_panel.Image_Normal_Top = (Bitmap)value; }
+            set { m_panel.Image_Normal_Top = value; }
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace Com.ZENVATEC.CustomControl
         public Bitmap BackgroundImage_Middle
         {
             get { return m_panel.Image_Normal_Middle; }
-            set { m_panel.Image_Normal_Middle = (Bitmap)value; }
+            set { m_panel.Image_Normal_Middle = value; }
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace Com.ZENVATEC.CustomControl
         public Bitmap BackgroundImage_Bottom
         {
             get { return m_panel.Image_Normal_Bottom; }
-            set { m_panel.Image_Normal_Bottom = (Bitmap)value; }
+            set { m_panel.Image_Normal_Bottom = value; }
         }
         #endregion
 
@@ -196,7 +196,7 @@ namespace Com.ZENVATEC.CustomControl
             // The slider images are held by the slider control, so setting one changes only that
             // state's image.
             get { return m_customImage_Slider.Image_Normal; }
-            set { m_customImage_Slider.Image_Normal = (Bitmap)value; }
+            set { m_customImage_Slider.Image_Normal = value; }
         }
 
         /// <summary>
@@ -205,7 +205,7 @@ namespace Com.ZENVATEC.CustomControl
         public Bitmap SliderImage_Hover
         {
             get { return m_customImage_Slider.Image_Hover; }
-            set { m_customImage_Slider.Image_Hover = (Bitmap)value; }
+            set { m_customImage_Slider.Image_Hover = value; }
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace Com.ZENVATEC.CustomControl
         public Bitmap SliderImage_Press
         {
             get { return m_customImage_Slider.Image_Press; }
-            set { m_customImage_Slider.Image_Press = (Bitmap)value; }
+            set { m_customImage_Slider.Image_Press = value; }
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace Com.ZENVATEC.CustomControl
         public Bitmap SliderImage_Disable
         {
             get { return m_customImage_Slider.Image_Disable; }
-            set { m_customImage_Slider.Image_Disable = (Bitmap)value; }
+            set { m_customImage_Slider.Image_Disable = value; }
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace Com.ZENVATEC.CustomControl
         public Bitmap SliderImage_TabStop
         {
             get { return m_customImage_Slider.Image_TabStop; }
-            set { m_customImage_Slider.Image_TabStop = (Bitmap)value; }
+            set { m_customImage_Slider.Image_TabStop = value; }
         }
         #endregion
 
@@ -248,7 +248,7 @@ namespace Com.ZENVATEC.CustomControl
             // Setting this triggers the slider's size check. A size larger than the control is
             // reduced to fit it.
             get { return m_customImage_Slider.Size; }
-            set { m_customImage_Slider.Size = (Size)value; }
+            set { m_customImage_Slider.Size = value; }
         }
         #endregion
 
@@ -264,7 +264,7 @@ namespace Com.ZENVATEC.CustomControl
             get { return m_panel.CombinationMethod; }
             set 
             { 
-                m_panel.CombinationMethod = (CustomizedPanel.COMBINATION_METHOD)value;
+                m_panel.CombinationMethod = value;
 
                 // 
                 // 再描画
@@ -288,10 +288,10 @@ namespace Com.ZENVATEC.CustomControl
             set
             {
                 // メンバ変数にセットして
-                m_transparencyKey = (Color)value;
+                m_transparencyKey = value;
                 // パネル内の各透過キーにもセットする。
-                m_panel.TransparencyKey = (Color)value;
-                m_customImage_Slider.TransparencyKey = (Color)value;
+                m_panel.TransparencyKey = value;
+                m_customImage_Slider.TransparencyKey = value;
             }
         }
         #endregion
@@ -480,8 +480,8 @@ namespace Com.ZENVATEC.CustomControl
             // 計算した当たり値を取得する。
             int value = GetClickPointValue(
                 new Point(
-                e.X - (int)m_customImage_Slider.Width / 2,
-                e.Y - (int)m_customImage_Slider.Height / 2));
+                e.X - m_customImage_Slider.Width / 2,
+                e.Y - m_customImage_Slider.Height / 2));
 
             // CLICK移動の移動量が制限されているか
             if (ClickUpLimit_Value != 0 && value > Value && (value - Value) > ClickUpLimit_Value)
@@ -623,7 +623,7 @@ namespace Com.ZENVATEC.CustomControl
             // TrackBarの方向が縦ならば
             if (Orientation == Orientation.Vertical)
             {
-                rangeMax = Height - (int)m_customImage_Slider.Height ;
+                rangeMax = Height - m_customImage_Slider.Height ;
                 rangeMin = 0;
 
 
@@ -636,13 +636,13 @@ namespace Com.ZENVATEC.CustomControl
                 // because Minimum is drawn at the bottom. Height 120 and slider height 20 give
                 // rangeMax 100. With range 0..10 that is 10 px per step. A slider-top Y of 30
                 // gives |30 - 100| = 70, which is Value 7.
-                double temp = (double)(Math.Abs((double)point.Y - (double)rangeMax));
+                double temp = Math.Abs((double)point.Y - (double)rangeMax);
                 approximateValue = (int)(temp / setScale);
             }
             else if(Orientation == Orientation.Horizontal)
             {
                 rangeMax = 0;
-                rangeMin = Width - (int)m_customImage_Slider.Width;
+                rangeMin = Width - m_customImage_Slider.Width;
 
                 setScale = (double)(rangeMin - rangeMax) / (double)rangeValue;
 
@@ -657,16 +657,16 @@ namespace Com.ZENVATEC.CustomControl
             // 求めた当たり値を撰定して返す。（エラーガード）
             if (Minimum + approximateValue < Minimum)
             {
-                return (int)Minimum;
+                return Minimum;
             }
 
             if (Minimum + approximateValue > Maximum)
             {
-                return (int)Maximum;
+                return Maximum;
             }
             else
             {
-                return (int)(Minimum + approximateValue);
+                return Minimum + approximateValue;
             }
         }
 
@@ -689,15 +689,15 @@ namespace Com.ZENVATEC.CustomControl
 
             #region 座標値初期化
             // 画像をそれぞれ中央にセンター値
-            dispW_Location = (this.Width - (int)m_customImage_Slider.Width) / 2;
-            dispH_Location = (this.Height - (int)m_customImage_Slider.Height) / 2;
+            dispW_Location = (this.Width - m_customImage_Slider.Width) / 2;
+            dispH_Location = (this.Height - m_customImage_Slider.Height) / 2;
             #endregion
 
 
             // TrackBarの方向が縦ならば
             if (Orientation == Orientation.Vertical)
             {
-                rangeMax = Height - (int)m_customImage_Slider.Height;
+                rangeMax = Height - m_customImage_Slider.Height;
                 rangeMin = 0;
 
                 // 
@@ -723,7 +723,7 @@ namespace Com.ZENVATEC.CustomControl
             else if (Orientation == Orientation.Horizontal)
             {
                 rangeMax = 0;
-                rangeMin = Width - (int)m_customImage_Slider.Width;
+                rangeMin = Width - m_customImage_Slider.Width;
 
                 // 
                 // この場合はボタンの位置を（X値）
@@ -756,9 +756,9 @@ namespace Com.ZENVATEC.CustomControl
                 dispW_Location = 0;
             }
             // コントロールから見る場合
-            else if (dispW_Location > this.Width - (int)m_customImage_Slider.Width)
+            else if (dispW_Location > this.Width - m_customImage_Slider.Width)
             {
-                dispW_Location = this.Width - (int)m_customImage_Slider.Width;
+                dispW_Location = this.Width - m_customImage_Slider.Width;
             }
 
             if (dispH_Location < 0)
@@ -766,9 +766,9 @@ namespace Com.ZENVATEC.CustomControl
                 dispH_Location = 0;
             }
             // コントロールから見る場合
-            else if (dispH_Location > this.Height - (int)m_customImage_Slider.Height)
+            else if (dispH_Location > this.Height - m_customImage_Slider.Height)
             {
-                dispH_Location = this.Height - (int)m_customImage_Slider.Height;
+                dispH_Location = this.Height - m_customImage_Slider.Height;
             }
             #endregion
 
@@ -808,7 +808,7 @@ namespace Com.ZENVATEC.CustomControl
             // TrackBarの方向が縦ならば
             if (Orientation == Orientation.Vertical)
             {
-                rangeMax = Height - (int)m_customImage_Slider.Height;
+                rangeMax = Height - m_customImage_Slider.Height;
                 rangeMin = 0;
 
                 setScale = (double)(rangeMax - rangeMin) / (double)rangeValue;
@@ -835,7 +835,7 @@ namespace Com.ZENVATEC.CustomControl
             else if (Orientation == Orientation.Horizontal)
             {
                 rangeMax = 0;
-                rangeMin = Width - (int)m_customImage_Slider.Width;
+                rangeMin = Width - m_customImage_Slider.Width;
 
                 setScale = (double)(rangeMin - rangeMax) / (double)rangeValue;
 
@@ -858,15 +858,15 @@ namespace Com.ZENVATEC.CustomControl
             // 求めた当たり値を撰定して返す。（エラーガード）
             if (Minimum + approximateValue < Minimum)
             {
-                return (int)Minimum;
+                return Minimum;
             }
             if (Minimum + approximateValue > Maximum)
             {
-                return (int)Maximum;
+                return Maximum;
             }
             else
             {
-                return (int)(Minimum + approximateValue);
+                return Minimum + approximateValue;
             }
         }
         #endregion
