@@ -29,8 +29,8 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 data[i] = 0;
             }
-            int num2 = BaseForm.m_DeviceIF.GetSoftVersion(data);
-            if (num2 != 0)
+            int result = BaseForm.m_DeviceIF.GetSoftVersion(data);
+            if (result != 0)
             {
                 byte errCode = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
@@ -68,11 +68,11 @@ namespace NorbeTra.PXA_H800.SoundManager
             m_ApplicationSettings.DSP1_Setup_CheckSum = ((((data[0x10].ToString("X2") + data[0x11].ToString("X2")) + data[0x12].ToString("X2")) + data[0x13].ToString("X2")));
             Thread.Sleep((int) Spec_Command.SWDL_TIMING);
             // The start command names the bootloader area and sends no check data.
-            num2 = BaseForm.m_DeviceIF.DownloadControl(DLCONTROLTARGET.DOWNLOADSTART, DLTARGETAREA.BOOTLOADER, null);
-            if (num2 != 0)
+            result = BaseForm.m_DeviceIF.DownloadControl(DLCONTROLTARGET.DOWNLOADSTART, DLTARGETAREA.BOOTLOADER, null);
+            if (result != 0)
             {
-                byte num4 = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(ref num4);
+                byte errCode = 0;
+                BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
             Thread.Sleep((int) Spec_Command.SWDL_TIMING);
             byte[] sWDL_Status = new byte[6];
@@ -80,13 +80,13 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 sWDL_Status[j] = 0;
             }
-            num2 = BaseForm.m_DeviceIF.GetDownloadControl(sWDL_Status);
-            if (num2 != 0)
+            result = BaseForm.m_DeviceIF.GetDownloadControl(sWDL_Status);
+            if (result != 0)
             {
-                byte num6 = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(ref num6);
+                byte errCode = 0;
+                BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
-            bool flag = false;
+            bool statusOk = false;
             // After DOWNLOADSTART the only accepted status is 3 with area byte 0. Statuses 1, 2, 4
             // and 5, or 3 with any other area byte, show their own message. A status outside 1..5
             // fails silently with no log or dialog.
@@ -121,7 +121,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                         }
                         break;
                     }
-                    flag = true;
+                    statusOk = true;
                     break;
 
                 case 4:
@@ -136,7 +136,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     _d.ShowDialog(this);
                     break;
             }
-            if (!flag)
+            if (!statusOk)
             {
                 return dRet;
             }
@@ -155,29 +155,29 @@ namespace NorbeTra.PXA_H800.SoundManager
             // goes out with DOWNLOADFINISH, so the order matters: compute it before that call.
             byte[] checkData = calculator.CalculateCheckData(this.m_Boot_File_Datas);
             Thread.Sleep((int) Spec_Command.SWDL_TIMING);
-            num2 = BaseForm.m_DeviceIF.DownloadData(this.m_Boot_File_Datas);
-            if (num2 != 0)
+            result = BaseForm.m_DeviceIF.DownloadData(this.m_Boot_File_Datas);
+            if (result != 0)
             {
-                byte num7 = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(ref num7);
+                byte errCode = 0;
+                BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
             Thread.Sleep((int) Spec_Command.SWDL_TIMING);
             // The CRC travels with the finish command. The start and reboot commands pass null
             // instead.
-            num2 = BaseForm.m_DeviceIF.DownloadControl(DLCONTROLTARGET.DOWNLOADFINISH, DLTARGETAREA.BOOTLOADER, checkData);
-            if (num2 != 0)
+            result = BaseForm.m_DeviceIF.DownloadControl(DLCONTROLTARGET.DOWNLOADFINISH, DLTARGETAREA.BOOTLOADER, checkData);
+            if (result != 0)
             {
-                byte num8 = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(ref num8);
+                byte errCode = 0;
+                BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
             Thread.Sleep((int) Spec_Command.SWDL_TIMING);
-            num2 = BaseForm.m_DeviceIF.GetDownloadControl(sWDL_Status);
-            if (num2 != 0)
+            result = BaseForm.m_DeviceIF.GetDownloadControl(sWDL_Status);
+            if (result != 0)
             {
-                byte num9 = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(ref num9);
+                byte errCode = 0;
+                BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
-            flag = false;
+            statusOk = false;
             // After DOWNLOADFINISH the unit has to report status 4. Status 3 here means it is
             // still in the start phase, and the area byte picks the message.
             switch (sWDL_Status[0])
@@ -216,7 +216,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     break;
 
                 case 4:
-                    flag = true;
+                    statusOk = true;
                     break;
 
                 case 5:
@@ -225,16 +225,16 @@ namespace NorbeTra.PXA_H800.SoundManager
                     _d.ShowDialog(this);
                     break;
             }
-            if (!flag)
+            if (!statusOk)
             {
                 return dRet;
             }
             Thread.Sleep((int) Spec_Command.SWDL_TIMING);
-            num2 = BaseForm.m_DeviceIF.DownloadControl(DLCONTROLTARGET.REBOOT, DLTARGETAREA.BOOTLOADER, null);
-            if (num2 != 0)
+            result = BaseForm.m_DeviceIF.DownloadControl(DLCONTROLTARGET.REBOOT, DLTARGETAREA.BOOTLOADER, null);
+            if (result != 0)
             {
-                byte num10 = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(ref num10);
+                byte errCode = 0;
+                BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
             // This loop only ends when some other handler sets WaitDownloading to false. DoEvents
             // keeps the UI thread pumping messages so that handler can run while the unit reboots.
@@ -245,20 +245,20 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
             while (BaseForm.WaitDownloading);
             Thread.Sleep((int) Spec_Command.SWDL_TIMING);
-            num2 = BaseForm.m_DeviceIF.DownloadControl(DLCONTROLTARGET.BOOTLOADER, DLTARGETAREA.BOOTLOADER, null);
-            if (num2 != 0)
+            result = BaseForm.m_DeviceIF.DownloadControl(DLCONTROLTARGET.BOOTLOADER, DLTARGETAREA.BOOTLOADER, null);
+            if (result != 0)
             {
-                byte num11 = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(ref num11);
+                byte errCode = 0;
+                BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
             Thread.Sleep((int) Spec_Command.SWDL_TIMING);
-            num2 = BaseForm.m_DeviceIF.GetDownloadControl(sWDL_Status);
-            if (num2 != 0)
+            result = BaseForm.m_DeviceIF.GetDownloadControl(sWDL_Status);
+            if (result != 0)
             {
-                byte num12 = 0;
-                BaseForm.m_DeviceIF.GetErrorStatus(ref num12);
+                byte errCode = 0;
+                BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
-            flag = false;
+            statusOk = false;
             // After the BOOTLOADER command the unit has to report status 2. This is the only stage
             // where that value is a success and not an error.
             switch (sWDL_Status[0])
@@ -270,7 +270,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     break;
 
                 case 2:
-                    flag = true;
+                    statusOk = true;
                     break;
 
                 case 3:
@@ -306,7 +306,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     _d.ShowDialog(this);
                     break;
             }
-            if (!flag)
+            if (!statusOk)
             {
                 return dRet;
             }
@@ -323,8 +323,8 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             Thread.Sleep((int) Spec_Command.COMMAND_TIMING);
             byte[] data = new byte[0x416];
-            int num = BaseForm.m_DeviceIF.GetAllFunctionSetting(data);
-            if (num != 0)
+            int result = BaseForm.m_DeviceIF.GetAllFunctionSetting(data);
+            if (result != 0)
             {
                 byte errCode = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
@@ -347,18 +347,18 @@ namespace NorbeTra.PXA_H800.SoundManager
         private void sub_PresetDataCall(int presetNum)
         {
             byte[] data = new byte[0x3d6];
-            int num = BaseForm.m_DeviceIF.GetPresetData(presetNum, data);
-            if (num != 0)
+            int result = BaseForm.m_DeviceIF.GetPresetData(presetNum, data);
+            if (result != 0)
             {
                 byte errCode = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
             bool input = true;
             bool output = true;
-            byte num4 = data[1];
+            byte outputSystem = data[1];
             // An output system above 4 is out of range, so only a message is shown and nothing is
             // copied.
-            if (num4 > 4)
+            if (outputSystem > 4)
             {
                 NorbeTra.PXA_H800.SoundManager.ST000_D01 _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_PRESET_OUTPUT_SYSTEM_ERROR_Msg(), SETUP_ERROR_CODE.NONE, 0);
                 _d.ShowDialog(this);
@@ -367,15 +367,15 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 // If the preset's output system differs from the current one, the whole load is
                 // refused, because the preset was made for a different output layout.
-                if (((int) m_ApplicationSettings.OutputSystem) != num4)
+                if (((int) m_ApplicationSettings.OutputSystem) != outputSystem)
                 {
-                    NorbeTra.PXA_H800.SoundManager.ST000_D01 _d2 = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_PRESET_OUTPUT_SYSTEM_MISMATCH_Msg((int) m_ApplicationSettings.OutputSystem, num4), SETUP_ERROR_CODE.NONE, 0);
+                    NorbeTra.PXA_H800.SoundManager.ST000_D01 _d2 = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_PRESET_OUTPUT_SYSTEM_MISMATCH_Msg((int) m_ApplicationSettings.OutputSystem, outputSystem), SETUP_ERROR_CODE.NONE, 0);
                     _d2.ShowDialog(this);
                     return;
                 }
-                byte num5 = data[0];
+                byte inputSystem = data[0];
                 // An input system above 3 is out of range, and the load stops here.
-                if (num5 > 3)
+                if (inputSystem > 3)
                 {
                     NorbeTra.PXA_H800.SoundManager.ST000_D01 _d3 = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_PRESET_INPUT_SYSTEM_ERROR_Msg(), SETUP_ERROR_CODE.NONE, 0);
                     _d3.ShowDialog(this);
@@ -383,7 +383,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 }
                 // A different input system is not fatal. Everything else is copied, and only the
                 // input part is skipped.
-                if (((int) m_ApplicationSettings.AuxInputSystem) != num5)
+                if (((int) m_ApplicationSettings.AuxInputSystem) != inputSystem)
                 {
                     input = false;
                 }

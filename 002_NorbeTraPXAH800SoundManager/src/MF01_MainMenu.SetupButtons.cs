@@ -597,7 +597,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         private void cBtn_ImprintEQ_Setup_Click(object sender, EventArgs e)
         {
             int iRes = -1;
-            byte b = 0;
+            byte errCode = 0;
 
             BaseForm.Log.Write("[Main] ImprintEQ");
 
@@ -671,8 +671,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                 iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                 if (iRes != 0)
                 {
-                    b = (byte)0;
-                    BaseForm.m_DeviceIF.GetErrorStatus(ref b);
+                    errCode = (byte)0;
+                    BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                 }
                 //共通処理
                 sub_Setup_EndCheck();
@@ -693,8 +693,8 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             if (iRes != 0)
             {
-                b = (byte)0;
-                BaseForm.m_DeviceIF.GetErrorStatus(ref b);
+                errCode = (byte)0;
+                BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
 
 
@@ -739,8 +739,8 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             if (iRes != 0)
             {
-                b = (byte)0;
-                BaseForm.m_DeviceIF.GetErrorStatus(ref b);
+                errCode = (byte)0;
+                BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
             //共通処理
             sub_Setup_EndCheck();
@@ -784,15 +784,15 @@ namespace NorbeTra.PXA_H800.SoundManager
             ST090_D04 f14_d04;
             ST090_D05 f14_d05;
             int iRes = -1;
-            byte b = 0;
+            byte errCode = 0;
 
             BaseForm.Log.Write("[ImprintEQ] OEM");
 
             iRes = BaseForm.m_DeviceIF.antEQSetup(1);
             if (iRes != 0)
             {
-                b = (byte)0;
-                BaseForm.m_DeviceIF.GetErrorStatus(ref b);
+                errCode = (byte)0;
+                BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
 
             #region データ初期化
@@ -802,8 +802,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                 iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                 if (iRes != 0)
                 {
-                    b = (byte)0;
-                    BaseForm.m_DeviceIF.GetErrorStatus(ref b);
+                    errCode = (byte)0;
+                    BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                 }
                 //共通処理
                 sub_Setup_EndCheck();
@@ -827,8 +827,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                     iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                     if (iRes != 0)
                     {
-                        b = (byte)0;
-                        BaseForm.m_DeviceIF.GetErrorStatus(ref b);
+                        errCode = (byte)0;
+                        BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                     }
                     //共通処理
                     sub_Setup_EndCheck();
@@ -856,8 +856,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                     iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                     if (iRes != 0)
                     {
-                        b = (byte)0;
-                        BaseForm.m_DeviceIF.GetErrorStatus(ref b);
+                        errCode = (byte)0;
+                        BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                     }
                     //共通処理
                     sub_Setup_EndCheck();
@@ -894,8 +894,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                     iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                     if (iRes != 0)
                     {
-                        b = (byte)0;
-                        BaseForm.m_DeviceIF.GetErrorStatus(ref b);
+                        errCode = (byte)0;
+                        BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                     }
                     //共通処理
                     sub_Setup_EndCheck();
@@ -922,8 +922,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                     iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                     if (iRes != 0)
                     {
-                        b = (byte)0;
-                        BaseForm.m_DeviceIF.GetErrorStatus(ref b);
+                        errCode = (byte)0;
+                        BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                     }
                     //共通処理
                     sub_Setup_EndCheck();

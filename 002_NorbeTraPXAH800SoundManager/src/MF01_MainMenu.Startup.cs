@@ -589,7 +589,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     }
                 }
             }
-            string str2 = "";
+            string celsiusText = "";
             // 240 and 0xf1 are out-of-range markers, not nibble-coded temperatures. For them no
             // number is parsed, and the two value labels are blanked in favour of the Hi-Temp or
             // Low-Temp text.
@@ -634,12 +634,12 @@ namespace NorbeTra.PXA_H800.SoundManager
             int result = m_ApplicationSettings.Temp_State[0] >> 4;
             // The current culture's decimal separator is inserted so that float.Parse, which uses
             // the current culture, can read the string. With a comma culture the string is "45,7".
-            str2 = result.ToString() + (m_ApplicationSettings.Temp_State[0] & 15).ToString() + NumberFormatInfo.CurrentInfo.NumberDecimalSeparator + (m_ApplicationSettings.Temp_State[1] & 15).ToString();
-            float f = float.Parse(str2);
+            celsiusText = result.ToString() + (m_ApplicationSettings.Temp_State[0] & 15).ToString() + NumberFormatInfo.CurrentInfo.NumberDecimalSeparator + (m_ApplicationSettings.Temp_State[1] & 15).ToString();
+            float celsius = float.Parse(celsiusText);
             // Celsius to Fahrenheit conversion. 45.7 gives 1.8 * 45.7 + 32 = 114.26, which the
             // "###.0" format then shows as "114.3".
-            float num3 = (1.8f * f) + 32f;
-                str2 = str2 + "'C";
+            float fahrenheit = (1.8f * celsius) + 32f;
+                celsiusText = celsiusText + "'C";
                 // The value is still parsed while offline, but only dashes are shown unless the
                 // unit is ONLINE.
                 if (m_ApplicationSettings.Online_State != LINE_STATE.ONLINE)
@@ -649,11 +649,11 @@ namespace NorbeTra.PXA_H800.SoundManager
                 }
                 else
                 {
-                    this.label_Temp_F.Text = num3.ToString("###.0") + "'F";
+                    this.label_Temp_F.Text = fahrenheit.ToString("###.0") + "'F";
                     // The culture separator is swapped back to "." so both labels always show a
                     // dot, whatever the Windows locale.
                     this.label_Temp_F.Text = this.label_Temp_F.Text.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, ".");
-                    this.label_Temp_C.Text = str2;
+                    this.label_Temp_C.Text = celsiusText;
                     this.label_Temp_C.Text = this.label_Temp_C.Text.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, ".");
                 }
             }
