@@ -288,7 +288,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 // Stops at the first match. IDs are unique because each value of i is added at
                 // most once.
-                for (int i = 0; i < (int)cCbx_EUPHONY_Mode.ComboBox.Items.Count; i++)
+                for (int i = 0; i < cCbx_EUPHONY_Mode.ComboBox.Items.Count; i++)
                 {
                     if (((Utility.ComboBoxItem.ItemObject)cCbx_EUPHONY_Mode.ComboBox.Items[i]).ID == (int)tempMode)
                     {

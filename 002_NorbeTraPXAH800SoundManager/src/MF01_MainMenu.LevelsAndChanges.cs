@@ -845,7 +845,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (Initialize == false && m_ApplicationSettings.TCR_OnOff != SW.ON)
             {
                 Int32 ret = m_DeviceIF.TCRMode(MOlib.DISPLACEMENT_ON);
-                if (ret != (int)GeneralDefineManager.NormalEnd)
+                if (ret != GeneralDefineManager.NormalEnd)
                 {
                     Byte err_code = 0;
                     // On failure, the error status is read but not used. The local setting below
@@ -872,7 +872,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (Initialize == false && m_ApplicationSettings.TCR_OnOff != SW.OFF)
             {
                 Int32 ret = m_DeviceIF.TCRMode(MOlib.DISPLACEMENT_OFF);
-                if (ret != (int)GeneralDefineManager.NormalEnd)
+                if (ret != GeneralDefineManager.NormalEnd)
                 {
                     Byte err_code = 0;
                     m_DeviceIF.GetErrorStatus(ref err_code);
@@ -900,7 +900,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (Initialize == false && m_ApplicationSettings.EQ_Mode != EQ_MODE_IDX.G_EQ)
             {
                 Int32 ret = m_DeviceIF.EQMode(MOlib.EQ_MODE_G_EQ);
-                if (ret != (int)GeneralDefineManager.NormalEnd)
+                if (ret != GeneralDefineManager.NormalEnd)
                 {
                     Byte err_code = 0;
                     m_DeviceIF.GetErrorStatus(ref err_code);
@@ -926,7 +926,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (Initialize == false && m_ApplicationSettings.EQ_Mode != EQ_MODE_IDX.P_EQ)
             {
                 Int32 ret = m_DeviceIF.EQMode(MOlib.EQ_MODE_P_EQ);
-                if (ret != (int)GeneralDefineManager.NormalEnd)
+                if (ret != GeneralDefineManager.NormalEnd)
                 {
                     Byte err_code = 0;
                     m_DeviceIF.GetErrorStatus(ref err_code);
@@ -952,7 +952,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (Initialize == false && m_ApplicationSettings.EQ_Mode != EQ_MODE_IDX.OFF)
             {
                 Int32 ret = m_DeviceIF.EQMode(MOlib.EQ_MODE_OFF);
-                if (ret != (int)GeneralDefineManager.NormalEnd)
+                if (ret != GeneralDefineManager.NormalEnd)
                 {
                     Byte err_code = 0;
                     m_DeviceIF.GetErrorStatus(ref err_code);

@@ -126,7 +126,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             m_ApplicationSettings.ImprintEQ_NewMeasured = false;
             Log.Write("[Main] ImprintEQ Mode" + ((IMPRINTEQ_MODE_IDX)id).ToString());
-            int ret = m_DeviceIF.ImprintEQMode((int)m_ApplicationSettings.ImprintEQ_OnOff, (int)id);
+            int ret = m_DeviceIF.ImprintEQMode((int)m_ApplicationSettings.ImprintEQ_OnOff, id);
             if (ret != 0)
             {
                 byte err_status = 0;
@@ -224,7 +224,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // enumeration.
             int id = cmb.SelectedIndex;
             Log.Write("[Main] RoadEQ Mode" + ((ROAD_EQ_MODE_IDX)id).ToString());
-            int ret = m_DeviceIF.RoadEQMode((int)m_ApplicationSettings.RoadEQ_OnOff, (int)id);
+            int ret = m_DeviceIF.RoadEQMode((int)m_ApplicationSettings.RoadEQ_OnOff, id);
             if (ret != 0)
             {
                 byte err_status = 0;
@@ -415,7 +415,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             Log.Write("[Main] 2CH_PLAYBACK_MODE " + ((_2CH_PLAYBACK_MODE_IDX)id).ToString());
             // The list position is sent as the mode, so list order must match the mode
             // enumeration.
-            int ret = m_DeviceIF.Ch2PlaybackMode((int)id);
+            int ret = m_DeviceIF.Ch2PlaybackMode(id);
             if (ret != 0)
             {
                 byte err_status = 0;
@@ -478,7 +478,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // Uses the item's ID rather than its position, so the list may omit or reorder modes.
             int id = ((ItemObject)cmb.SelectedItem).ID;
             Log.Write("[Main] EUPHONY_MODE " + ((EUPHONY_MODE_IDX)id).ToString());
-            int ret = m_DeviceIF.EUPHONYMode((int)id);
+            int ret = m_DeviceIF.EUPHONYMode(id);
             if (ret != 0)
             {
                 byte err_status = 0;
@@ -714,7 +714,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             ComboBox cmb = (ComboBox)sender;
             int id = cmb.SelectedIndex;
             Log.Write("[Main] CENTER_WIDTH_LV " + ((CENTER_WIDTH_IDX)id).ToString());
-            int ret = m_DeviceIF.CenterWidthLevel((int)id);
+            int ret = m_DeviceIF.CenterWidthLevel(id);
             if (ret != 0)
             {
                 byte err_status = 0;
@@ -891,7 +891,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 dir = DIR.CENTER;
             }
-            int value = (int)Math.Abs(Spec_Parameter.BAL_PRM[id]);
+            int value = Math.Abs(Spec_Parameter.BAL_PRM[id]);
 
             int ret = m_DeviceIF.Balance((int)dir, value);
             if (ret != 0)
@@ -931,7 +931,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 dir = DIR.CENTER;
             }
-            int value = (int)Math.Abs(Spec_Parameter.FAD_PRM[id]);
+            int value = Math.Abs(Spec_Parameter.FAD_PRM[id]);
 
             int ret = m_DeviceIF.Fader((int)dir, value);
             if (ret != 0)

@@ -671,7 +671,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                 if (iRes != 0)
                 {
-                    errCode = (byte)0;
+                    errCode = 0;
                     BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                 }
                 //共通処理
@@ -693,7 +693,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             if (iRes != 0)
             {
-                errCode = (byte)0;
+                errCode = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
 
@@ -707,7 +707,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 if (iRes != 0)
                 {
-                    Byte b1 = (byte)0;
+                    Byte b1 = 0;
                     BaseForm.m_DeviceIF.GetErrorStatus(ref b1);
                 }
                 //共通処理
@@ -739,7 +739,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             if (iRes != 0)
             {
-                errCode = (byte)0;
+                errCode = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
             //共通処理
@@ -791,7 +791,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             iRes = BaseForm.m_DeviceIF.antEQSetup(1);
             if (iRes != 0)
             {
-                errCode = (byte)0;
+                errCode = 0;
                 BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
             }
 
@@ -802,7 +802,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                 if (iRes != 0)
                 {
-                    errCode = (byte)0;
+                    errCode = 0;
                     BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                 }
                 //共通処理
@@ -827,7 +827,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                     if (iRes != 0)
                     {
-                        errCode = (byte)0;
+                        errCode = 0;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                     }
                     //共通処理
@@ -856,7 +856,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                     if (iRes != 0)
                     {
-                        errCode = (byte)0;
+                        errCode = 0;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                     }
                     //共通処理
@@ -894,7 +894,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                     if (iRes != 0)
                     {
-                        errCode = (byte)0;
+                        errCode = 0;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                     }
                     //共通処理
@@ -922,7 +922,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                     iRes = BaseForm.m_DeviceIF.antEQSetup(0);
                     if (iRes != 0)
                     {
-                        errCode = (byte)0;
+                        errCode = 0;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref errCode);
                     }
                     //共通処理
