@@ -260,7 +260,6 @@ namespace NorbeTra.PXA_H800
         DEFAULT = ANALOG_AUX_1
     }
 
-    // #528 #539 add
     public enum SPK_SETUP_CH
     {
         FRONT_1 = 0,
