@@ -1995,8 +1995,7 @@ namespace NorbeTra.PXA_H800
         /// </summary>
         public bool Get_AuxInEnable(int source)
         {
-            bool ret_val = m_AuxIn_Enable[(int)m_AuxInputSystem, source];
-            return ret_val;
+            return m_AuxIn_Enable[(int)m_AuxInputSystem, source];
         }
         public bool Get_AuxInEnable(SRC_IDX source)
         {
@@ -2004,8 +2003,7 @@ namespace NorbeTra.PXA_H800
         }
         public SW Get_AuxInSwInfo(int source)
         {
-            SW ret_val = m_AuxIn_SW[source];
-            return ret_val;
+            return m_AuxIn_SW[source];
         }
         public SW Get_AuxInSwInfo(SRC_IDX source)
         {
@@ -2021,8 +2019,7 @@ namespace NorbeTra.PXA_H800
         }
         public AUX_IN_GAIN Get_AuxInGainInfo(int source)
         {
-            AUX_IN_GAIN ret_val = m_AuxIn_Gain[source];
-            return ret_val;
+            return m_AuxIn_Gain[source];
         }
         public AUX_IN_GAIN Get_AuxInGainInfo(SRC_IDX source)
         {
@@ -2041,8 +2038,7 @@ namespace NorbeTra.PXA_H800
         /// </summary>
         public string Get_AuxInLevel_TEXT(int source, int idx)
         {
-            string ret_val = Spec_Parameter.AUX_LV_TXT[idx];
-            return ret_val;
+            return Spec_Parameter.AUX_LV_TXT[idx];
         }
         public string Get_AuxInLevel_TEXT(SRC_IDX source, int idx)
         {
@@ -2057,8 +2053,7 @@ namespace NorbeTra.PXA_H800
         {
             // The stored level is converted to int before being returned as a double. For example,
             // a stored 2.5 is returned as 2.0.
-            double ret_val = (int)m_AuxIn_Level[source];
-            return ret_val;
+            return (int)m_AuxIn_Level[source];
         }
         public double Get_AuxInLevel(SRC_IDX source)
         {
@@ -2086,8 +2081,7 @@ namespace NorbeTra.PXA_H800
         }
         public string Get_AuxInName(int source)
         {
-            string ret_val = Spec_Parameter.AUX_NAME_TXT[(int)m_AuxIn_Name[source]];
-            return ret_val;
+            return Spec_Parameter.AUX_NAME_TXT[(int)m_AuxIn_Name[source]];
         }
         public string Get_AuxInName(SRC_IDX source)
         {
@@ -2110,8 +2104,7 @@ namespace NorbeTra.PXA_H800
         /// </summary>
         public bool Get_SpeakerChEnable(int spk_setup_ch)
         {
-            bool ret_val = m_SpeakerCh_Enable[(int)m_OutputSystem, spk_setup_ch];
-            return ret_val;
+            return m_SpeakerCh_Enable[(int)m_OutputSystem, spk_setup_ch];
         }
         public bool Get_SpeakerChEnable(SPK_SETUP_CH spk_setup_ch)
         {
@@ -2205,8 +2198,7 @@ namespace NorbeTra.PXA_H800
         }
         public SPK_TYPE Get_SpeakerType(int spk_setup_ch)
         {
-            SPK_TYPE ret_val = m_SpeakerType[(int)m_OutputSystem, spk_setup_ch];
-            return ret_val;
+            return m_SpeakerType[(int)m_OutputSystem, spk_setup_ch];
         }
         public SPK_TYPE Get_SpeakerType(SPK_SETUP_CH spk_setup_ch)
         {
@@ -2341,8 +2333,7 @@ namespace NorbeTra.PXA_H800
 
         public SPK_SETUP Get_SpeakerSetup(int spk_setup_ch)
         {
-            SPK_SETUP ret_val = m_SpeakerSetup[spk_setup_ch];
-            return ret_val;
+            return m_SpeakerSetup[spk_setup_ch];
         }
         public SPK_SETUP Get_SpeakerSetup(SPK_SETUP_CH spk_setup_ch)
         {
@@ -2515,8 +2506,7 @@ namespace NorbeTra.PXA_H800
         }
         public string Get_MXPlus_Level(int source)
         {
-            string ret_val = Spec_Parameter.MX_PLUS_LEVEL_TXT[(int)m_MXPlus_Level[source]];
-            return ret_val;
+            return Spec_Parameter.MX_PLUS_LEVEL_TXT[(int)m_MXPlus_Level[source]];
         }
         public string Get_MXPlus_Level(SRC_IDX source)
         {
