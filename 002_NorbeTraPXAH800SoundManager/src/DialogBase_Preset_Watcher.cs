@@ -104,7 +104,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 BaseForm.m_DeviceIF.GetPresetNo(pr);
                 // Only 1 to 6 are passed on; for example, 0 or 7 is dropped without a call.
-                if( (pr[0] != 0 ) && (pr[0] < 7) && m_CallBack_Function != null)
+                if( (pr[0] != (byte)PRESET.NONE ) && (pr[0] < (byte)PRESET.MAX) && m_CallBack_Function != null)
                 {
                     m_CallBack_Function.Invoke((PRESET)pr[0]);
                 }

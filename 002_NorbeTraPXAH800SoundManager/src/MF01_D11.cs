@@ -839,7 +839,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 		private void timer_Wait_Tick(object sender, EventArgs e)
 		{
 			// Only the first byte of the status is read.
-			byte[] actStateList = new byte[5];
+			byte[] actStateList = new byte[MF01_DLL.GET_M_ACT_LEN];
 
 			// A failed preset waits 15 ticks of 100 ms, so 1.5 s, before the device is polled
 			// again. This keeps the error text on screen for that time before the finished state
@@ -847,7 +847,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			if (m_PresetNum == PRESET.ERROR)
 			{
 				m_ErrorDisplayCounter++;
-				if (m_ErrorDisplayCounter < 15)
+				if (m_ErrorDisplayCounter < MF01_DLL.ERROR_COUNTER_VALUE)
 				{
 					// エラー解除ポップアップ移行するまで1.5秒とする
 					return;
@@ -869,7 +869,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 					break;
 
 				// プリセット完了した
-				case 0:
+				case MF01_DLL.PRESET_COMPEND:
 					// カーソルを元に戻す
 					Cursor.Current = Cursors.Default;
 					// プリセット終了を告知する

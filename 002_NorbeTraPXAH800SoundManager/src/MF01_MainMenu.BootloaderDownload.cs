@@ -92,22 +92,22 @@ namespace NorbeTra.PXA_H800.SoundManager
             // fails silently with no log or dialog.
             switch (sWDL_Status[0])
             {
-                case 1:
+                case (byte)DLCONTROLTARGET.APPLI:
                     BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=APPLICATION"));
                     _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL004"), SETUP_ERROR_CODE.NONE, 0);
                     _d.ShowDialog(this);
                     break;
 
-                case 2:
+                case (byte)DLCONTROLTARGET.BOOTLOADER:
                     BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=BOOTLOADER"));
                     _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL005"), SETUP_ERROR_CODE.NONE, 0);
                     _d.ShowDialog(this);
                     break;
 
-                case 3:
-                    if (sWDL_Status[1] != 0)
+                case (byte)DLCONTROLTARGET.DOWNLOADSTART:
+                    if (sWDL_Status[1] != (byte)DLTARGETAREA.BOOTLOADER)
                     {
-                        if (sWDL_Status[1] != 1)
+                        if (sWDL_Status[1] != (byte)DLTARGETAREA.APPLI)
                         {
                             BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=DOWNLOADSTART Area=???"));
                             _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL010"), SETUP_ERROR_CODE.NONE, 0);
@@ -124,13 +124,13 @@ namespace NorbeTra.PXA_H800.SoundManager
                     statusOk = true;
                     break;
 
-                case 4:
+                case (byte)DLCONTROLTARGET.DOWNLOADFINISH:
                     BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=DOWNLOADFINISH"));
                     _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL008"), SETUP_ERROR_CODE.NONE, 0);
                     _d.ShowDialog(this);
                     break;
 
-                case 5:
+                case (byte)DLCONTROLTARGET.REBOOT:
                     BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=REBOOT"));
                     _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL009"), SETUP_ERROR_CODE.NONE, 0);
                     _d.ShowDialog(this);
@@ -182,26 +182,26 @@ namespace NorbeTra.PXA_H800.SoundManager
             // still in the start phase, and the area byte picks the message.
             switch (sWDL_Status[0])
             {
-                case 1:
+                case (byte)DLCONTROLTARGET.APPLI:
                     BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=APPLICATION"));
                     _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL004"), SETUP_ERROR_CODE.NONE, 0);
                     _d.ShowDialog(this);
                     break;
 
-                case 2:
+                case (byte)DLCONTROLTARGET.BOOTLOADER:
                     BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=BOOTLOADER"));
                     _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL005"), SETUP_ERROR_CODE.NONE, 0);
                     _d.ShowDialog(this);
                     break;
 
-                case 3:
-                    if (sWDL_Status[1] == 0)
+                case (byte)DLCONTROLTARGET.DOWNLOADSTART:
+                    if (sWDL_Status[1] == (byte)DLTARGETAREA.BOOTLOADER)
                     {
                         BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=DOWNLOADSTART Area=BOOTLOADER"));
                         _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL006"), SETUP_ERROR_CODE.NONE, 0);
                         _d.ShowDialog(this);
                     }
-                    else if (sWDL_Status[1] == 1)
+                    else if (sWDL_Status[1] == (byte)DLTARGETAREA.APPLI)
                     {
                         BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=DOWNLOADSTART Area=APPLICATION"));
                         _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL007"), SETUP_ERROR_CODE.NONE, 0);
@@ -215,11 +215,11 @@ namespace NorbeTra.PXA_H800.SoundManager
                     }
                     break;
 
-                case 4:
+                case (byte)DLCONTROLTARGET.DOWNLOADFINISH:
                     statusOk = true;
                     break;
 
-                case 5:
+                case (byte)DLCONTROLTARGET.REBOOT:
                     BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=REBOOT"));
                     _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL009"), SETUP_ERROR_CODE.NONE, 0);
                     _d.ShowDialog(this);
@@ -263,24 +263,24 @@ namespace NorbeTra.PXA_H800.SoundManager
             // where that value is a success and not an error.
             switch (sWDL_Status[0])
             {
-                case 1:
+                case (byte)DLCONTROLTARGET.APPLI:
                     BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=APPLICATION"));
                     _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL004"), SETUP_ERROR_CODE.NONE, 0);
                     _d.ShowDialog(this);
                     break;
 
-                case 2:
+                case (byte)DLCONTROLTARGET.BOOTLOADER:
                     statusOk = true;
                     break;
 
-                case 3:
-                    if (sWDL_Status[1] == 0)
+                case (byte)DLCONTROLTARGET.DOWNLOADSTART:
+                    if (sWDL_Status[1] == (byte)DLTARGETAREA.BOOTLOADER)
                     {
                         BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=DOWNLOADSTART Area=BOOTLOADER"));
                         _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL006"), SETUP_ERROR_CODE.NONE, 0);
                         _d.ShowDialog(this);
                     }
-                    else if (sWDL_Status[1] == 1)
+                    else if (sWDL_Status[1] == (byte)DLTARGETAREA.APPLI)
                     {
                         BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=DOWNLOADSTART Area=APPLICATION"));
                         _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL007"), SETUP_ERROR_CODE.NONE, 0);
@@ -294,13 +294,13 @@ namespace NorbeTra.PXA_H800.SoundManager
                     }
                     break;
 
-                case 4:
+                case (byte)DLCONTROLTARGET.DOWNLOADFINISH:
                     BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=DOWNLOADFINISH"));
                     _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL008"), SETUP_ERROR_CODE.NONE, 0);
                     _d.ShowDialog(this);
                     break;
 
-                case 5:
+                case (byte)DLCONTROLTARGET.REBOOT:
                     BaseForm.Log.Write("[SWDL] Error" + TextClass.Get_DwonloadError_Msg("Download Control=REBOOT"));
                     _d = new NorbeTra.PXA_H800.SoundManager.ST000_D01(false, TextClass.Get_DwonloadError_Msg("SWDL009"), SETUP_ERROR_CODE.NONE, 0);
                     _d.ShowDialog(this);

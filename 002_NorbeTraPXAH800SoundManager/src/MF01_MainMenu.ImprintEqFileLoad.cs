@@ -191,7 +191,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             SPK_SETUP setup1;
             // The check runs over channels FRONT_1 to index 6, which is the 7 setup bytes. Any
             // single difference marks the whole layout as a mismatch.
-            for (SPK_SETUP_CH ch = SPK_SETUP_CH.FRONT_1; (int)ch < 7; ch++)
+            for (SPK_SETUP_CH ch = SPK_SETUP_CH.FRONT_1; ch < SPK_SETUP_CH.MAX; ch++)
             {
                 setup1 = m_ApplicationSettings.Get_SpeakerSetup(ch);
 
@@ -205,7 +205,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 // When there is a mismatch, only the enabled channels are listed. If none are
                 // enabled, the list stays empty and loading goes on.
-                for (SPK_SETUP_CH ch = SPK_SETUP_CH.FRONT_1; (int)ch < 7; ch++)
+                for (SPK_SETUP_CH ch = SPK_SETUP_CH.FRONT_1; ch < SPK_SETUP_CH.MAX; ch++)
                 {
                     bool bEnable = m_ApplicationSettings.Get_SpeakerChEnable(ch);
 

@@ -22,7 +22,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (cCbx_Source.ComboBox.SelectedIndex == -1)
             {
                 //全項目を追加
-                for (Byte i = 0; i < 7; i++)
+                for (Byte i = 0; i < (Byte)SRC_IDX.MAX; i++)
                 {
                     // First fill: all seven inputs are listed whether ON or OFF, so that the saved
                     // selection can be matched by ID even when its input is switched off.
@@ -68,7 +68,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             cCbx_Source.ComboBox.Items.Clear();
 
             //AuxSetupがENABLEの物のみ、入力リストに追加
-            for (Byte i = 0; i < 7; i++)
+            for (Byte i = 0; i < (Byte)SRC_IDX.MAX; i++)
             {
                 // An input is listed only if the spec table allows it for the current
                 // AuxInputSystem and its switch is ON. An OFF input is listed only when it is the

@@ -14,8 +14,8 @@ namespace NorbeTra.PXA_H800.SoundManager
     public partial class MF01_MainMenu : BaseForm
     {
         private bool Initialize = true;
-        private byte[] m_Boot_File_Datas = new byte[0x10000];
-        private byte[] m_Application_File_Datas = new byte[0xEF000];
+        private byte[] m_Boot_File_Datas = new byte[(int)SPEC.BOOT_DATAS_LENGTH];
+        private byte[] m_Application_File_Datas = new byte[(int)SPEC.APPLICATION_DATAS_LENGTH];
         private int m_SubMenu_Sift_Value = 0x15;
 
         public MF01_MainMenu()
