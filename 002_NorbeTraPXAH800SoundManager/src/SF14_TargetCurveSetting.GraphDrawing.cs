@@ -24,10 +24,10 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// <remarks>マウスアップイベントを定義しています</remarks>
         private void pbx_GRAPH_MouseUp(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            DOMAIN_EQ_GRAPH loggle = DOMAIN_EQ_GRAPH.L;
+            DOMAIN_EQ_GRAPH eqGraphDomain = DOMAIN_EQ_GRAPH.L;
             // Any sender other than the left picture box is treated as the right graph.
             if (((PictureBox)sender).Name != pbx_GRAPH_L.Name)
-                loggle = DOMAIN_EQ_GRAPH.R;
+                eqGraphDomain = DOMAIN_EQ_GRAPH.R;
 
             if ((e.Button & System.Windows.Forms.MouseButtons.Left) == System.Windows.Forms.MouseButtons.Left)
             {
@@ -93,7 +93,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 isCursor = IsOnPeqCursor(new Point(e.X, e.Y)
                                                     , m_chSPK
                                                     , ChLRInfo
-                                                    , loggle
+                                                    , eqGraphDomain
                                                     , ref isClickOn);
                 if (isCursor)
                     this.Cursor = Cursors.Hand;
@@ -102,7 +102,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 //カーソルに当っていない場合のみ（どちらか一つを有効にする）
                 if (!isCursor)
                 {
-                    isClick = IsOnPeqCurve(new Point(e.X, e.Y), loggle, ref clickSPK);
+                    isClick = IsOnPeqCurve(new Point(e.X, e.Y), eqGraphDomain, ref clickSPK);
                     if (isClick)
                         this.Cursor = Cursors.Hand;
                 }
@@ -110,7 +110,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 //エリア内にポインタを持ってきたらちゃんと表示してほしいから
                 if (!isCursor && !isClick)
                 {
-                    isSlope = IsOnPeqSlope(new Point(e.X, e.Y), m_chSPK, loggle, ref isClickOn);
+                    isSlope = IsOnPeqSlope(new Point(e.X, e.Y), m_chSPK, eqGraphDomain, ref isClickOn);
                     // A slope shows the hand only when its band has non-zero gain, since a
                     // zero-gain band has a flat slope.
                     if (isSlope && m_ApplicationSettings.TargetCurve_PEQ_Parameter[(Int32)m_chSPK, (Int32)ChLRInfo, isClickOn].Gain != 0 && m_ApplicationSettings.TargetCurve_PEQ_Parameter[(Int32)m_chSPK, (Int32)ChLRInfo, isClickOn].Gain != 0)                        
@@ -126,14 +126,14 @@ namespace NorbeTra.PXA_H800.SoundManager
 
                 SPK_CH_EQ clickSPK = m_chSPK;
 
-                isCursor = IsOnGeqCursor(new Point(e.X, e.Y), m_chSPK, ChLRInfo, loggle, ref isClickOn);
+                isCursor = IsOnGeqCursor(new Point(e.X, e.Y), m_chSPK, ChLRInfo, eqGraphDomain, ref isClickOn);
                 if (isCursor)
                     this.Cursor = Cursors.Hand;
 
                 //カーブとグラフでの判断
                 if (!isCursor)
                 {
-                    isClick = IsOnGeqCurve(new Point(e.X, e.Y), loggle, ref clickSPK);
+                    isClick = IsOnGeqCurve(new Point(e.X, e.Y), eqGraphDomain, ref clickSPK);
                     if (isClick)
                         this.Cursor = Cursors.Hand;
                 }
