@@ -609,7 +609,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				// If the device call fails, the method returns before storing, so the settings
 				// keep the old gain.
 				int iRet = m_DeviceIF.AuxInGain( (int)srcIndex, (int)gain );
-				if ( (int)iRet != 0 )
+				if ( iRet != 0 )
 				{
 					byte	errorInf = 0;
 					m_DeviceIF.GetErrorStatus( ref errorInf );	// ステータス取得
@@ -712,7 +712,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				// If the device call fails, the method returns before storing and before the
 				// panels and the main menu are synced.
 				int iRet = m_DeviceIF.AuxOnOff( (int)indexSrc, (int)swInfo );
-				if ( (int)iRet != 0 )
+				if ( iRet != 0 )
 				{
 					byte	errorInf = 0;
 					m_DeviceIF.GetErrorStatus( ref errorInf );	// ステータス取得
@@ -781,7 +781,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 			// Unlike gain and on/off, the level is sent on every change without comparing it to
 			// the stored value.
 			int	iRet = m_DeviceIF.AuxLevelAdjustment( (int)srcIndex, Spec_Parameter.AUX_LV_PRM[ind] );
-			if ( (int)iRet != 0 )
+			if ( iRet != 0 )
 			{
 				byte	errorInf = 0;
 				m_DeviceIF.GetErrorStatus( ref errorInf );	// ステータス取得

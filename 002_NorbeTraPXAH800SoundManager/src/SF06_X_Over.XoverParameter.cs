@@ -214,7 +214,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 selectedIndex = -1;
             }
-            if ((selectedIndex < 0) || (Spec_Parameter.XO_FRQ_PRM[(int)selectedIndex] != hpfFrequency))
+            if ((selectedIndex < 0) || (Spec_Parameter.XO_FRQ_PRM[selectedIndex] != hpfFrequency))
             {
                 for (int i = 0; i < this.cCbx_L_HPF_Freq.ComboBox.Items.Count; i++)
                 {
@@ -234,7 +234,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 selectedIndex = -1;
             }
-            if ((selectedIndex < 0) || (Spec_Parameter.XO_FRQ_PRM[(int)selectedIndex] != hpfFrequency))
+            if ((selectedIndex < 0) || (Spec_Parameter.XO_FRQ_PRM[selectedIndex] != hpfFrequency))
             {
                 for (int j = 0; j < this.cCbx_R_HPF_Freq.ComboBox.Items.Count; j++)
                 {
@@ -254,7 +254,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 selectedIndex = -1;
             }
-            if ((selectedIndex < 0) || (Spec_Parameter.XO_FRQ_PRM[(int)selectedIndex] != hpfFrequency))
+            if ((selectedIndex < 0) || (Spec_Parameter.XO_FRQ_PRM[selectedIndex] != hpfFrequency))
             {
                 for (int k = 0; k < this.cCbx_L_LPF_Freq.ComboBox.Items.Count; k++)
                 {
@@ -274,7 +274,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 selectedIndex = -1;
             }
-            if ((selectedIndex < 0) || (Spec_Parameter.XO_FRQ_PRM[(int)selectedIndex] != hpfFrequency))
+            if ((selectedIndex < 0) || (Spec_Parameter.XO_FRQ_PRM[selectedIndex] != hpfFrequency))
             {
                 for (int m = 0; m < this.cCbx_R_LPF_Freq.ComboBox.Items.Count; m++)
                 {
@@ -305,7 +305,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 selectedIndex = -1;
             }
-            if ((selectedIndex < 0) || (Spec_Parameter.XO_SLP_PRM[(int)selectedIndex] != hpfFrequency))
+            if ((selectedIndex < 0) || (Spec_Parameter.XO_SLP_PRM[selectedIndex] != hpfFrequency))
             {
                 for (int n = 0; n < this.cCbx_L_HPF_Slope.ComboBox.Items.Count; n++)
                 {
@@ -335,7 +335,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 selectedIndex = -1;
             }
-            if ((selectedIndex < 0) || (Spec_Parameter.XO_SLP_PRM[(int)selectedIndex] != hpfFrequency))
+            if ((selectedIndex < 0) || (Spec_Parameter.XO_SLP_PRM[selectedIndex] != hpfFrequency))
             {
                 for (int rHpfSlopeIndex = 0; rHpfSlopeIndex < this.cCbx_R_HPF_Slope.ComboBox.Items.Count; rHpfSlopeIndex++)
                 {
@@ -365,7 +365,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 selectedIndex = -1;
             }
-            if ((selectedIndex < 0) || (Spec_Parameter.XO_SLP_PRM[(int)selectedIndex] != hpfFrequency))
+            if ((selectedIndex < 0) || (Spec_Parameter.XO_SLP_PRM[selectedIndex] != hpfFrequency))
             {
                 for (int lLpfSlopeIndex = 0; lLpfSlopeIndex < this.cCbx_L_LPF_Slope.ComboBox.Items.Count; lLpfSlopeIndex++)
                 {
@@ -394,7 +394,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 selectedIndex = -1;
             }
-            if ((selectedIndex < 0) || (Spec_Parameter.XO_SLP_PRM[(int)selectedIndex] != hpfFrequency))
+            if ((selectedIndex < 0) || (Spec_Parameter.XO_SLP_PRM[selectedIndex] != hpfFrequency))
             {
                 for (int rLpfSlopeIndex = 0; rLpfSlopeIndex < this.cCbx_R_LPF_Slope.ComboBox.Items.Count; rLpfSlopeIndex++)
                 {

@@ -362,7 +362,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				}
 
 				peq_cursor.Y			= peq_cursor_temp;
-				peq_cursor.Gain			= (float)EQ_LV_PRM[idx];
+				peq_cursor.Gain			= EQ_LV_PRM[idx];
 				peq_temperance_limit	= peq_cursor_distance;
 			}
 			
@@ -406,7 +406,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				}
 
 				geq_cursor.Y			= geq_cursor_temp;
-				geq_cursor.Gain			= (float)EQ_LV_PRM[idx];
+				geq_cursor.Gain			= EQ_LV_PRM[idx];
 				geq_temperance_limit	= geq_cursor_distance;
 			}
 			
@@ -452,7 +452,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 				}
 
 				geq_cursor.Y			= geq_cursor_temp;
-				geq_cursor.Gain			= (float)EQ_LV_PRM[idx];
+				geq_cursor.Gain			= EQ_LV_PRM[idx];
 				geq_temperance_limit	= geq_cursor_distance;
 			}
 			

@@ -396,7 +396,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (x >= min_segment) break;
 
                 result.Y = seg_y;
-                result.Gain = (float)EQ_LV_PRM[y];
+                result.Gain = EQ_LV_PRM[y];
 
                 // 最小絶対値を更新
                 min_segment = x;
@@ -439,7 +439,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (x >= min_segment) break;
 
                 result.Y = seg_y;
-                result.Gain = (float)EQ_LV_PRM[y];
+                result.Gain = EQ_LV_PRM[y];
 
                 // 最小絶対値を更新
                 min_segment = x;
@@ -496,7 +496,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 if (x >= min_segment) break;
 
                 result.Y = seg_y;
-                result.Gain = (float)EQ_LV_PRM[y];
+                result.Gain = EQ_LV_PRM[y];
 
                 // 最小絶対値を更新
                 min_segment = x;
@@ -602,14 +602,14 @@ namespace NorbeTra.PXA_H800.SoundManager
             float gain_min = 0;
 
             // Gain最大座標を取得
-            gain_max = (float)EQ_LV_PRM[0];
+            gain_max = EQ_LV_PRM[0];
 
             // Gain最小座標を取得
-            gain_min = (float)EQ_LV_PRM[24];
+            gain_min = EQ_LV_PRM[24];
 
             // Eqゲイン最大値・最小値を設定
-            m_GainMax = (float)gain_max;
-            m_GainMin = (float)gain_min;
+            m_GainMax = gain_max;
+            m_GainMin = gain_min;
         }
         
  
@@ -975,10 +975,10 @@ namespace NorbeTra.PXA_H800.SoundManager
                                 for (int j = 0; j < 10; j++)
                                 {
                                     // LR-CH
-                                    m_ApplicationSettings.TargetCurve_PEQ_Parameter[(int)i, (int)LR_CH.LR, j] = m_ApplicationSettings.TargetCurve_PEQ_Parameter[(int)i, (int)LR_CH.L, j];
+                                    m_ApplicationSettings.TargetCurve_PEQ_Parameter[i, (int)LR_CH.LR, j] = m_ApplicationSettings.TargetCurve_PEQ_Parameter[i, (int)LR_CH.L, j];
 
                                     // R-CH
-                                    m_ApplicationSettings.TargetCurve_PEQ_Parameter[(int)i, (int)LR_CH.R, j] = m_ApplicationSettings.TargetCurve_PEQ_Parameter[(int)i, (int)LR_CH.L, j];
+                                    m_ApplicationSettings.TargetCurve_PEQ_Parameter[i, (int)LR_CH.R, j] = m_ApplicationSettings.TargetCurve_PEQ_Parameter[i, (int)LR_CH.L, j];
                                 }
                             }
                         }
@@ -1006,10 +1006,10 @@ namespace NorbeTra.PXA_H800.SoundManager
                                     for (int j = 0; j < 10; j++)
                                     {
                                         // LR-CH
-                                        m_ApplicationSettings.TargetCurve_PEQ_Parameter[(int)i, (int)LR_CH.LR, j] = m_ApplicationSettings.TargetCurve_PEQ_Parameter[(int)i, (int)LR_CH.R, j];
+                                        m_ApplicationSettings.TargetCurve_PEQ_Parameter[i, (int)LR_CH.LR, j] = m_ApplicationSettings.TargetCurve_PEQ_Parameter[i, (int)LR_CH.R, j];
 
                                         // L-CH
-                                        m_ApplicationSettings.TargetCurve_PEQ_Parameter[(int)i, (int)LR_CH.L, j] = m_ApplicationSettings.TargetCurve_PEQ_Parameter[(int)i, (int)LR_CH.R, j];
+                                        m_ApplicationSettings.TargetCurve_PEQ_Parameter[i, (int)LR_CH.L, j] = m_ApplicationSettings.TargetCurve_PEQ_Parameter[i, (int)LR_CH.R, j];
                                     }
                                 }
                             }
@@ -1040,10 +1040,10 @@ namespace NorbeTra.PXA_H800.SoundManager
                                 for (int j = 0; j < 31; j++)
                                 {
                                     // LR-CH
-                                    m_ApplicationSettings.TargetCurve_GEQ_Parameter[(int)i, (int)LR_CH.LR, j] = m_ApplicationSettings.TargetCurve_GEQ_Parameter[(int)i, (int)LR_CH.L, j];
+                                    m_ApplicationSettings.TargetCurve_GEQ_Parameter[i, (int)LR_CH.LR, j] = m_ApplicationSettings.TargetCurve_GEQ_Parameter[i, (int)LR_CH.L, j];
 
                                     // R-CH
-                                    m_ApplicationSettings.TargetCurve_GEQ_Parameter[(int)i, (int)LR_CH.R, j] = m_ApplicationSettings.TargetCurve_GEQ_Parameter[(int)i, (int)LR_CH.L, j];
+                                    m_ApplicationSettings.TargetCurve_GEQ_Parameter[i, (int)LR_CH.R, j] = m_ApplicationSettings.TargetCurve_GEQ_Parameter[i, (int)LR_CH.L, j];
                                 }
                             }
                         }
@@ -1069,10 +1069,10 @@ namespace NorbeTra.PXA_H800.SoundManager
                                     for (int j = 0; j < 31; j++)
                                     {
                                         // LR-CH
-                                        m_ApplicationSettings.TargetCurve_GEQ_Parameter[(int)i, (int)LR_CH.LR, j] = m_ApplicationSettings.TargetCurve_GEQ_Parameter[(int)i, (int)LR_CH.R, j];
+                                        m_ApplicationSettings.TargetCurve_GEQ_Parameter[i, (int)LR_CH.LR, j] = m_ApplicationSettings.TargetCurve_GEQ_Parameter[i, (int)LR_CH.R, j];
 
                                         // L-CH
-                                        m_ApplicationSettings.TargetCurve_GEQ_Parameter[(int)i, (int)LR_CH.L, j] = m_ApplicationSettings.TargetCurve_GEQ_Parameter[(int)i, (int)LR_CH.R, j];
+                                        m_ApplicationSettings.TargetCurve_GEQ_Parameter[i, (int)LR_CH.L, j] = m_ApplicationSettings.TargetCurve_GEQ_Parameter[i, (int)LR_CH.R, j];
                                     }
                                 }
                             }
@@ -1104,10 +1104,10 @@ namespace NorbeTra.PXA_H800.SoundManager
                         for (int j = 0; j < 10; j++)
                         {
                             // LR-CH
-                            m_ApplicationSettings.PEQ_Parameter[(int)i, (int)LR_CH.LR, j] = m_ApplicationSettings.PEQ_Parameter[(int)i, (int)LR_CH.L, j];
+                            m_ApplicationSettings.PEQ_Parameter[i, (int)LR_CH.LR, j] = m_ApplicationSettings.PEQ_Parameter[i, (int)LR_CH.L, j];
 
                             // R-CH
-                            m_ApplicationSettings.PEQ_Parameter[(int)i, (int)LR_CH.R, j] = m_ApplicationSettings.PEQ_Parameter[(int)i, (int)LR_CH.L, j];
+                            m_ApplicationSettings.PEQ_Parameter[i, (int)LR_CH.R, j] = m_ApplicationSettings.PEQ_Parameter[i, (int)LR_CH.L, j];
                         }
                     }
                 }
@@ -1125,10 +1125,10 @@ namespace NorbeTra.PXA_H800.SoundManager
                         for (int j = 0; j < 31; j++)
                         {
                             // LR-CH
-                            m_ApplicationSettings.GEQ_Parameter[(int)i, (int)LR_CH.LR, j] = m_ApplicationSettings.GEQ_Parameter[(int)i, (int)LR_CH.L, j];
+                            m_ApplicationSettings.GEQ_Parameter[i, (int)LR_CH.LR, j] = m_ApplicationSettings.GEQ_Parameter[i, (int)LR_CH.L, j];
 
                             // R-CH
-                            m_ApplicationSettings.GEQ_Parameter[(int)i, (int)LR_CH.R, j] = m_ApplicationSettings.GEQ_Parameter[(int)i, (int)LR_CH.L, j];
+                            m_ApplicationSettings.GEQ_Parameter[i, (int)LR_CH.R, j] = m_ApplicationSettings.GEQ_Parameter[i, (int)LR_CH.L, j];
                         }
                     }
                 }

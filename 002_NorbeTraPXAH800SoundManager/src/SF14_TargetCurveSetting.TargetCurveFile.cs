@@ -322,8 +322,8 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // Only half the taps are computed. The second half is filled by mirroring, giving a
             // symmetric response.
-            double[] Sum_Resp = new double[(int)ImprintEQ_SPEC.FIR_TAP_COUNT / 2];     //上位側のみ
-            double[] SWSum_Resp = new double[(int)ImprintEQ_SPEC.FIR_TAP_COUNT / 2];   //上位側のみ
+            double[] Sum_Resp = new double[ImprintEQ_SPEC.FIR_TAP_COUNT / 2];     //上位側のみ
+            double[] SWSum_Resp = new double[ImprintEQ_SPEC.FIR_TAP_COUNT / 2];   //上位側のみ
 
             #endregion
 
@@ -364,7 +364,7 @@ namespace NorbeTra.PXA_H800.SoundManager
 
             // Each summed dB value becomes a linear gain, 10^(dB/20). For example, +6 dB gives
             // about 1.995 and 0 dB gives 1.0.
-            for (int cntFir = 0; cntFir < (int)ImprintEQ_SPEC.FIR_TAP_COUNT / 2; cntFir++)
+            for (int cntFir = 0; cntFir < ImprintEQ_SPEC.FIR_TAP_COUNT / 2; cntFir++)
             {
                 // FIR係数を計算する時は 10^Gain/20 で1倍ゲインを取得し、絶対値を表示する。
                 gain = Math.Pow(10, Sum_Resp[cntFir] / 20);
