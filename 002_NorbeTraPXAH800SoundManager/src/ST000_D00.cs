@@ -50,7 +50,7 @@ namespace NorbeTra.PXA_H800.SoundManager
                 // The form's own result is what the caller gets back; the dialog-specific outcome
                 // is stored separately in this.Result from the button pressed.
                 Result = m_Dialog_Message_Type2.ShowDialog(owner);
-                RESULT DialogResult = this.m_Dialog_Message_Type2.Result;
+                RESULT result = this.m_Dialog_Message_Type2.Result;
                 Value = this.m_Dialog_Message_Type2.Button_Result;
 
                 // YES maps to CONTINUE and NO to CANCEL; any other button value, such as closing
@@ -121,7 +121,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (null != this.m_Dialog_Message_Type2)
             {
                 Result = m_Dialog_Message_Type2.ShowDialog(owner);
-                RESULT DialogResult = this.m_Dialog_Message_Type2.Result;
+                RESULT result = this.m_Dialog_Message_Type2.Result;
                 Value = this.m_Dialog_Message_Type2.Button_Result;
 
                 switch (Value)
@@ -208,7 +208,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             if (null != this.m_Dialog_Message_Type1)
             {
                 Result = this.m_Dialog_Message_Type1.ShowDialog(owner);
-                RESULT DialogResult = this.m_Dialog_Message_Type1.Result;
+                RESULT result = this.m_Dialog_Message_Type1.Result;
                 Value = this.m_Dialog_Message_Type1.Button_Result;
 
                 // The error dialog has only an OK button, so the pressed button does not change

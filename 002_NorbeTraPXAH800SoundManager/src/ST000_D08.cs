@@ -47,16 +47,16 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             var ret = DialogResult.None;
 
-            var cmd = BUTTON_RESULT.MAX;
+            var btnResult = BUTTON_RESULT.MAX;
 
             m_Owner = owner;
 
             if (m_Dialog_Message_Type1 != null)
             {
                 ret = m_Dialog_Message_Type1.ShowDialog(owner);
-                RESULT r_ = m_Dialog_Message_Type1.Result;
-                cmd = m_Dialog_Message_Type1.Button_Result;
-                switch (cmd)
+                RESULT result = m_Dialog_Message_Type1.Result;
+                btnResult = m_Dialog_Message_Type1.Button_Result;
+                switch (btnResult)
                 {
                 // Only the center button sets Result; other outcomes leave it unchanged.
                 case BUTTON_RESULT.CENTER:

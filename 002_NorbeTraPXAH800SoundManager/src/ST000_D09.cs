@@ -37,17 +37,17 @@ namespace NorbeTra.PXA_H800.SoundManager
         {
             var ret = DialogResult.None;
 
-            var cmd = BUTTON_RESULT.MAX;
+            var btnResult = BUTTON_RESULT.MAX;
 
             m_Owner = owner;
 
             if (m_Dialog_Message_Type2 != null)
             {
                 ret = m_Dialog_Message_Type2.ShowDialog(owner);
-                RESULT r_ = m_Dialog_Message_Type2.Result;
-                cmd = m_Dialog_Message_Type2.Button_Result;
+                RESULT result = m_Dialog_Message_Type2.Result;
+                btnResult = m_Dialog_Message_Type2.Button_Result;
                 // If the dialog closes without either button, Result is not set here.
-                switch (cmd)
+                switch (btnResult)
                 {
                 case BUTTON_RESULT.LEFT:
                     Result = RESULT.CONTINUE;

@@ -41,7 +41,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// <returns>設定あり/なし</returns>
         public DialogResult ShowDialog(IWin32Window owner)
         {
-            DialogResult dr_Flag = DialogResult.None;
+            DialogResult dialogResult = DialogResult.None;
             BUTTON_RESULT btn_Result = BUTTON_RESULT.MAX;
 
             // Result starts at NG so that closing the dialog by any means other than the center
@@ -55,7 +55,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 // Blocks until the form closes. The button choice is read from Button_Result
                 // afterwards, not from this return value.
-                dr_Flag = m_Dialog_Message_Type1.ShowDialog(owner);
+                dialogResult = m_Dialog_Message_Type1.ShowDialog(owner);
                 btn_Result = this.m_Dialog_Message_Type1.Button_Result;
 
                 switch (btn_Result)
@@ -78,7 +78,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             // Returns None when no form exists; callers should check Result for the user's choice.
-            return dr_Flag;
+            return dialogResult;
         }
 
         #endregion

@@ -38,9 +38,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 returnValue = m_Dialog_Message_Type1.ShowDialog(owner);
                 RESULT result = m_Dialog_Message_Type1.Result;
-                BUTTON_RESULT iD = m_Dialog_Message_Type1.Button_Result;
+                BUTTON_RESULT btnResult = m_Dialog_Message_Type1.Button_Result;
 
-                switch (iD)
+                switch (btnResult)
                 {
                     // Only CENTER maps to OK; other buttons leave Result unchanged.
                     case BUTTON_RESULT.CENTER:

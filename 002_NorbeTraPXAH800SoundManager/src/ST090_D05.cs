@@ -417,8 +417,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                     {
                         BaseForm.Log.Write("[InprintEQC] Error" + ErrorMessage);
 
-                        ST000_D01 frmST000_D02 = new ST000_D01(true, "", DisplayErrorCode, Status);
-                        frmST000_D02.ShowDialog(this);
+                        ST000_D01 frmST000_D01 = new ST000_D01(true, "", DisplayErrorCode, Status);
+                        frmST000_D01.ShowDialog(this);
 
                         m_Mode = ANTEQ_MODE.ERROR;
                     }
@@ -545,8 +545,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                     {
                         BaseForm.Log.Write("[InprintEQC] Error" + ErrorMessage);
 
-                        ST000_D01 frmST000_D03 = new ST000_D01(true, "", DisplayErrorCode, Status);
-                        frmST000_D03.ShowDialog(this);
+                        ST000_D01 frmST000_D01 = new ST000_D01(true, "", DisplayErrorCode, Status);
+                        frmST000_D01.ShowDialog(this);
 
                         m_Mode = ANTEQ_MODE.ERROR;
                     }
@@ -900,8 +900,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                 {
                     BaseForm.Log.Write("[InprintEQC] Error" + Message);
 
-                    ST000_D01 frmST000_D03 = new ST000_D01(true, "", DispErrCode, status);
-                    frmST000_D03.ShowDialog(this);
+                    ST000_D01 frmST000_D01 = new ST000_D01(true, "", DispErrCode, status);
+                    frmST000_D01.ShowDialog(this);
                 }
 
                 // CONTINUE leaves Message different from "OK", so the loop polls again. Any other

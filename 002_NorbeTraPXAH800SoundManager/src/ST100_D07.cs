@@ -37,9 +37,9 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 returnValue = m_Dialog_Message_Type1.ShowDialog(owner);
                 RESULT result = m_Dialog_Message_Type1.Result;
-                BUTTON_RESULT iD = m_Dialog_Message_Type1.Button_Result;
+                BUTTON_RESULT btnResult = m_Dialog_Message_Type1.Button_Result;
 
-                switch (iD)
+                switch (btnResult)
                 {
                     // Only the center button sets Result; for any other button Result stays as it
                     // was.

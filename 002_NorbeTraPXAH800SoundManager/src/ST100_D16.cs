@@ -43,7 +43,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         /// <returns>設定あり/なし</returns>
         public DialogResult ShowDialog(IWin32Window owner)
         {
-            DialogResult dr_Flag = DialogResult.None;
+            DialogResult dialogResult = DialogResult.None;
             BUTTON_RESULT btn_Result = BUTTON_RESULT.MAX;
 
             // Result is not reset here, so closing without LEFT or RIGHT keeps whatever value
@@ -55,7 +55,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             {
                 // Blocks until the form closes. The YES/NO choice comes from Button_Result, not
                 // from this return value.
-                dr_Flag = m_Dialog_Message_Type2.ShowDialog(owner);
+                dialogResult = m_Dialog_Message_Type2.ShowDialog(owner);
                 btn_Result = this.m_Dialog_Message_Type2.Button_Result;
 
                 switch (btn_Result)
@@ -77,7 +77,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             // Returns None when no form exists; callers should check Result for the user's choice.
-            return dr_Flag;
+            return dialogResult;
         }
 
         #endregion
