@@ -624,7 +624,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             // The device's EUPHONY mode number for a user memory is the slot index plus 3, so slot
             // 1 is sent as mode 4 and slot 3 as mode 6; the store call below takes the plain index
             // instead.
-            ret = BaseForm.m_DeviceIF.EUPHONYMode((int)(index + 3));
+            ret = BaseForm.m_DeviceIF.EUPHONYMode(index + 3);
             if (ret != 0)
             {
                 // A nonzero return only fetches the device error status into a local; the click
