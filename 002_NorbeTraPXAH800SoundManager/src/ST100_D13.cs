@@ -434,8 +434,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                             // channel.
                             if (ret != 0)
                             {
-                                byte mute_type = 0;
-                                BaseForm.m_DeviceIF.GetErrorStatus(ref mute_type);
+                                byte errorStatus = 0;
+                                BaseForm.m_DeviceIF.GetErrorStatus(ref errorStatus);
                             }
 						}
 						this.m_Filter_SpeakerCh_Idx++;
@@ -456,8 +456,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                             ret = BaseForm.m_DeviceIF.ImprintEQDelaySave((int)this.m_MemoryNo, (int)this.m_SpeakerCh_Idx, this.m_DelayDatas_ms[(int)this.m_SpeakerCh_Idx]);
                             if (ret != 0)
                             {
-                                byte mute_type = 0;
-                                BaseForm.m_DeviceIF.GetErrorStatus(ref mute_type);
+                                byte errorStatus = 0;
+                                BaseForm.m_DeviceIF.GetErrorStatus(ref errorStatus);
                             }
 						}
 						this.m_SpeakerCh_Idx++;
@@ -477,8 +477,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                             ret = BaseForm.m_DeviceIF.ImprintEQLevelSave((int)this.m_MemoryNo, (int)this.m_OutputLevel_SpeakerCh_Idx, this.m_OutputLevelDatas[(int)this.m_OutputLevel_SpeakerCh_Idx]);
                             if (ret != 0)
                             {
-                                byte mute_type = 0;
-                                BaseForm.m_DeviceIF.GetErrorStatus(ref mute_type);
+                                byte errorStatus = 0;
+                                BaseForm.m_DeviceIF.GetErrorStatus(ref errorStatus);
                             }
 						}
 						this.m_OutputLevel_SpeakerCh_Idx++;
@@ -497,8 +497,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                             ret = BaseForm.m_DeviceIF.ImprintEQXOverSave((int)this.m_MemoryNo, (int)this.m_SpeakerCh_Idx, this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][0], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][1], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][2], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][3], this.m_XoverDatas[(int)this.m_SpeakerCh_Idx][4]);
                             if (ret != 0)
                             {
-                                byte mute_type = 0;
-                                BaseForm.m_DeviceIF.GetErrorStatus(ref mute_type);
+                                byte errorStatus = 0;
+                                BaseForm.m_DeviceIF.GetErrorStatus(ref errorStatus);
                             }
 						}
 						this.m_SpeakerCh_Idx++;
@@ -517,8 +517,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                             ret = BaseForm.m_DeviceIF.ImprintEQPhaseSave((int)this.m_MemoryNo, (int)this.m_SpeakerCh_Idx, this.m_PhaseDatas[(int)this.m_SpeakerCh_Idx]);
                             if (ret != 0)
                             {
-                                byte mute_type = 0;
-                                BaseForm.m_DeviceIF.GetErrorStatus(ref mute_type);
+                                byte errorStatus = 0;
+                                BaseForm.m_DeviceIF.GetErrorStatus(ref errorStatus);
                             }
 						}
 						this.m_SpeakerCh_Idx++;
@@ -532,8 +532,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                         ret = BaseForm.m_DeviceIF.antEQFilterSave((int)this.m_MemoryNo, (int)SPEAKER_SETUP_CH_IDX.FRONT_LEFT, this.m_EQC_FirFilter_FL);
                         if (ret != 0)
                         {
-                            byte mute_type = 0;
-                            BaseForm.m_DeviceIF.GetErrorStatus(ref mute_type);
+                            byte errorStatus = 0;
+                            BaseForm.m_DeviceIF.GetErrorStatus(ref errorStatus);
                         }
 					}
 					m_Mode = IMPRINTEQ_SAVEDATA_MODE.EQC_SEND_FR ;
@@ -544,8 +544,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                         ret = BaseForm.m_DeviceIF.antEQFilterSave((int)this.m_MemoryNo, (int)SPEAKER_SETUP_CH_IDX.FRONT_RIGHT, this.m_EQC_FirFilter_FR);
                         if (ret != 0)
                         {
-                            byte mute_type = 0;
-                            BaseForm.m_DeviceIF.GetErrorStatus(ref mute_type);
+                            byte errorStatus = 0;
+                            BaseForm.m_DeviceIF.GetErrorStatus(ref errorStatus);
                         }
 					}
 					m_Mode = IMPRINTEQ_SAVEDATA_MODE.EQC_SEND_RL ;
@@ -558,8 +558,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                         ret = BaseForm.m_DeviceIF.antEQFilterSave((int)this.m_MemoryNo, (int)SPEAKER_SETUP_CH_IDX.REAR_LEFT, this.m_EQC_FirFilter_RL);
                         if (ret != 0)
                         {
-                            byte mute_type = 0;
-                            BaseForm.m_DeviceIF.GetErrorStatus(ref mute_type);
+                            byte errorStatus = 0;
+                            BaseForm.m_DeviceIF.GetErrorStatus(ref errorStatus);
                         }
 					}
 					m_Mode = IMPRINTEQ_SAVEDATA_MODE.EQC_SEND_RR ;
@@ -570,8 +570,8 @@ namespace NorbeTra.PXA_H800.SoundManager
                         ret = BaseForm.m_DeviceIF.antEQFilterSave((int)this.m_MemoryNo, (int)SPEAKER_SETUP_CH_IDX.REAR_RIGHT, this.m_EQC_FirFilter_RR);
                         if (ret != 0)
                         {
-                            byte mute_type = 0;
-                            BaseForm.m_DeviceIF.GetErrorStatus(ref mute_type);
+                            byte errorStatus = 0;
+                            BaseForm.m_DeviceIF.GetErrorStatus(ref errorStatus);
                         }
 					}
 					m_Mode = IMPRINTEQ_SAVEDATA_MODE.END_WAIT ;
