@@ -147,7 +147,7 @@ namespace NorbeTra.PXA_H800.SoundManager
         private void cBtn_Center_Click(object sender, System.EventArgs e)
         {
             // Stays -1 when the input system matches no case, and then nothing is sent or stored.
-            int igain = -1;
+            int ret = -1;
 
             // ログ出力　SoundTool
             BaseForm.Log.Write("[ST001_D03] OK");
@@ -159,9 +159,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                 case AUX_INPUT_SYS.SYSTEM_1:
                     // The enum value is passed as the gain code, so the AUX_IN_GAIN values must
                     // match what the device expects.
-                    igain = BaseForm.m_DeviceIF.AuxInGain(1, (int)m_AUX1_Gain);
+                    ret = BaseForm.m_DeviceIF.AuxInGain(1, (int)m_AUX1_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != GeneralDefineManager.NormalEnd)
+                    if (ret != GeneralDefineManager.NormalEnd)
                     {
                         // The error status is read into a local after a failed send and not used
                         // further. The setting below is written whether or not the send succeeded.
@@ -172,9 +172,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                     m_ApplicationSettings.AuxIn_Gain[0] = m_AUX1_Gain;
                     break;
                 case AUX_INPUT_SYS.SYSTEM_2:
-                    igain = BaseForm.m_DeviceIF.AuxInGain(1, (int)m_AUX1_Gain);
+                    ret = BaseForm.m_DeviceIF.AuxInGain(1, (int)m_AUX1_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != GeneralDefineManager.NormalEnd)
+                    if (ret != GeneralDefineManager.NormalEnd)
                     {
                         byte bErrStat = GeneralDefineManager.NormalEnd;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bErrStat);
@@ -184,9 +184,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // コマンド間隔待機
                     System.Threading.Thread.Sleep((int)Mechanism_Manager.Spec_Command.COMMAND_TIMING);
 
-                    igain = BaseForm.m_DeviceIF.AuxInGain(2, (int)m_AUX2_Gain);
+                    ret = BaseForm.m_DeviceIF.AuxInGain(2, (int)m_AUX2_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != GeneralDefineManager.NormalEnd)
+                    if (ret != GeneralDefineManager.NormalEnd)
                     {
                         byte bErrStat = GeneralDefineManager.NormalEnd;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bErrStat);
@@ -194,9 +194,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                     m_ApplicationSettings.AuxIn_Gain[1] = m_AUX2_Gain;
                     break;
                 case AUX_INPUT_SYS.SYSTEM_3:
-                    igain = BaseForm.m_DeviceIF.AuxInGain(1, (int)m_AUX1_Gain);
+                    ret = BaseForm.m_DeviceIF.AuxInGain(1, (int)m_AUX1_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != GeneralDefineManager.NormalEnd)
+                    if (ret != GeneralDefineManager.NormalEnd)
                     {
                         byte bErrStat = GeneralDefineManager.NormalEnd;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bErrStat);
@@ -206,9 +206,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // コマンド間隔待機
                     System.Threading.Thread.Sleep((int)Mechanism_Manager.Spec_Command.COMMAND_TIMING);
 
-                    igain = BaseForm.m_DeviceIF.AuxInGain(2, (int)m_AUX2_Gain);
+                    ret = BaseForm.m_DeviceIF.AuxInGain(2, (int)m_AUX2_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != GeneralDefineManager.NormalEnd)
+                    if (ret != GeneralDefineManager.NormalEnd)
                     {
                         byte bErrStat = GeneralDefineManager.NormalEnd;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bErrStat);
@@ -218,9 +218,9 @@ namespace NorbeTra.PXA_H800.SoundManager
                     // コマンド間隔待機
                     System.Threading.Thread.Sleep((int)Mechanism_Manager.Spec_Command.COMMAND_TIMING);
 
-                    igain = BaseForm.m_DeviceIF.AuxInGain(3, (int)m_AUX3_Gain);
+                    ret = BaseForm.m_DeviceIF.AuxInGain(3, (int)m_AUX3_Gain);
                     // 失敗したらリプライ上エラー状態を取得する
-                    if (igain != GeneralDefineManager.NormalEnd)
+                    if (ret != GeneralDefineManager.NormalEnd)
                     {
                         byte bErrStat = GeneralDefineManager.NormalEnd;
                         BaseForm.m_DeviceIF.GetErrorStatus(ref bErrStat);
