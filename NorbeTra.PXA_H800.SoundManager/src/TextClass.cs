@@ -76,7 +76,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "OFF LINEモード中にUSBケーブルが接続されました。" + System.Environment.NewLine +
                         "アプリケーションを終了します。" + System.Environment.NewLine +
@@ -104,7 +104,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "通信異常のため、処理を中止しました。" + System.Environment.NewLine +
                         "本アプリケーションは強制終了します。";
@@ -127,7 +127,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "ファイルが開けません。" + System.Environment.NewLine +
                         "PXA-H800用のファイルではないか、ファイルの内容が壊れている可能性があります。";
@@ -150,7 +150,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "ファイルが開けません。" + System.Environment.NewLine +
                         "RUX-C800用のファイルではないか、ファイルの内容が壊れている可能性があります。";
@@ -173,7 +173,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "このバージョンのデータと互換性がないため、ファイルが開けません。" + System.Environment.NewLine +
                         "SoundManagerソフトウェアのバージョンアップを行って下さい。";
@@ -195,7 +195,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "AUX Input System が異常です。";
             }
@@ -217,7 +217,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "AUX Input System が現在の設定と一致しません。" + System.Environment.NewLine +
                                 "現在のSystemは SYSTEM " + (now_InputSystem + 1).ToString() +
@@ -243,7 +243,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "Output System が異常です。";
             }
@@ -265,7 +265,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "Output System が現在の設定と一致しません。" + System.Environment.NewLine +
                                 "現在のSystemは SYSTEM " + (now_OutputSystem + 1).ToString() +
@@ -289,7 +289,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "AUX Input System が異常です。";
             }
@@ -311,7 +311,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "AUX Input System が現在の設定と一致しません。" + System.Environment.NewLine +
                                 "現在のSystemは SYSTEM " + (now_InputSystem + 1).ToString() +
@@ -335,7 +335,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "Output System が異常です。";
             }
@@ -357,7 +357,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "Output System が現在の設定と一致しません。" + System.Environment.NewLine +
                                 "現在のSystemは SYSTEM " + (now_OutputSystem + 1).ToString() +
@@ -381,7 +381,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 // file_OutputSystem is shown one-based. Each speaker name from the list follows on
                 // its own line, and an empty list leaves only the header and system number.
@@ -414,7 +414,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "データ が異常です。";
             }
@@ -434,7 +434,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 // Only TITLE_TEXT and MAIN_TEXT are handled. Any other TEXT_NUM returns "No
                 // Language...".
@@ -480,7 +480,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -531,7 +531,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -572,7 +572,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 // error_text is prepended with no separator, so the caller supplies any trailing
                 // space or line break.
@@ -598,7 +598,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -640,7 +640,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -683,7 +683,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "このバージョンのPXA-H800と互換性がないため、アプリケーションを起動できません。" +
                         System.Environment.NewLine + "SoundManager、及び、PXA-H800のバージョンを確認してください。";
@@ -707,7 +707,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -763,7 +763,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -808,7 +808,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -852,7 +852,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret =  "PRESET 番号を選択して設定値を呼び出してください。" +
                                 System.Environment.NewLine + "終了する場合は CANCEL 又は OK ボタンを押してください。";
@@ -875,7 +875,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -912,7 +912,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -955,7 +955,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1007,7 +1007,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1058,7 +1058,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1110,7 +1110,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1161,7 +1161,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1213,7 +1213,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1263,7 +1263,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1321,7 +1321,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1380,7 +1380,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1432,7 +1432,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1471,7 +1471,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1511,7 +1511,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1570,7 +1570,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1615,7 +1615,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1655,7 +1655,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1715,7 +1715,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1759,7 +1759,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1798,7 +1798,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1881,7 +1881,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1926,7 +1926,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -1971,7 +1971,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2018,7 +2018,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2056,7 +2056,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2111,7 +2111,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2150,7 +2150,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2190,7 +2190,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2229,7 +2229,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2268,7 +2268,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "キャンセルのための処理を行っています。しばらくお待ちください。・・・";
             }
@@ -2289,7 +2289,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2335,7 +2335,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2388,7 +2388,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2440,7 +2440,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2482,7 +2482,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2531,7 +2531,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2579,7 +2579,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2619,7 +2619,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2735,7 +2735,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2787,7 +2787,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2835,7 +2835,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2898,7 +2898,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -2940,7 +2940,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "警告：測定は終了しましたが、測定途中でマイクが外れた可能性があります。" +
                         System.Environment.NewLine +
@@ -2966,7 +2966,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3136,7 +3136,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3184,7 +3184,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3226,7 +3226,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3268,7 +3268,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3315,7 +3315,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3355,7 +3355,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3400,7 +3400,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3442,7 +3442,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3484,7 +3484,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3527,7 +3527,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3573,7 +3573,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3620,7 +3620,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3667,7 +3667,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "演算中です。しばらくお待ちください。";
             }
@@ -3691,7 +3691,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3751,7 +3751,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3794,7 +3794,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3836,7 +3836,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3919,7 +3919,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -3969,7 +3969,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4011,7 +4011,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4058,7 +4058,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4104,7 +4104,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4149,7 +4149,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4194,7 +4194,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4239,7 +4239,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4287,7 +4287,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "Call するメモリを選択してください。";
             }
@@ -4309,7 +4309,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "Store するメモリを選択してください。";
             }
@@ -4335,7 +4335,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4412,7 +4412,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4458,7 +4458,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4502,7 +4502,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4553,7 +4553,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4598,7 +4598,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4642,7 +4642,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (text_num)
                 {
@@ -4685,7 +4685,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "Software Download中にエラー(Error:" + errorMsg + ")が発生しました。" +
                         System.Environment.NewLine +
@@ -4734,7 +4734,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             }
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "Software Download中にエラー(Error:" + text + ")が発生しました。" +
                         System.Environment.NewLine +
@@ -4765,7 +4765,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "OFF LINEモード中にUSBケーブルが接続されました。" + System.Environment.NewLine +
                         "アプリケーションを終了します。";
@@ -4788,7 +4788,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 ret = "本体接続中にUSBケーブルが切断されました。" + System.Environment.NewLine +
                         "アプリケーションを終了します。";
@@ -4813,7 +4813,7 @@ namespace NorbeTra.PXA_H800.SoundManager
             String ret = "No Language...";
 
             // 日本語
-            if ((int)(MyCulture_LCID & 0x00FF) == 0x0011)
+            if ((MyCulture_LCID & 0x00FF) == 0x0011)
             {
                 switch (code)
                 {
