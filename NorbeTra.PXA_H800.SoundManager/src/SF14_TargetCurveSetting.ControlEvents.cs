@@ -10,14 +10,14 @@ public partial class SF14_TargetCurveSetting : SubBase
 		if (m_eqSetup.eqOnOff != SF14_TargetCurveSetting.EQ_SW.GEQ)
 		{
 			System.Collections.Generic.List<int> bandIdxs = new System.Collections.Generic.List<int>(10);
-			// The first layer whose channel matches is removed, and its band order is carried over
-			// to the new entries. If none of the first four layers matches, an empty list is used.
-			for (int i = 0; i < 4; i++)
+			// The channel's layers are removed, and the band order of the first is carried over
+			// to the new entries. If no layer matches, an empty list is used.
+			for (int i = 0; i < m_peqCurveLayer.Count; i++)
 			{
 				if (m_peqCurveLayer[i].eqChSpk == ch_spk)
 				{
 					bandIdxs = m_peqCurveLayer[i].bandIdxs;
-					m_peqCurveLayer.RemoveAt(i);
+					m_peqCurveLayer.RemoveAll(layer => layer.eqChSpk == ch_spk);
 					break;
 				}
 			}
@@ -31,12 +31,12 @@ public partial class SF14_TargetCurveSetting : SubBase
 		else
 		{
 			System.Collections.Generic.List<int> bandIdxs2 = new System.Collections.Generic.List<int>(31);
-			for (int k = 0; k < 4; k++)
+			for (int k = 0; k < m_geqCurveLayer.Count; k++)
 			{
 				if (m_geqCurveLayer[k].eqChSpk == ch_spk)
 				{
 					bandIdxs2 = m_geqCurveLayer[k].bandIdxs;
-					m_geqCurveLayer.RemoveAt(k);
+					m_geqCurveLayer.RemoveAll(layer => layer.eqChSpk == ch_spk);
 					break;
 				}
 			}

@@ -427,6 +427,16 @@ namespace H800.Tests
                 Run(new[] { FileDialog(file) }, () => Click(Field<Control>(tc, "cBtn_Load")));
                 Assert.Equal(3f, gain());
                 Assert.Equal(Array.IndexOf(levels, 3f), Combo(tc, "cCbx_L_Level").SelectedIndex);
+
+                // Switching channels (the screen hides its channel buttons; their handler is called)
+                // replaces the channel's layers instead of adding more.
+                System.Collections.IList layers = Field<System.Collections.IList>(tc, "m_geqCurveLayer");
+                Call(tc, "cBtn_Channel_CommonProcessing_Click", Field<Control>(tc, "cBtn_Ch_Rear"), EventArgs.Empty);
+                Call(tc, "cBtn_Channel_CommonProcessing_Click", Field<Control>(tc, "cBtn_Ch_Front1"), EventArgs.Empty);
+                int count = layers.Count;
+                Call(tc, "cBtn_Channel_CommonProcessing_Click", Field<Control>(tc, "cBtn_Ch_Rear"), EventArgs.Empty);
+                Call(tc, "cBtn_Channel_CommonProcessing_Click", Field<Control>(tc, "cBtn_Ch_Front1"), EventArgs.Empty);
+                Assert.Equal(count, layers.Count);
             }
             finally { System.IO.File.Delete(file); System.IO.File.Delete(bad); }
         }
