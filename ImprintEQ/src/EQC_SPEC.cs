@@ -4,7 +4,7 @@ namespace ImprintEQ
 {
     public static class EQC_SPEC
     {
-        public static readonly double IMAGNARY_NUM = Math.Sqrt(-1);//虚数
+        public static readonly Utility.FFT.Complex IMAGNARY_NUM = Utility.FFT.Complex.im;//虚数
 
         public static readonly int SOUNDSPEED = 340;//音速
 

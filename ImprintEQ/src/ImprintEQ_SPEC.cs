@@ -12,7 +12,7 @@ namespace ImprintEQ
         #region 基本仕様
 
         // 虚数
-        public static readonly double IMAGNARY_NUM = Math.Sqrt(-1);
+        public static readonly Utility.FFT.Complex IMAGNARY_NUM = Utility.FFT.Complex.im;
         // 音速
         public static readonly int SOUNDSPEED = 340;
         // サンプリング周波数
