@@ -43,7 +43,7 @@ namespace H800.Tests
 
         readonly FieldInfo deviceField = typeof(BaseForm).GetField("m_DeviceIF", Any);
         readonly object savedDevice;
-        // The settings keep the speaker types in Spec_Parameter's default table itself.
+        // Put back after each test, so that no write into the default table reaches the next.
         readonly SPK_TYPE[,] savedTypes = (SPK_TYPE[,])Spec_Parameter.SPK_TYPE_DEFAULT.Clone();
         readonly LINE_STATE savedLine;
         readonly byte savedAP;
@@ -344,6 +344,8 @@ namespace H800.Tests
             Assert.True(Field<Com.ZENVATEC.CustomControl.CustomizedButton>(f, "cBtn_OutputSystem2").PressHold);
             SF04_SpeakerSetup s = Open<SF04_SpeakerSetup>("cBtn_SpeakerSetup_Click", "m_SF04_SpeakerSetup_Form");
             Assert.True(Field<Com.ZENVATEC.CustomControl.CustomizedButton>(s, "cBtn_Front1_FullRange").PressHold);
+            settings.OUTPUT_Initialize();                               // SF03's reset: Front 1 is a tweeter again
+            Assert.Equal(SPK_TYPE.FRONT_H, settings.Get_SpeakerType(SPK_SETUP_CH.FRONT_1));
         }
 
         // SF04: rear off and the subwoofers to stereo go out as Set 21 and 22 and show again,

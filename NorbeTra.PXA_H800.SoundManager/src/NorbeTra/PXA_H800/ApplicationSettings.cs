@@ -2245,8 +2245,8 @@ namespace NorbeTra.PXA_H800
         }
 
         /// <summary>
-        /// Writes into the row of the current output system. Because m_SpeakerType refers to the
-        /// Spec_Parameter defaults, this write changes those defaults too.
+        /// Writes into the row of the current output system. m_SpeakerType is a copy, so the
+        /// Spec_Parameter defaults stay as they are.
         /// </summary>
         public void Set_SpeakerType(int spk_setup_ch, SPK_TYPE type)
         {
